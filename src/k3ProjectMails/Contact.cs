@@ -3,10 +3,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraReports.UI;
-using k3.core;
-using K3Word.Glossary;
-using k3Projects.Excel;
 using k3Projects.Interfaces;
 
 namespace k3ProjectMails

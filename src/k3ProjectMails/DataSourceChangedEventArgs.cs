@@ -4,4 +4,6 @@ namespace k3ProjectMails {
     /// </summary>
     public delegate void DataSourceChangedEventHandler(
         object sender, DataSourceChangedEventArgs e);
+
+    public class DataSourceChangedEventArgs : System.EventArgs { }
 }

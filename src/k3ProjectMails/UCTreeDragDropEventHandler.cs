@@ -4,4 +4,6 @@ namespace k3ProjectMails {
     /// </summary>
     public delegate void UCTreeDragDropEventHandler(
         object sender, UCTreeDragDropEventArgs e);
+
+    public class UCTreeDragDropEventArgs : System.EventArgs { }
 }
