@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Linq;
-using K3.classes;
+using MITETOR.classes;
 
 namespace k3Projects
 {

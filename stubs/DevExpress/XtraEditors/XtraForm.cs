@@ -4,4 +4,6 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form { }
+
+    public class XtraUserControl : UserControl { }
 }

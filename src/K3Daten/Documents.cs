@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class ProjectsTimeSpendings : XPBaseObject
+    {
+        public ProjectsTimeSpendings(Session session) : base(session) { }
+
+        [Key(true)]
+        public Guid ID { get; set; }
+        public string Note { get; set; }
+        public string NoteEN { get; set; }
+        /// <summary>Minutes.</summary>
+        public decimal SpentTime { get; set; }
+        [Association("ProjectBaseTemplate-TimeSpendings")]
+        public ProjectBaseTemplate TimeToProjectsBaseTemplates { get; set; }
+        public string WorkType { get; set; }
+        public string Creator { get; set; }
+        public DateTime StartWork { get; set; }
+        public decimal SalaryAmountPerHour { get; set; }
+    }
+
+    /// <summary>Hourly rate of a work type; SpecificCustomer 0 means for every customer.</summary>
+    public class ProjectsSalaryItems : XPBaseObject
+    {
+        public ProjectsSalaryItems(Session session) : base(session) { }
+
+        [Key(true)]
+        public Guid ID { get; set; }
+        public string WorkTypeItem { get; set; }
+        public decimal SalaryPerHour { get; set; }
+        public int SpecificCustomer { get; set; }
+    }
+
+    public class ProjectsSprints : XPBaseObject
+    {
+        public ProjectsSprints(Session session) : base(session) { }
+
+        [Key(true)]
+        public Guid ID { get; set; }
+        public string SprintName { get; set; }
+        public DateTime StartDate { get; set; }
+        public DateTime EndDate { get; set; }
+    }
+
+    /// <summary>Stored grid and tree layouts ("Ansichten").</summary>
+    public class centralStorageEngine : XPBaseObject
+    {
+        public centralStorageEngine() : base(XpoDefault.Session) { }
+        public centralStorageEngine(Session session) : base(session) { }
+
+        [Key(true)]
+        public Guid ID { get; set; }
+        public string topic { get; set; }
+        public string DocName { get; set; }
+        public string docExt { get; set; }
+        public byte[] doc { get; set; }
+    }
+
+    /// <summary>A stored document; doc holds the compressed, BinaryFormatter-serialized MemoryStream of the file.</summary>
+    public class centralGeneratedDocuments : XPBaseObject
+    {
+        public enum documentType { Unbestimmt, Sonstiges }
+
+        public centralGeneratedDocuments(Session session) : base(session) { }
+
+        [Key(true)]
+        public int centralStorageID { get; set; }
+        public string topic { get; set; }
+        public string DocName { get; set; }
+        public string docExt { get; set; }
+        public byte[] doc { get; set; }
+        public DateTime docDate { get; set; }
+        public documentType DocumentType { get; set; }
+        public string Creator { get; set; }
+        public tblTeilnehmer RefTotblTeilnehmerGD { get; set; }
+        public bool isEditable { get; set; }
+
+        public MemoryStream GetMemoryStream()
+        {
+            using (var compressed = new MemoryStream(doc))
+                return (MemoryStream)new BinaryFormatter().Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(compressed)));
+        }
+
+        /// <summary>Writes the document to a temporary file named after it and returns that path.</summary>
+        public string GetFilePath()
+        {
+            var path = Path.Combine(Path.GetTempPath(), centralStorageID + "_" + DocName);
+            using (var ms = GetMemoryStream())
+                HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(ms, path);
+            return path;
+        }
+    }
+
+    public class tblEMails : XPBaseObject
+    {
+        public tblEMails(Session session) : base(session) { }
+
+        [Key(true)]
+        public int internID { get; set; }
+    }
+
+    public class tblKursPool : XPBaseObject
+    {
+        public tblKursPool(Session session) : base(session) { }
+
+        [Key(true)]
+        public int IDKursPool { get; set; }
+        public string KursBezeichung { get; set; }
+        public string KursShort { get; set; }
+        public int DauerDerEinheit { get; set; }
+        public Guid repGuid { get; set; }
+    }
+
+    public class tblKursTimelineMainEntry : XPBaseObject
+    {
+        public tblKursTimelineMainEntry(Session session) : base(session) { }
+
+        [Key(true)]
+        public Guid GuidKursID { get; set; }
+        public Guid repGuid { get; set; }
+    }
+}

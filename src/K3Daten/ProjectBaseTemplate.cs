@@ -1,0 +1,124 @@
+using System;
+using System.Linq;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    /// <summary>Base of every project entry; the subtypes share its key BaseID.</summary>
+    public class ProjectBaseTemplate : XPBaseObject
+    {
+        /// <summary>Stored numbers; aliases are the other spellings of one value.</summary>
+        public enum baseTemplateType
+        {
+            email = 0, Email = email,
+            meeting = 1, Appointment = meeting, appointment = meeting,
+            task = 2, Task = task, Aufgabe = task,
+            bug = 3, Document = bug, issue = bug,
+            survey = 4, Survey = survey, TodoList = survey, questionary = survey,
+            Note = 5,
+            simpleMilestone = 6,
+            Milestone = 7,
+            JumpMarker = 8
+        }
+
+        public ProjectBaseTemplate(Session session) : base(session) { }
+
+        [Key(true)]
+        public Guid BaseID { get; set; }
+        public baseTemplateType Type { get; set; }
+        public string TemplateNumber { get; set; }
+        public string Headline { get; set; }
+        public string HeadlineEN { get; set; }
+        public string Description { get; set; }
+        public string DescriptionEN { get; set; }
+        [Association("Projects-ProjectItems")]
+        public Projects BaseProject { get; set; }
+        public ProjectBaseTemplate ReferenceToParent { get; set; }
+        public int RunningNumber { get; set; }
+        public int WorkFlowDayCalculator { get; set; }
+        public Guid AssignedSprint { get; set; }
+        public string AssignedWorkers { get; set; }
+        public DateTime CreationDate { get; set; }
+        public string Creator { get; set; }
+        public int Estimation { get; set; }
+        public TaskStatus KanbanStatus { get; set; }
+        public bool IsResolved { get; set; }
+        public bool IsWorkInProgress { get; set; }
+        public bool OnlyStaff { get; set; }
+
+        [Association("ProjectBaseTemplate-AttachedDocs")]
+        public XPCollection<centralGeneratedDocuments> AttachedDocs => GetCollection<centralGeneratedDocuments>(nameof(AttachedDocs));
+
+        [Association("ProjectBaseTemplate-AttachedEMail")]
+        public XPCollection<tblEMails> AttachedEMail => GetCollection<tblEMails>(nameof(AttachedEMail));
+
+        [Association("ProjectBaseTemplate-AttachedProjectsDetails")]
+        public XPCollection<AttachedMembersToProjectDetails> AttachedProjectsDetails => GetCollection<AttachedMembersToProjectDetails>(nameof(AttachedProjectsDetails));
+
+        [Association("ProjectBaseTemplate-ProjectsDynamicFields")]
+        public XPCollection<tblDynamicFieldsForProjects> ProjectsDynamicFields => GetCollection<tblDynamicFieldsForProjects>(nameof(ProjectsDynamicFields));
+
+        [Association("ProjectBaseTemplate-TimeSpendings")]
+        public XPCollection<ProjectsTimeSpendings> TimeToProjectsBaseTemplate => GetCollection<ProjectsTimeSpendings>(nameof(TimeToProjectsBaseTemplate));
+
+        /// <summary>Sum of the time records' minutes.</summary>
+        public decimal TotalTimeSpentInMinutes => TimeToProjectsBaseTemplate.Sum(t => t.SpentTime);
+        public int CountEMails => AttachedEMail.Count;
+        public int CountDocs => AttachedDocs.Count;
+
+        public object this[string name]
+        {
+            get { return GetMemberValue(name); }
+            set { SetMemberValue(name, value); }
+        }
+    }
+
+    public class ProjectsAppointment : ProjectBaseTemplate
+    {
+        public ProjectsAppointment(Session session) : base(session) { }
+
+        public DateTime StartTime { get; set; }
+        public DateTime EndTime { get; set; }
+        public tblKursTimelineMainEntry GuidKursID { get; set; }
+        public string DisplayedKursName { get; set; }
+        public string Kursname { get; set; }
+        public string Kurskurz { get; set; }
+        public string Kursnummer { get; set; }
+        public bool isFull { get; set; }
+        public tblKursPool KursIDReftblKursPool { get; set; }
+    }
+
+    public class ProjectsTask : ProjectBaseTemplate
+    {
+        public ProjectsTask(Session session) : base(session) { }
+
+        public DateTime TaskDefiendStartDate { get; set; }
+        public DateTime TaskLatestCompletionDate { get; set; }
+        public DateTime CompletionDate { get; set; }
+    }
+
+    public class ProjectsIssue : ProjectBaseTemplate
+    {
+        public ProjectsIssue(Session session) : base(session) { }
+    }
+
+    public class ProjectsNote : ProjectBaseTemplate
+    {
+        public static class ProjectsNoteType
+        {
+            public const baseTemplateType Note = baseTemplateType.Note;
+        }
+
+        public ProjectsNote(Session session) : base(session) { }
+    }
+
+    public class ProjectsSurvey : ProjectBaseTemplate
+    {
+        public ProjectsSurvey(Session session) : base(session) { }
+
+        public string ClassStorage { get; set; }
+        public string ClassStorageEN { get; set; }
+    }
+
+    public enum TaskStatus { Open }
+}

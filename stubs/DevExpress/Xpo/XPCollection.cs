@@ -1,0 +1,195 @@
+// Stand-in for DevExpress XPO, written from this program's calls: collections and LINQ queries over
+// the objects of one session.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using DevExpress.Data.Filtering;
+
+namespace DevExpress.Xpo
+{
+    internal interface ILinkList
+    {
+        void SetKeys(string[] keys);
+        IEnumerable<string> GetKeys();
+    }
+
+    /// <summary>Either the objects of a session that fit a criteria, the one-to-many side of a reference
+    /// (adding sets the reference), or a list of links kept on its owner.</summary>
+    public class XPCollection<T> : IList<T>, IList, ILinkList where T : class
+    {
+        readonly XPBaseObject owner;
+        readonly PropertyInfo inverse;
+        List<T> items;
+        string[] pendingKeys;
+
+        public XPCollection() : this(XpoDefault.Session) { }
+        public XPCollection(Session session) { Session = session; }
+
+        internal XPCollection(XPBaseObject owner, PropertyInfo inverse)
+        {
+            this.owner = owner;
+            this.inverse = inverse;
+            Session = owner.Session;
+            if (inverse == null) items = new List<T>();
+        }
+
+        public Session Session { get; set; }
+        public CriteriaOperator Criteria { get; set; }
+        public bool IsLoaded => inverse != null || items != null;
+
+        List<T> Items
+        {
+            get
+            {
+                if (inverse != null)
+                    return Session.GetObjects<T>().Where(o => inverse.GetValue(o) == owner).ToList();
+                if (pendingKeys != null)
+                {
+                    items = pendingKeys.Select(k => Session.GetObjectByKey<T>(k)).Where(o => o != null).ToList();
+                    pendingKeys = null;
+                }
+                if (items == null) Reload();
+                return items;
+            }
+        }
+
+        public void Load() { if (!IsLoaded) Reload(); }
+
+        public void Reload()
+        {
+            if (owner == null) items = Session.GetObjects<T>().Where(o => Criteria == null || Criteria.Fit(o)).ToList();
+        }
+
+        /// <summary>The object of this collection whose key equals the given key.</summary>
+        public T Lookup(object key)
+        {
+            var info = ClassInfo.Get(typeof(T));
+            var k = ClassInfo.KeyString(info.ParseKey(key));
+            return Items.FirstOrDefault(o => ClassInfo.KeyString(info.Key.GetValue(o)) == k);
+        }
+
+        void ILinkList.SetKeys(string[] keys) { pendingKeys = keys; items = null; }
+        IEnumerable<string> ILinkList.GetKeys() => pendingKeys ?? Items.Select(o => ClassInfo.KeyString(((XPBaseObject)(object)o).KeyValue));
+
+        public T this[int index] { get => Items[index]; set => throw new NotSupportedException(); }
+        public int Count => Items.Count;
+        public bool IsReadOnly => false;
+
+        public void Add(T item)
+        {
+            if (inverse != null) inverse.SetValue(item, owner);
+            else if (!Items.Contains(item)) Items.Add(item);
+        }
+
+        public void AddRange(IEnumerable<T> range)
+        {
+            foreach (var item in range.ToList()) Add(item);
+        }
+
+        public bool Remove(T item)
+        {
+            if (!Contains(item)) return false;
+            if (inverse != null) inverse.SetValue(item, null);
+            else Items.Remove(item);
+            return true;
+        }
+
+        public bool Contains(T item) => Items.Contains(item);
+        public int IndexOf(T item) => Items.IndexOf(item);
+        public void Insert(int index, T item) => Add(item);
+        public void RemoveAt(int index) => Remove(Items[index]);
+        public void Clear() { foreach (var item in Items) Remove(item); }
+        public void CopyTo(T[] array, int arrayIndex) => Items.CopyTo(array, arrayIndex);
+        public IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+        object IList.this[int index] { get => this[index]; set => throw new NotSupportedException(); }
+        bool IList.IsFixedSize => false;
+        bool ICollection.IsSynchronized => false;
+        object ICollection.SyncRoot => this;
+        int IList.Add(object value) { Add((T)value); return IndexOf((T)value); }
+        bool IList.Contains(object value) => value is T t && Contains(t);
+        int IList.IndexOf(object value) => value is T t ? IndexOf(t) : -1;
+        void IList.Insert(int index, object value) => Add((T)value);
+        void IList.Remove(object value) => Remove((T)value);
+        void ICollection.CopyTo(Array array, int index) => ((ICollection)Items).CopyTo(array, index);
+    }
+
+    /// <summary>The designers' collection: the objects of ObjectType in its session that fit its criteria.</summary>
+    public class XPCollection : Component, ISupportInitialize, IList
+    {
+        List<object> items;
+        string criteriaString;
+
+        public XPCollection() { }
+        public XPCollection(IContainer container) { container?.Add(this); }
+
+        Session session;
+        public Session Session { get => session ?? XpoDefault.Session; set { session = value; items = null; } }
+        public Type ObjectType { get; set; }
+        public CriteriaOperator Criteria { get; set; }
+        public string DisplayableProperties { get; set; }
+        public bool LoadingEnabled { get; set; } = true;
+
+        public string CriteriaString
+        {
+            get => criteriaString;
+            set { criteriaString = value; Criteria = string.IsNullOrEmpty(value) ? null : CriteriaOperator.Parse(value); }
+        }
+
+        List<object> Items
+        {
+            get
+            {
+                if (items == null && LoadingEnabled && ObjectType != null) Reload();
+                return items ?? new List<object>();
+            }
+        }
+
+        public void Load() { if (items == null) Reload(); }
+        public void Reload() => items = Session.GetObjects(ObjectType).Where(o => Criteria == null || Criteria.Fit(o)).ToList();
+        public void SuspendChangedEvents() { }
+        public void ResumeChangedEvents() { }
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        public object this[int index] { get => Items[index]; set => throw new NotSupportedException(); }
+        public int Count => Items.Count;
+        public bool IsReadOnly => true;
+        public bool IsFixedSize => false;
+        public bool IsSynchronized => false;
+        public object SyncRoot => this;
+        public int Add(object value) { Items.Add(value); return Items.Count - 1; }
+        public void Clear() => Items.Clear();
+        public bool Contains(object value) => Items.Contains(value);
+        public int IndexOf(object value) => Items.IndexOf(value);
+        public void Insert(int index, object value) => Items.Insert(index, value);
+        public void Remove(object value) => Items.Remove(value);
+        public void RemoveAt(int index) => Items.RemoveAt(index);
+        public void CopyTo(Array array, int index) => ((ICollection)Items).CopyTo(array, index);
+        public IEnumerator GetEnumerator() => Items.GetEnumerator();
+    }
+
+    /// <summary>LINQ-to-objects over the session's instances of T and its subclasses, read when enumerated.</summary>
+    public class XPQuery<T> : IOrderedQueryable<T>
+    {
+        readonly EnumerableQuery<T> inner;
+
+        public XPQuery(Session session) { inner = new EnumerableQuery<T>(Load(session)); }
+
+        static IEnumerable<T> Load(Session session)
+        {
+            foreach (var o in session.GetObjects<T>()) yield return o;
+        }
+
+        public Type ElementType => typeof(T);
+        public Expression Expression => ((IQueryable)inner).Expression;
+        public IQueryProvider Provider => inner;
+        public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)inner).GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}

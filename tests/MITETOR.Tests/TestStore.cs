@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using K3Daten;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MITETOR.Tests
+{
+    /// <summary>A fresh store in a temporary file, wired as the program's start wires it.</summary>
+    public static class TestStore
+    {
+        public static string Open(string file = null)
+        {
+            file = file ?? Path.Combine(Path.GetTempPath(), "mitetor-test-" + Guid.NewGuid() + ".xml");
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer("XpoProvider=InMemoryDataStore;Data Source=" + file, AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            k3Projects.AuthProvider.UsedSession = XpoDefault.Session;
+            k3Projects.AuthProvider.LoggedInPerson = null;
+            return file;
+        }
+
+        public static tblTeilnehmer Person(string name, bool staff = false)
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name, Nachname = name, internerMitarbeiter = staff, repGuid = Guid.NewGuid() };
+            person.Save();
+            return person;
+        }
+
+        public static Projects Project(string headline, params tblTeilnehmer[] members)
+        {
+            var project = new Projects(XpoDefault.Session) { Headline = headline, CreationDate = DateTime.Today };
+            project.Save();
+            foreach (var member in members)
+                new AttachedMembersToProject(XpoDefault.Session) { LinkProjects = project, LinkUser = member }.Save();
+            return project;
+        }
+    }
+}
