@@ -211,10 +211,9 @@ namespace MITETOR
 
                         if (!string.IsNullOrEmpty(field_.Value))
                         {
-                            // A substring test that is case-sensitive: CheckEdit_CheckedChanged
-                            // stores bool.ToString(), which gives "True", so a value saved by this
-                            // panel does not match "true" and loads as unchecked.
-                            if (field_.Value.Contains("true"))
+                            // Any stored text containing "true", in any case, checks the box, so
+                            // the "True" that CheckEdit_CheckedChanged stores loads as checked.
+                            if (field_.Value.ToLowerInvariant().Contains("true"))
                                 checkEdit.Checked = true;
                             else
                                 checkEdit.Checked = false;

@@ -14,6 +14,7 @@ namespace MITETOR.Tests
     {
         public static string Open(string file = null)
         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
             file = file ?? Path.Combine(Path.GetTempPath(), "mitetor-test-" + Guid.NewGuid() + ".xml");
             XpoDefault.DataLayer = XpoDefault.GetDataLayer("XpoProvider=InMemoryDataStore;Data Source=" + file, AutoCreateOption.DatabaseAndSchema);
             XpoDefault.Session = new Session(XpoDefault.DataLayer);

@@ -1,0 +1,39 @@
+// Stand-in for DevExpress (DevExpress.XtraEditors.Controls), written from this program's calls.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines { Combo, Ellipsis, Delete, OK, Plus, Minus, Redo, Undo, Down, Up, Left, Right, Search, Clear, DropDown, Glyph }
+
+    public class EditorButton
+    {
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public ButtonPredefines Kind { get; set; }
+    }
+
+    /// <summary>An item of a checked drop-down; Description is what the list shows.</summary>
+    public class CheckedListBoxItem
+    {
+        public CheckedListBoxItem() { }
+        public CheckedListBoxItem(object value) { Value = value; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public override string ToString() => Description ?? Value?.ToString() ?? "";
+    }
+
+    public class RadioGroupItem
+    {
+        public RadioGroupItem() { }
+        public RadioGroupItem(object value, string description) { Value = value; Description = description; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+    }
+
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo() { }
+        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+    }
+}

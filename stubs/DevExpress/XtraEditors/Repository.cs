@@ -1,0 +1,183 @@
+// Stand-in for DevExpress (DevExpress.XtraEditors.Repository), written from this program's calls:
+// the editors' settings objects ("Properties") and the grid's in-place editor definitions.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class EditorButtonCollection : List<EditorButton> { }
+
+    public class MaskProperties
+    {
+        public string EditMask { get; set; }
+        public object MaskType { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+
+    public class FormatInfo
+    {
+        public string FormatString { get; set; }
+    }
+
+    public class MaskSettingsCollection : Dictionary<string, object>
+    {
+        public void Set(string name, object value) => this[name] = value;
+    }
+
+    public class RepositoryItem : Component, ISupportInitialize
+    {
+        public object Tag { get; set; }
+        public string Name { get; set; }
+        public bool AutoHeight { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public event CancelEventHandler Validating;
+        public event KeyPressEventHandler KeyPress;
+        public event EventHandler EditValueChanged;
+
+        internal void RaiseValidating(object editor, CancelEventArgs e) => Validating?.Invoke(editor, e);
+        internal void RaiseKeyPress(object editor, KeyPressEventArgs e) => KeyPress?.Invoke(editor, e);
+        internal void RaiseEditValueChanged(object editor) => EditValueChanged?.Invoke(editor, EventArgs.Empty);
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        public MaskProperties Mask { get; } = new MaskProperties();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+    }
+
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; }
+        public bool UseReadOnlyAppearance { get; set; }
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemDateEdit CalendarTimeProperties => calendarTime ?? (calendarTime = new RepositoryItemDateEdit());
+        RepositoryItemDateEdit calendarTime;
+        public MaskSettingsCollection MaskSettings { get; } = new MaskSettingsCollection();
+    }
+
+    public class RepositoryItemTimeEdit : RepositoryItemDateEdit { }
+
+    public class RepositoryItemCalcEdit : RepositoryItemTextEdit
+    {
+        public object EditValueChangedFiringMode { get; set; }
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItemTextEdit { }
+
+    public class ComboBoxItemCollection : List<object>
+    {
+        public void AddRange(ICollection items) => AddRange(items.Cast<object>());
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemTextEdit
+    {
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        public string Caption { get; set; }
+        public object CheckStyle { get; set; }
+        public string DisplayValueChecked { get; set; }
+        public string DisplayValueUnchecked { get; set; }
+        public event EventHandler CheckedChanged;
+        internal void RaiseCheckedChanged(object editor) => CheckedChanged?.Invoke(editor, EventArgs.Empty);
+    }
+
+    public class CheckedListBoxItemCollection : List<CheckedListBoxItem>
+    {
+        internal readonly HashSet<CheckedListBoxItem> Checked = new HashSet<CheckedListBoxItem>();
+        public void Add(object item) => Add(item, false);
+
+        public void Add(object item, bool isChecked)
+        {
+            var entry = item as CheckedListBoxItem ?? new CheckedListBoxItem(item);
+            base.Add(entry);
+            if (isChecked) Checked.Add(entry);
+        }
+    }
+
+    /// <summary>Shared by the list editors: rows of a DataSource, shown by DisplayMember, keyed by ValueMember (or KeyMember).</summary>
+    public class RepositoryItemListEdit : RepositoryItemTextEdit
+    {
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public string ValueMember { get; set; }
+        public string KeyMember { get; set; }
+        public string NullText { get; set; }
+        public object PopupResizeMode { get; set; }
+        public object SearchMode { get; set; }
+        public object TextEditStyle { get; set; }
+        public List<LookUpColumnInfo> Columns { get; } = new List<LookUpColumnInfo>();
+
+        internal IEnumerable<object> Rows => DataSource is IEnumerable e && !(DataSource is string) ? e.Cast<object>().ToList() : Enumerable.Empty<object>();
+
+        internal static object Member(object row, string member)
+        {
+            if (row == null || string.IsNullOrEmpty(member)) return row;
+            foreach (var name in member.Split('.'))
+            {
+                if (row == null) return null;
+                row = row.GetType().GetProperty(name)?.GetValue(row);
+            }
+            return row;
+        }
+
+        internal object KeyOf(object row) => Member(row, string.IsNullOrEmpty(ValueMember) ? KeyMember : ValueMember);
+        internal string TextOf(object row) => Convert.ToString(Member(row, DisplayMember));
+
+        /// <summary>The row whose key equals the given key; a row given as key is returned as it is.</summary>
+        public object GetDataSourceRowByKeyValue(object key)
+        {
+            if (key == null) return null;
+            var rows = Rows.ToList();
+            if (rows.Contains(key)) return key;
+            return rows.FirstOrDefault(r => Equals(KeyOf(r), key) || Equals(Convert.ToString(KeyOf(r)), Convert.ToString(key)));
+        }
+
+        public object GetRowByKeyValue(object key) => GetDataSourceRowByKeyValue(key);
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public void RefreshDataSource() { }
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItemListEdit { }
+
+    public class RepositoryItemSearchLookUpEdit : RepositoryItemListEdit
+    {
+        public XtraGrid.Views.Grid.GridView PopupView { get; set; }
+        public object BestFitMode { get; set; }
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+    }
+
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemListEdit
+    {
+        public bool AllowMultiSelect { get; set; }
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+    }
+
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public object ShowCameraMenuItem { get; set; }
+    }
+
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public List<RadioGroupItem> Items { get; } = new List<RadioGroupItem>();
+        public int Columns { get; set; }
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using K3Daten;
+using Xunit;
+using datatypes = K3Daten.CustomDataExtensions.datatypes;
+
+namespace MITETOR.Tests
+{
+    public class CustomFieldsTests
+    {
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        static T Editor<T>(Control panel, DynamicFieldBase field) where T : Control => All(panel).OfType<T>().Single(c => Equals(c.Tag, field.ID));
+        static void Leave(Control editor) => typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { EventArgs.Empty });
+        static string Stored(Guid id) => new Session(XpoDefault.DataLayer).GetObjectByKey<tblDynamicFieldsForProjects>(id).Value;
+
+        ProjectsTask task;
+        tblDynamicFieldsForProjects Field(datatypes type, string value, string listItems = null, bool multi = false)
+        {
+            var field = new tblDynamicFieldsForProjects { valueType = type, Value = value, listItems = listItems, isMutliSelectable = multi, Description = type.ToString(),
+                WorkInProgressTerm = "in Arbeit", ResolvedTerm = "fertig;abgelehnt" };
+            task.ProjectsDynamicFields.Add(field);
+            field.Save();
+            return field;
+        }
+
+        [Fact]
+        public void EveryFieldGetsAnEditorWithItsValueAndChangesAreSaved()
+        {
+            TestStore.Open();
+            task = new ProjectsTask(XpoDefault.Session) { Headline = "Aufgabe" };
+            task.Save();
+            var date = Field(datatypes.data, "05.03.2024");
+            var single = Field(datatypes.liste, "B", "A;B;C");
+            var multi = Field(datatypes.liste, "A, C", "A;B;C", multi: true);
+            var number = Field(datatypes.number, null);
+            var stars = Field(datatypes.sternchen, null, "3");
+            var memo = Field(datatypes.label, "Notiz");
+            var check = Field(datatypes.boolean, "True");
+
+            var panel = new CustomFields { BaseTemplate = task };
+            panel.LoadData();
+
+            Assert.Equal(new DateTime(2024, 3, 5), Editor<DateEdit>(panel, date).DateTime);
+            Assert.Equal("B", Editor<ComboBoxEdit>(panel, single).Text);
+            Assert.Equal("A, C", Editor<CheckedComboBoxEdit>(panel, multi).Text);
+            Assert.NotNull(Editor<SpinEdit>(panel, number));
+            Assert.Equal(3m, Editor<RatingControl>(panel, stars).Rating);
+            Assert.Equal("Notiz", Editor<MemoEdit>(panel, memo).Text);
+            Assert.True(Editor<CheckEdit>(panel, check).Checked);
+
+            Editor<DateEdit>(panel, date).DateTime = new DateTime(2025, 12, 24);
+            Assert.Equal("24.12.2025", Stored(date.ID));
+            Editor<CheckEdit>(panel, check).Checked = false;
+            Assert.Equal("False", Stored(check.ID));
+            var memoEdit = Editor<MemoEdit>(panel, memo);
+            memoEdit.Text = "neu";
+            Assert.Equal("Notiz", Stored(memo.ID));
+            Leave(memoEdit);
+            Assert.Equal("neu", Stored(memo.ID));
+        }
+
+        [Theory]
+        [InlineData("fertig", true, false)]
+        [InlineData("in Arbeit", false, true)]
+        [InlineData("offen", false, false)]
+        public void AStatusListValueSetsTheEntryState(string choice, bool resolved, bool inProgress)
+        {
+            TestStore.Open();
+            task = new ProjectsTask(XpoDefault.Session) { Headline = "Aufgabe", IsResolved = true, IsWorkInProgress = true };
+            task.Save();
+            var status = Field(datatypes.liste, null, "offen;in Arbeit;fertig");
+            var panel = new CustomFields { BaseTemplate = task };
+            panel.LoadData();
+
+            Editor<ComboBoxEdit>(panel, status).Text = choice;
+
+            var stored = new Session(XpoDefault.DataLayer).GetObjectByKey<ProjectsTask>(task.BaseID);
+            Assert.Equal(resolved, stored.IsResolved);
+            Assert.Equal(inProgress, stored.IsWorkInProgress);
+            Assert.Equal(choice, Stored(status.ID));
+        }
+    }
+}
