@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -12,8 +11,6 @@ namespace MITETOR.Tests
 {
     public class CustomFieldsProjectsMasterTests
     {
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        static T Editor<T>(Control panel, DynamicFieldBase field) where T : Control => All(panel).OfType<T>().Single(c => Equals(c.Tag, field.ID));
 
         [Fact]
         public void ConfigFieldsAreShownSavedAndAStatusValueClosesTheProject()
@@ -34,19 +31,19 @@ namespace MITETOR.Tests
 
             var form = new CustomFieldsProjectsMaster { BaseTemplate = project };
             form.LoadData();
-            Assert.Equal(new DateTime(2026, 2, 1), Editor<DateEdit>(form, date).DateTime);
-            Assert.True(Editor<CheckEdit>(form, check).Checked);
-            Assert.Equal("läuft", Editor<ComboBoxEdit>(form, status).Text);
+            Assert.Equal(new DateTime(2026, 2, 1), TestStore.Editor<DateEdit>(form, date).DateTime);
+            Assert.True(TestStore.Editor<CheckEdit>(form, check).Checked);
+            Assert.Equal("läuft", TestStore.Editor<ComboBoxEdit>(form, status).Text);
 
             Session Fresh() => new Session(XpoDefault.DataLayer);
-            Editor<DateEdit>(form, date).DateTime = new DateTime(2026, 7, 3);
+            TestStore.Editor<DateEdit>(form, date).DateTime = new DateTime(2026, 7, 3);
             Assert.Equal("03.07.2026", Fresh().GetObjectByKey<tblDynamicFieldsForProjectsMasterSingleConfig>(date.ID).Value);
-            Editor<CheckEdit>(form, check).Checked = false;
+            TestStore.Editor<CheckEdit>(form, check).Checked = false;
             Assert.Equal("False", Fresh().GetObjectByKey<tblDynamicFieldsForProjectsMasterSingleConfig>(check.ID).Value);
 
-            Editor<ComboBoxEdit>(form, status).Text = "abgeschlossen";
+            TestStore.Editor<ComboBoxEdit>(form, status).Text = "abgeschlossen";
             Assert.True(Fresh().GetObjectByKey<Projects>(project.ProjectID).ClosedProject);
-            Editor<ComboBoxEdit>(form, status).Text = "läuft";
+            TestStore.Editor<ComboBoxEdit>(form, status).Text = "läuft";
             Assert.False(Fresh().GetObjectByKey<Projects>(project.ProjectID).ClosedProject);
         }
     }

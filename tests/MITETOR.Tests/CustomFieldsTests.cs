@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,8 +12,6 @@ namespace MITETOR.Tests
 {
     public class CustomFieldsTests
     {
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        static T Editor<T>(Control panel, DynamicFieldBase field) where T : Control => All(panel).OfType<T>().Single(c => Equals(c.Tag, field.ID));
         static void Leave(Control editor) => typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { EventArgs.Empty });
         static string Stored(Guid id) => new Session(XpoDefault.DataLayer).GetObjectByKey<tblDynamicFieldsForProjects>(id).Value;
 
@@ -45,19 +42,19 @@ namespace MITETOR.Tests
             var panel = new CustomFields { BaseTemplate = task };
             panel.LoadData();
 
-            Assert.Equal(new DateTime(2024, 3, 5), Editor<DateEdit>(panel, date).DateTime);
-            Assert.Equal("B", Editor<ComboBoxEdit>(panel, single).Text);
-            Assert.Equal("A, C", Editor<CheckedComboBoxEdit>(panel, multi).Text);
-            Assert.NotNull(Editor<SpinEdit>(panel, number));
-            Assert.Equal(3m, Editor<RatingControl>(panel, stars).Rating);
-            Assert.Equal("Notiz", Editor<MemoEdit>(panel, memo).Text);
-            Assert.True(Editor<CheckEdit>(panel, check).Checked);
+            Assert.Equal(new DateTime(2024, 3, 5), TestStore.Editor<DateEdit>(panel, date).DateTime);
+            Assert.Equal("B", TestStore.Editor<ComboBoxEdit>(panel, single).Text);
+            Assert.Equal("A, C", TestStore.Editor<CheckedComboBoxEdit>(panel, multi).Text);
+            Assert.NotNull(TestStore.Editor<SpinEdit>(panel, number));
+            Assert.Equal(3m, TestStore.Editor<RatingControl>(panel, stars).Rating);
+            Assert.Equal("Notiz", TestStore.Editor<MemoEdit>(panel, memo).Text);
+            Assert.True(TestStore.Editor<CheckEdit>(panel, check).Checked);
 
-            Editor<DateEdit>(panel, date).DateTime = new DateTime(2025, 12, 24);
+            TestStore.Editor<DateEdit>(panel, date).DateTime = new DateTime(2025, 12, 24);
             Assert.Equal("24.12.2025", Stored(date.ID));
-            Editor<CheckEdit>(panel, check).Checked = false;
+            TestStore.Editor<CheckEdit>(panel, check).Checked = false;
             Assert.Equal("False", Stored(check.ID));
-            var memoEdit = Editor<MemoEdit>(panel, memo);
+            var memoEdit = TestStore.Editor<MemoEdit>(panel, memo);
             memoEdit.Text = "neu";
             Assert.Equal("Notiz", Stored(memo.ID));
             Leave(memoEdit);
@@ -77,7 +74,7 @@ namespace MITETOR.Tests
             var panel = new CustomFields { BaseTemplate = task };
             panel.LoadData();
 
-            Editor<ComboBoxEdit>(panel, status).Text = choice;
+            TestStore.Editor<ComboBoxEdit>(panel, status).Text = choice;
 
             var stored = new Session(XpoDefault.DataLayer).GetObjectByKey<ProjectsTask>(task.BaseID);
             Assert.Equal(resolved, stored.IsResolved);

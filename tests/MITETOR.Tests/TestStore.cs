@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using K3Daten;
@@ -22,6 +25,11 @@ namespace MITETOR.Tests
             k3Projects.AuthProvider.LoggedInPerson = null;
             return file;
         }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        /// <summary>The editor a custom-field panel built for the field.</summary>
+        public static T Editor<T>(Control panel, DynamicFieldBase field) where T : Control => All(panel).OfType<T>().Single(c => Equals(c.Tag, field.ID));
 
         public static tblTeilnehmer Person(string name, bool staff = false)
         {

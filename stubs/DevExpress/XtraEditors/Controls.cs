@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraEditors.Controls), written from this program's calls.
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Combo, Ellipsis, Delete, OK, Plus, Minus, Redo, Undo, Down, Up, Left, Right, Search, Clear, DropDown, Glyph }
+    public enum ButtonPredefines { Combo, Glyph }
 
     public class EditorButton
     {
@@ -32,7 +32,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
-        public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { }
         public string FieldName { get; set; }
         public string Caption { get; set; }
     }

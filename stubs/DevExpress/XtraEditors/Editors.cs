@@ -68,7 +68,6 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged()
         {
             EditValueChanged?.Invoke(this, EventArgs.Empty);
-            PropertiesBase.RaiseEditValueChanged(this);
         }
 
         public void RefreshEditValue() { Updating = true; try { ShowValue(editValue); } finally { Updating = false; } }
@@ -148,7 +147,7 @@ namespace DevExpress.XtraEditors
     public class SpinEdit : BaseEdit
     {
         readonly NumericUpDown spin;
-        readonly RepositoryItemSpinEdit properties = new RepositoryItemSpinEdit();
+        readonly RepositoryItem properties = new RepositoryItem();
 
         public SpinEdit() : base(new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 2 })
         {
@@ -157,7 +156,6 @@ namespace DevExpress.XtraEditors
             spin.ValueChanged += (s, e) => UserValue(spin.Value);
         }
 
-        public RepositoryItemSpinEdit Properties => properties;
         internal override RepositoryItem PropertiesBase => properties;
         public decimal Value { get => Convert.ToDecimal(EditValue ?? 0m); set => EditValue = value; }
         protected override void ShowValue(object value) => spin.Value = Convert.ToDecimal(value ?? 0m);
@@ -307,8 +305,6 @@ namespace DevExpress.XtraEditors
             if (item == null && row != null) combo.Items.Add(item = new Row { Data = row, Text = ListProperties.TextOf(row) });
             combo.SelectedItem = item;
         }
-
-        public object GetSelectedDataRow() => ListProperties.GetDataSourceRowByKeyValue(EditValue);
     }
 
     public class LookUpEdit : LookUpEditBase

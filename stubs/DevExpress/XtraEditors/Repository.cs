@@ -40,11 +40,9 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public event CancelEventHandler Validating;
         public event KeyPressEventHandler KeyPress;
-        public event EventHandler EditValueChanged;
 
         internal void RaiseValidating(object editor, CancelEventArgs e) => Validating?.Invoke(editor, e);
         internal void RaiseKeyPress(object editor, KeyPressEventArgs e) => KeyPress?.Invoke(editor, e);
-        internal void RaiseEditValueChanged(object editor) => EditValueChanged?.Invoke(editor, EventArgs.Empty);
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -69,14 +67,10 @@ namespace DevExpress.XtraEditors.Repository
         public MaskSettingsCollection MaskSettings { get; } = new MaskSettingsCollection();
     }
 
-    public class RepositoryItemTimeEdit : RepositoryItemDateEdit { }
-
     public class RepositoryItemCalcEdit : RepositoryItemTextEdit
     {
         public object EditValueChangedFiringMode { get; set; }
     }
-
-    public class RepositoryItemSpinEdit : RepositoryItemTextEdit { }
 
     public class ComboBoxItemCollection : List<object>
     {

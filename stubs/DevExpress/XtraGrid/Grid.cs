@@ -113,7 +113,6 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; } }
-        public string GetCaption() => Caption ?? FieldName;
     }
 }
 
@@ -145,8 +144,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal GridColumnCollection(ColumnView view) { this.view = view; }
         public new void Add(GridColumn column) { column.View = view; base.Add(column); }
         public new void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) Add(c); }
-        public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
-        public GridColumn ColumnByFieldName(string fieldName) => this[fieldName];
     }
 
     public class ColumnView : BaseView
@@ -183,8 +180,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
 
         /// <summary>The value of a cell: the dotted field path of the row, or what CustomUnboundColumnData gives.</summary>
-        public object GetRowCellValue(int rowHandle, GridColumn column) => CellValue(GetRow(rowHandle), rowHandle, column);
-
         object CellValue(object row, int index, GridColumn column)
         {
             if (column.UnboundType != UnboundColumnType.Bound)
@@ -206,7 +201,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 DataGridViewColumn column = c.ColumnEdit is RepositoryItemPictureEdit ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
                     : c.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
-                column.HeaderText = c.GetCaption();
+                column.HeaderText = c.Caption ?? c.FieldName;
                 column.Width = c.Width;
                 column.SortMode = DataGridViewColumnSortMode.NotSortable;
                 column.Tag = c;

@@ -185,8 +185,6 @@ namespace DevExpress.XtraLayout
                 if (previous != value) SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(value, previous));
             }
         }
-
-        public int SelectedTabPageIndex { get => TabPages.IndexOf(SelectedTabPage); set => SelectedTabPage = (LayoutControlGroup)TabPages[value]; }
     }
 
     public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
