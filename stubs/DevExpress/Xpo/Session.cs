@@ -15,7 +15,6 @@ namespace DevExpress.Xpo
     [AttributeUsage(AttributeTargets.Property)]
     public sealed class KeyAttribute : Attribute
     {
-        public KeyAttribute() { }
         public KeyAttribute(bool autoGenerate) { AutoGenerate = autoGenerate; }
         public bool AutoGenerate { get; set; }
     }
@@ -147,8 +146,6 @@ namespace DevExpress.Xpo
         [ThreadStatic] static bool materializing;
         readonly Dictionary<string, XPBaseObject> map = new Dictionary<string, XPBaseObject>();
         internal readonly InMemoryDataLayer Layer;
-
-        public Session() : this(XpoDefault.DataLayer) { }
 
         public Session(IDataLayer layer)
         {
@@ -309,7 +306,6 @@ namespace DevExpress.Xpo
     /// <summary>Keeps every change until CommitChanges; disposed uncommitted, nothing is written.</summary>
     public class UnitOfWork : Session
     {
-        public UnitOfWork() { }
         public UnitOfWork(IDataLayer layer) : base(layer) { }
         public override void Save(object obj) { }
         public override void Delete(object obj) => ((XPBaseObject)obj).IsDeleted = true;

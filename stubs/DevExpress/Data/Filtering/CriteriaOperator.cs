@@ -1,5 +1,5 @@
 // Stand-in for DevExpress criteria, written from this program's calls: parses the criteria language the
-// program writes (comparisons, AND/OR/NOT, like, Contains(), [dotted.paths], ? parameters) and tests objects.
+// program writes (=, <>, like, AND/OR, Contains(), [dotted.paths], ? parameters) and tests objects.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -86,25 +86,8 @@ namespace DevExpress.Data.Filtering
                     var pattern = "^" + Regex.Escape(Convert.ToString(b)).Replace("%", ".*").Replace("_", ".") + "$";
                     return a != null && Regex.IsMatch(Convert.ToString(a), pattern, RegexOptions.IgnoreCase);
             }
-            var c = Compare(a, b);
-            switch (op)
-            {
-                case "=": case "==": return c == 0;
-                case "<>": case "!=": return c != 0;
-                case "<": return c < 0;
-                case ">": return c > 0;
-                case "<=": return c <= 0;
-                case ">=": return c >= 0;
-            }
-            throw new NotSupportedException(op);
+            return op == "=" ? Compare(a, b) == 0 : Compare(a, b) != 0;
         }
-    }
-
-    public class UnaryOperator : CriteriaOperator
-    {
-        readonly CriteriaOperator operand;
-        public UnaryOperator(CriteriaOperator operand) { this.operand = operand; }
-        public override object Evaluate(object target) => !(operand.Evaluate(target) is true);
     }
 
     /// <summary>Contains(text, part): the text holds the part.</summary>
@@ -116,13 +99,9 @@ namespace DevExpress.Data.Filtering
 
         public override object Evaluate(object target)
         {
+            if (!name.Equals("contains", StringComparison.OrdinalIgnoreCase)) throw new NotSupportedException("Criteria function " + name);
             var v = args.Select(a => Convert.ToString(a.Evaluate(target), CultureInfo.InvariantCulture)).ToArray();
-            switch (name.ToLowerInvariant())
-            {
-                case "contains": return v[0] != null && v[0].Contains(v[1] ?? "");
-                case "startswith": return v[0] != null && v[0].StartsWith(v[1] ?? "");
-            }
-            throw new NotSupportedException("Criteria function " + name);
+            return v[0] != null && v[0].Contains(v[1] ?? "");
         }
     }
 
@@ -135,7 +114,7 @@ namespace DevExpress.Data.Filtering
         public Parser(string text, object[] parameters)
         {
             this.parameters = parameters ?? new object[0];
-            tokens = Regex.Matches(text, @"\s*(\[[^\]]*\]|'(?:[^']|'')*'|<>|!=|<=|>=|==|[=<>(),?]|[\w.#{}-]+)")
+            tokens = Regex.Matches(text, @"\s*(\[[^\]]*\]|'[^']*'|<>|[=(),?]|[\w.-]+)")
                 .Cast<Match>().Select(m => m.Groups[1].Value).ToList();
         }
 
@@ -150,13 +129,12 @@ namespace DevExpress.Data.Filtering
         }
 
         CriteriaOperator Or() { var c = And(); while (Accept("or")) c = new BinaryOperator(c, And(), "or"); return c; }
-        CriteriaOperator And() { var c = Not(); while (Accept("and")) c = new BinaryOperator(c, Not(), "and"); return c; }
-        CriteriaOperator Not() => Accept("not") ? new UnaryOperator(Not()) : Comparison();
+        CriteriaOperator And() { var c = Comparison(); while (Accept("and")) c = new BinaryOperator(c, Comparison(), "and"); return c; }
 
         CriteriaOperator Comparison()
         {
             var left = Operand();
-            foreach (var op in new[] { "=", "==", "<>", "!=", "<=", ">=", "<", ">", "like" })
+            foreach (var op in new[] { "=", "<>", "like" })
                 if (Accept(op)) return new BinaryOperator(left, Operand(), op);
             return left;
         }
@@ -168,12 +146,11 @@ namespace DevExpress.Data.Filtering
             if (t == "(") { var c = Or(); Accept(")"); return c; }
             if (t == "?") return new OperandValue(parameters[param++]);
             if (t.StartsWith("[")) return new OperandProperty(t.Substring(1, t.Length - 2));
-            if (t.StartsWith("'")) return new OperandValue(t.Substring(1, t.Length - 2).Replace("''", "'"));
+            if (t.StartsWith("'")) return new OperandValue(t.Substring(1, t.Length - 2));
             if (t.Equals("true", StringComparison.OrdinalIgnoreCase)) return new OperandValue(true);
             if (t.Equals("false", StringComparison.OrdinalIgnoreCase)) return new OperandValue(false);
-            if (t.Equals("null", StringComparison.OrdinalIgnoreCase)) return new OperandValue(null);
-            if (Regex.IsMatch(t, @"^-?\d+(\.\d+)?[LlMm]?$"))
-                return new OperandValue(decimal.Parse(t.TrimEnd('L', 'l', 'M', 'm'), CultureInfo.InvariantCulture));
+            if (Regex.IsMatch(t, @"^-?\d+L?$"))
+                return new OperandValue(decimal.Parse(t.TrimEnd('L'), CultureInfo.InvariantCulture));
             if (Accept("("))
             {
                 var args = new List<CriteriaOperator>();
