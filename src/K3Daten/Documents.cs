@@ -101,6 +101,11 @@ namespace K3Daten
 
         [Key(true)]
         public int internID { get; set; }
+        /// <summary>The message as received (raw MIME).</summary>
+        public byte[] RawMessage { get; set; }
+
+        MailBee.Mime.MailMessage message;
+        public MailBee.Mime.MailMessage mailMessage => message ?? (message = new MailBee.Mime.MailMessage(RawMessage));
     }
 
     public class tblKursPool : XPBaseObject

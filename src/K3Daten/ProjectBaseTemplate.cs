@@ -4,7 +4,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    /// <summary>Base of every project entry; the subtypes share its key BaseID.</summary>
+    /// <summary>Base of every project entry; the subtypes share its key BaseID and set their Type when made.</summary>
     public class ProjectBaseTemplate : XPBaseObject
     {
         /// <summary>Stored numbers; aliases are the other spellings of one value.</summary>
@@ -75,7 +75,7 @@ namespace K3Daten
 
     public class ProjectsAppointment : ProjectBaseTemplate
     {
-        public ProjectsAppointment(Session session) : base(session) { }
+        public ProjectsAppointment(Session session) : base(session) { Type = baseTemplateType.meeting; }
 
         public DateTime StartTime { get; set; }
         public DateTime EndTime { get; set; }
@@ -90,7 +90,7 @@ namespace K3Daten
 
     public class ProjectsTask : ProjectBaseTemplate
     {
-        public ProjectsTask(Session session) : base(session) { }
+        public ProjectsTask(Session session) : base(session) { Type = baseTemplateType.task; }
 
         public DateTime TaskDefiendStartDate { get; set; }
         public DateTime TaskLatestCompletionDate { get; set; }
@@ -99,7 +99,7 @@ namespace K3Daten
 
     public class ProjectsIssue : ProjectBaseTemplate
     {
-        public ProjectsIssue(Session session) : base(session) { }
+        public ProjectsIssue(Session session) : base(session) { Type = baseTemplateType.bug; }
     }
 
     public class ProjectsNote : ProjectBaseTemplate
@@ -109,12 +109,12 @@ namespace K3Daten
             public const baseTemplateType Note = baseTemplateType.Note;
         }
 
-        public ProjectsNote(Session session) : base(session) { }
+        public ProjectsNote(Session session) : base(session) { Type = baseTemplateType.Note; }
     }
 
     public class ProjectsSurvey : ProjectBaseTemplate
     {
-        public ProjectsSurvey(Session session) : base(session) { }
+        public ProjectsSurvey(Session session) : base(session) { Type = baseTemplateType.survey; }
 
         public string ClassStorage { get; set; }
         public string ClassStorageEN { get; set; }

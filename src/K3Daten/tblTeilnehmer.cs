@@ -54,8 +54,19 @@ namespace K3Daten
         public byte[] PropertiesFile { get; set; }
     }
 
-    public class tblNotizen
+    /// <summary>A central note on a record, which Grund and ReferenzID (its key as text) name.</summary>
+    public class tblNotizen : XPBaseObject
     {
         public enum notizGrund { ProjectsBaseTemplate }
+
+        public tblNotizen(Session session) : base(session) { }
+
+        [Key(true)]
+        public Guid ID { get; set; }
+        public notizGrund Grund { get; set; }
+        public string ReferenzID { get; set; }
+        public string Notiz { get; set; }
+        public string Creator { get; set; }
+        public DateTime Datum { get; set; }
     }
 }

@@ -87,7 +87,7 @@ public class ProjectsMDIChild : DevExpress.XtraEditors.XtraUserControl
             return;
         try
         {
-            List<tblTeilnehmer> calendarResourcesProjects = Enumerable.ToList(Enumerable.Where(Data.centralTempDataStore.Instance().xpTeilnehmerIntern, (tblTeilnehmer x) => x.CourseLeader || x.internerMitarbeiter));
+            List<tblTeilnehmer> calendarResourcesProjects = Enumerable.ToList(Enumerable.Where(K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern, (tblTeilnehmer x) => x.CourseLeader || x.internerMitarbeiter));
             List<tblTeilnehmer> list2 = new List<tblTeilnehmer>();
             foreach (tblTeilnehmer item in calendarResourcesProjects)
             {
@@ -125,7 +125,7 @@ public class ProjectsMDIChild : DevExpress.XtraEditors.XtraUserControl
         InternalTemplate = Issue;
         try
         {
-            List<tblTeilnehmer> calendarResourcesProjects = Enumerable.ToList(Enumerable.Where(Data.centralTempDataStore.Instance().xpTeilnehmerIntern, (tblTeilnehmer x) => x.CourseLeader || x.internerMitarbeiter));
+            List<tblTeilnehmer> calendarResourcesProjects = Enumerable.ToList(Enumerable.Where(K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern, (tblTeilnehmer x) => x.CourseLeader || x.internerMitarbeiter));
             List<tblTeilnehmer> list2 = new List<tblTeilnehmer>();
             foreach (tblTeilnehmer item in calendarResourcesProjects)
             {
@@ -158,7 +158,7 @@ public class ProjectsMDIChild : DevExpress.XtraEditors.XtraUserControl
 
         try
         {
-            IEnumerable<tblTeilnehmer> calendarResources = Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => x.CourseLeader || x.internerMitarbeiter).ToList();
+            IEnumerable<tblTeilnehmer> calendarResources = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => x.CourseLeader || x.internerMitarbeiter).ToList();
             List<tblTeilnehmer> calendarResourcesProjectsNonFactory = new List<tblTeilnehmer>();
 
             foreach (tblTeilnehmer tn in calendarResources)

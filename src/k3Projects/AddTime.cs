@@ -8,7 +8,6 @@ using Google.Cloud.Translation.V2;
 using MITETOR.classes;
 using MITETOR.UI.CommonControls;
 using K3Daten;
-using K3Daten.Localization;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -89,7 +88,7 @@ namespace k3Projects
             memoEdit1.Properties.Appearance.Font = new Font(publicProperties.Instance().PropertiesClass.DefaultFontFmaily, fontSize);
             template = baseTemplate;
             this.Text = template.Headline;
-            var ggg = new DevExpress.Xpo.XPQuery<K3Daten.tblPublicEnums>(K3Daten.AuthProvider.UsedSession);
+            var ggg = new DevExpress.Xpo.XPQuery<K3Daten.tblPublicEnums>(AuthProvider.UsedSession);
             // Work types come from the first enum record with UsageContext 2. If there is none,
             // the combo box stays empty and WorkType is saved as empty text.
             K3Daten.tblPublicEnums result = ggg.Where(c => (int)c.UsageContext == 2).FirstOrDefault();
@@ -141,7 +140,7 @@ namespace k3Projects
                 }
                 else
                 {
-                    ProjectsTimeSpendings spendings = new ProjectsTimeSpendings(K3Daten.AuthProvider.UsedSession);
+                    ProjectsTimeSpendings spendings = new ProjectsTimeSpendings(AuthProvider.UsedSession);
                     if (publicProperties.Instance().PropertiesClass.UseGoogleTranslationService == true && !string.IsNullOrEmpty(publicProperties.Instance().PropertiesClass.GoogleTranslateAPIKey))
                     {
                         // A whitespace-only description passes the IsNullOrEmpty check above. In
@@ -256,7 +255,7 @@ namespace k3Projects
             // Measured from StartTimer. This is only meaningful after Start has run, because the
             // button stays disabled until then.
             TimeSpan ts = DateTime.Now - StartTimer;
-            ProjectsTimeSpendings spendings = new ProjectsTimeSpendings(K3Daten.AuthProvider.UsedSession);
+            ProjectsTimeSpendings spendings = new ProjectsTimeSpendings(AuthProvider.UsedSession);
             if (publicProperties.Instance().PropertiesClass.UseGoogleTranslationService == true && !string.IsNullOrEmpty(publicProperties.Instance().PropertiesClass.GoogleTranslateAPIKey))
             {
                 var apiKey = publicProperties.Instance().PropertiesClass.GoogleTranslateAPIKey;

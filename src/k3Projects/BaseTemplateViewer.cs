@@ -17,8 +17,6 @@ using DevExpress.Utils;
 using MITETOR.UI.CommonControls;
 using DevExpress.LookAndFeel;
 using DevExpress.Xpo;
-using P3;
-using K3DBAL;
 
 namespace k3Projects
 {
@@ -80,7 +78,7 @@ namespace k3Projects
                 IQueryable<ProjectsNote> result = xpQuery.Where(c => c.ReferenceToParent == SelectedBaseTemplate && c.Type == ProjectsNote.ProjectsNoteType.Note);
 
                 // The grid view columns switch to the EN fields when the language is not German;
-                // in LoadData the layout view columns get the same switch.
+                // LoadData makes the same switch.
                 if(AuthProvider.Language == AuthProvider.supportedLanguages.de)
                 {
                     colDescription.FieldName = "Description";
@@ -152,21 +150,6 @@ namespace k3Projects
 
             string customerReport = String.Empty;
 
-            // Only the first call does any loading; afterwards loadAgain is false until an
-            // initLoad call sets it back to true. A plain call (initLoad false) with loadAgain
-            // already false returns after only switching SelectedBaseTemplate, so the controls
-            // keep showing the previous item.
-            if (!loadAgain)
-                return;
-
-            // An initLoad call does not fill the controls. It re-arms loadAgain so the next call
-            // with initLoad false does the full load.
-            if (initLoad)
-            {
-                loadAgain = initLoad;
-                return;
-            }
-            loadAgain = false;
             layoutControl1.BeginUpdate();
             layoutControl1.SuspendLayout();
 
@@ -248,18 +231,18 @@ namespace k3Projects
 
             if (AuthProvider.Language == AuthProvider.supportedLanguages.de)
             {
-                layoutViewColumnDescription.FieldName = "Description";
-                layoutViewColumnHeadline.FieldName = "Headline";
+                colDescription.FieldName = "Description";
+                colHeadline.FieldName = "Headline";
             }
             else
             {
-                layoutViewColumnDescription.FieldName = "DescriptionEN";
-                layoutViewColumnHeadline.FieldName = "HeadlineEN";
+                colDescription.FieldName = "DescriptionEN";
+                colHeadline.FieldName = "HeadlineEN";
             }
 
 
 
-            layoutViewComments.BeginUpdate();
+            gridViewcomments.BeginUpdate();
             // An empty result sets DataSource to null instead of binding an empty query.
             if (result.Count() == 0)
             {
@@ -268,7 +251,7 @@ namespace k3Projects
             else
                 gridControlcomments.DataSource = result.ToList();
 
-            layoutViewComments.EndUpdate();
+            gridViewcomments.EndUpdate();
 
 
             // Calendar resources come first, then the project's attached participants; the same
@@ -312,7 +295,7 @@ namespace k3Projects
         private void gridControl1_DoubleClick(object sender, EventArgs e)
         {
 
-            ProjectsNote note =(ProjectsNote) layoutViewComments.GetFocusedRow();
+            ProjectsNote note =(ProjectsNote) gridViewcomments.GetFocusedRow();
 
             if (note == null)
                 return;
@@ -320,7 +303,7 @@ namespace k3Projects
             using (EditFormNotes editNote = new EditFormNotes(note, SelectedBaseTemplate))
             {
                 editNote.ShowDialog(this);
-                layoutViewComments.RefreshRow(layoutViewComments.FocusedRowHandle);
+                gridViewcomments.RefreshRow(gridViewcomments.FocusedRowHandle);
             }
         }
 

@@ -1,5 +1,4 @@
 using MITETOR;
-using K3.UI.CommonControls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -43,7 +42,7 @@ namespace k3Projects
             SetFonts();
             // The German UI fills Description and Headline, any other language fills DescriptionEN
             // and HeadlineEN; the two branches differ only in which fields they read and show.
-            if (MITETOR.classes.Sprache.AuthProvider.Language == MITETOR.classes.Sprache.AuthProvider.supportedLanguages.de)
+            if (AuthProvider.Language == AuthProvider.supportedLanguages.de)
             {
                 note.BaseProject = baseTemplate.BaseProject;
                 note.ReferenceToParent = baseTemplate;
@@ -239,7 +238,7 @@ namespace k3Projects
 
             // The document is created in the session of AuthProvider, while the note and task use
             // XpoDefault.Session.
-            K3Daten.centralGeneratedDocuments handi = new K3Daten.centralGeneratedDocuments(MITETOR.classes.Sprache.AuthProvider.UsedSession);
+            K3Daten.centralGeneratedDocuments handi = new K3Daten.centralGeneratedDocuments(AuthProvider.UsedSession);
 
             FileInfo info = new FileInfo(savedFile);
 

@@ -38,6 +38,33 @@ namespace MITETOR.Tests
             return person;
         }
 
+        /// <summary>A private field of a form or control, as its own handlers see it.</summary>
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+
+        /// <summary>Runs a designer-wired handler, as the click or change it is wired to does.</summary>
+        public static void Raise(object owner, string handler, EventArgs e = null) =>
+            owner.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(owner, new object[] { owner, e ?? EventArgs.Empty });
+
+        /// <summary>Runs the action; every form that opens meanwhile (dialogs, message boxes) is handed to the handler, which closes it.</summary>
+        public static List<Form> Dialogs(Action action, Action<Form> onForm = null)
+        {
+            var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var opened = new List<Form>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && known.Add(f)).ToList())
+                {
+                    opened.Add(form);
+                    if (onForm != null) onForm(form); else form.Close();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+            return opened;
+        }
+
         public static Projects Project(string headline, params tblTeilnehmer[] members)
         {
             var project = new Projects(XpoDefault.Session) { Headline = headline, CreationDate = DateTime.Today };

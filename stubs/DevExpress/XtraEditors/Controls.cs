@@ -35,4 +35,13 @@ namespace DevExpress.XtraEditors.Controls
         public string FieldName { get; set; }
         public string Caption { get; set; }
     }
+
+    public enum EditValueChangedFiringMode { Default, Buffered }
+
+    public class EditorButtonImageOptions
+    {
+        public int ImageIndex { get; set; }
+        public object ImageList { get; set; }
+        public ImageLocation Location { get; set; }
+    }
 }

@@ -36,6 +36,7 @@ namespace DevExpress.XtraEditors
         protected Control Inner { get; }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner.Focus(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); Inner.Size = ClientSize; }
         internal abstract RepositoryItem PropertiesBase { get; }
         public object StyleController { get; set; }
         public object MenuManager { get; set; }
@@ -242,17 +243,16 @@ namespace DevExpress.XtraEditors
         {
             var list = new CheckedListBox { CheckOnClick = true, Height = 150, Width = Math.Max(Width, 150) };
             foreach (var item in Items()) list.Items.Add(item, properties.Items.Checked.Contains(item));
-            var form = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, ShowInTaskbar = false, Size = list.Size, Location = PointToScreen(new Point(0, Height)) };
-            form.Controls.Add(list);
-            form.Deactivate += (s, e) =>
+            var popup = new ToolStripDropDown { Padding = System.Windows.Forms.Padding.Empty };
+            popup.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size });
+            popup.Closed += (s, e) =>
             {
                 properties.Items.Checked.Clear();
                 foreach (CheckedListBoxItem item in list.CheckedItems) properties.Items.Checked.Add(item);
                 UserValue(string.Join(", ", properties.Items.Where(properties.Items.Checked.Contains).Select(i => i.Value ?? i.Description)));
                 ShowValue(EditValue);
-                form.Close();
             };
-            form.Show(FindForm());
+            popup.Show(this, new Point(0, Height));
         }
 
         protected override void ShowValue(object value)

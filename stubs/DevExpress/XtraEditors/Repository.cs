@@ -174,4 +174,13 @@ namespace DevExpress.XtraEditors.Repository
         public List<RadioGroupItem> Items { get; } = new List<RadioGroupItem>();
         public int Columns { get; set; }
     }
+
+    public class RepositoryItemRichTextEdit : RepositoryItemMemoEdit
+    {
+        public XtraRichEdit.DocumentFormat DocumentFormat { get; set; }
+        public bool ShowCaretInReadOnly { get; set; }
+        public int MaxHeight { get; set; }
+    }
+
+    public class RepositoryItemHypertextLabel : RepositoryItemMemoEdit { }
 }

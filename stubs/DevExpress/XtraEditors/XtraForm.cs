@@ -39,6 +39,8 @@ namespace DevExpress.XtraEditors
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
+        public new LabelAutoSizeMode AutoSizeMode { get; set; }
+        public LabelLineOrientation LineOrientation { get; set; }
 
         public override string Text
         {
@@ -57,5 +59,19 @@ namespace DevExpress.XtraEditors
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public object StyleController { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelLineOrientation { Default, Horizontal, Vertical }
+    public enum ImageLocation { Default, MiddleCenter, MiddleLeft }
+
+    public class XtraScrollableControl : System.Windows.Forms.Panel
+    {
+        public XtraScrollableControl() { AutoScroll = true; }
+        public bool AllowTouchScroll { get; set; }
+        public bool AlwaysScrollActiveControlIntoView { get; set; }
     }
 }

@@ -34,7 +34,8 @@ namespace DevExpress.XtraGrid
         internal readonly DataGridView Grid = new DataGridView
         {
             Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = false, BackgroundColor = SystemColors.Window
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = false, BackgroundColor = SystemColors.Window,
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
         };
         object dataSource;
         BaseView mainView;
@@ -49,6 +50,8 @@ namespace DevExpress.XtraGrid
             Grid.Click += (s, e) => { OnClick(e); (mainView as ColumnView)?.RaiseClick(); };
             Grid.DoubleClick += (s, e) => { OnDoubleClick(e); (mainView as ColumnView)?.RaiseDoubleClick(); };
             Grid.MouseMove += (s, e) => OnMouseMove(e);
+            Grid.CellContentClick += (s, e) => (mainView as ColumnView)?.ToggleCheck(e.RowIndex, e.ColumnIndex);
+            Grid.CellPainting += (s, e) => (mainView as ColumnView)?.PaintPreview(e);
             Grid.DragEnter += (s, e) => OnDragEnter(e);
             Grid.DragDrop += (s, e) => OnDragDrop(e);
         }
@@ -146,7 +149,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public new void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) Add(c); }
     }
 
-    public class ColumnView : BaseView
+    public partial class ColumnView : BaseView
     {
         int updates;
         public ColumnView() { Columns = new GridColumnCollection(this); }
@@ -156,7 +159,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler DoubleClick;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
 
-        DataGridView Grid => GridControl?.Grid;
+        DataGridView Grid => GridControl?.MainView == this ? GridControl.Grid : null;
         List<object> Rows => GridControl?.Rows ?? new List<object>();
 
         public int FocusedRowHandle
@@ -167,7 +170,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public object GetRow(int rowHandle) => rowHandle >= 0 && rowHandle < Rows.Count ? Rows[rowHandle] : null;
-        public int[] GetSelectedRows() => Grid == null ? new int[0] : Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+        /// <summary>The checked rows in CheckBoxRowSelect mode, else the selected ones.</summary>
+        public int[] GetSelectedRows()
+        {
+            if (CheckSelect) return Enumerable.Range(0, Rows.Count).Where(i => checkedRows.Contains(Rows[i])).ToArray();
+            return Grid == null ? new int[0] : Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+        }
+
+        readonly HashSet<object> checkedRows = new HashSet<object>();
+        bool CheckSelect => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+
+        internal void ToggleCheck(int rowHandle, int columnIndex)
+        {
+            if (Grid == null || rowHandle < 0 || columnIndex < 0 || Grid.Columns[columnIndex].Tag != null) return;
+            var row = Rows[rowHandle];
+            if (!checkedRows.Remove(row)) checkedRows.Add(row);
+            Grid.Rows[rowHandle].Cells[columnIndex].Value = checkedRows.Contains(row);
+        }
         public void RefreshData() => GridControl?.RefreshDataSource();
         public void RefreshRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) FillRow(Grid.Rows[rowHandle], Rows[rowHandle]); }
         public void LayoutChanged() => Fill();
@@ -176,6 +195,26 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void RaiseClick() => Click?.Invoke(this, EventArgs.Empty);
         internal void RaiseDoubleClick() => DoubleClick?.Invoke(this, EventArgs.Empty);
+
+        /// <summary>The text shown under a row (the preview), or null.</summary>
+        protected virtual string PreviewText(object row) => null;
+        const int PreviewHeight = 32;
+
+        /// <summary>Paints a cell, then its part of the row's preview text, which runs under all cells.</summary>
+        internal void PaintPreview(DataGridViewCellPaintingEventArgs e)
+        {
+            var text = e.RowIndex < 0 ? null : PreviewText(GetRow(e.RowIndex));
+            if (text == null) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            var left = Grid.GetCellDisplayRectangle(0, e.RowIndex, false).Left;
+            var area = new RectangleF(left + 4, e.CellBounds.Bottom - PreviewHeight, Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) - 8, PreviewHeight - 2);
+            var state = e.Graphics.Save();
+            e.Graphics.SetClip(e.CellBounds);
+            using (var brush = new SolidBrush((e.State & DataGridViewElementStates.Selected) != 0 ? SystemColors.HighlightText : SystemColors.GrayText))
+                e.Graphics.DrawString(text, Grid.Font, brush, area);
+            e.Graphics.Restore(state);
+            e.Handled = true;
+        }
 
         internal List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
 
@@ -197,12 +236,14 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid == null || updates > 0) return;
             var current = FocusedRowHandle;
             grid.Columns.Clear();
+            if (CheckSelect) grid.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, HeaderText = "", AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
             foreach (var c in VisibleColumns)
             {
                 DataGridViewColumn column = c.ColumnEdit is RepositoryItemPictureEdit ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
                     : c.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 column.HeaderText = c.Caption ?? c.FieldName;
                 column.Width = c.Width;
+                column.FillWeight = Math.Max(1, c.Width);
                 column.SortMode = DataGridViewColumnSortMode.NotSortable;
                 column.Tag = c;
                 grid.Columns.Add(column);
@@ -211,7 +252,16 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid.Columns.Count == 0) return;
             var rows = Rows;
             for (var i = 0; i < rows.Count; i++)
-                FillRow(grid.Rows[grid.Rows.Add()], rows[i]);
+            {
+                var gridRow = grid.Rows[grid.Rows.Add()];
+                FillRow(gridRow, rows[i]);
+                if (PreviewText(rows[i]) != null)
+                {
+                    gridRow.DefaultCellStyle.Padding = new System.Windows.Forms.Padding(0, 0, 0, PreviewHeight);
+                    gridRow.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopLeft;
+                    gridRow.Height += PreviewHeight;
+                }
+            }
             FocusedRowHandle = Math.Min(current, grid.Rows.Count - 1);
         }
 
@@ -220,6 +270,7 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (DataGridViewCell cell in gridRow.Cells)
             {
                 var column = (GridColumn)cell.OwningColumn.Tag;
+                if (column == null) { cell.Value = checkedRows.Contains(row); continue; }
                 var value = CellValue(row, gridRow.Index, column);
                 if (column.ColumnEdit is RepositoryItemListEdit list && list.DataSource != null)
                     value = list.TextOf(list.GetDataSourceRowByKeyValue(value));
@@ -231,9 +282,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         public GridView() { }
         public GridView(IContainer container) { container?.Add(this); }
+
+        /// <summary>With ShowPreview, the PreviewFieldName value as plain text.</summary>
+        protected override string PreviewText(object row)
+        {
+            if (!OptionsView.ShowPreview || string.IsNullOrEmpty(PreviewFieldName) || row == null) return null;
+            return Utils.Html.ToPlainText(Convert.ToString(RepositoryItemListEdit.Member(row, PreviewFieldName)));
+        }
     }
 }

@@ -66,5 +66,9 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
-    public class SvgImage { }
+    /// <summary>A vector image; the stand-in draws it as a blank placeholder.</summary>
+    public class SvgImage
+    {
+        public Image Render() => new Bitmap(16, 16);
+    }
 }

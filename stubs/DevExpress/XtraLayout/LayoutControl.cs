@@ -18,7 +18,6 @@ namespace DevExpress.XtraLayout.Utils
 {
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
     public enum LayoutMode { Regular, Flow, Table }
-    public enum Locations { Default, Top, Left, Bottom, Right }
 
     public struct Padding
     {
@@ -76,7 +75,7 @@ namespace DevExpress.XtraLayout
         public Point Location { get; set; }
         public Size Size { get; set; }
         public Size TextSize { get; set; }
-        public Locations TextLocation { get; set; }
+        public DevExpress.Utils.Locations TextLocation { get; set; }
         public Utils.Padding Padding { get; set; }
         public Utils.Padding Spacing { get; set; }
         public string CustomizationFormText { get; set; }
@@ -171,6 +170,10 @@ namespace DevExpress.XtraLayout
 
         public LayoutItemCollection TabPages { get; }
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
+        public List<XtraTab.Buttons.CustomHeaderButton> CustomHeaderButtons { get; } = new List<XtraTab.Buttons.CustomHeaderButton>();
+        public event XtraTab.ViewInfo.CustomHeaderButtonEventHandler CustomHeaderButtonClick;
+        internal void RaiseHeaderButtonClick(XtraTab.Buttons.CustomHeaderButton button) =>
+            CustomHeaderButtonClick?.Invoke(this, new XtraTab.ViewInfo.CustomHeaderButtonEventArgs(button));
         public object HeaderOrientation { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
 
@@ -209,6 +212,7 @@ namespace DevExpress.XtraLayout
         /// <summary>All items of the control, Root and nested groups included.</summary>
         public IEnumerable<BaseLayoutItem> Items => root == null ? Enumerable.Empty<BaseLayoutItem>() : AllItems(root).ToList();
         public object Images { get; set; }
+        public AutoSizeMode AutoSizeMode { get; set; }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();
 
@@ -268,7 +272,7 @@ namespace DevExpress.XtraLayout
             {
                 case LayoutControlGroup group:
                     var client = bounds;
-                    var bordered = group.GroupBordersVisible && group != root;
+                    var bordered = group.GroupBordersVisible && group != root && !(group.Parent is TabbedControlGroup);
                     if (bordered)
                     {
                         var frame = Decoration<GroupFrame>(group, used);
@@ -294,6 +298,15 @@ namespace DevExpress.XtraLayout
                         header.Bounds = new Rectangle(x, bounds.Y, header.Width, TabHeader - 2);
                         header.Tag = tabs;
                         x += header.Width + 2;
+                    }
+                    foreach (var button in tabs.CustomHeaderButtons.Where(b => b.Visible))
+                    {
+                        var header = Decoration<Button>(button, used);
+                        header.Text = button.Caption;
+                        header.Width = TextRenderer.MeasureText(button.Caption ?? "", Font).Width + 12;
+                        header.Bounds = new Rectangle(x + 8, bounds.Y, header.Width, TabHeader - 2);
+                        header.Tag = tabs;
+                        x += header.Width + 10;
                     }
                     var pageBounds = new Rectangle(bounds.X, bounds.Y + TabHeader, bounds.Width, Math.Max(0, bounds.Height - TabHeader));
                     var taken = 0;
@@ -365,7 +378,7 @@ namespace DevExpress.XtraLayout
                 b.Text = button.Properties.Caption;
                 b.FlatStyle = FlatStyle.Flat;
                 b.Width = TextRenderer.MeasureText(b.Text ?? "", Font).Width + 12;
-                b.Bounds = new Rectangle(right - b.Width, frame.Top + 1, b.Width, Header - 3);
+                b.Bounds = new Rectangle(right - b.Width, frame.Top, b.Width, Header);
                 button.Bounds = b.Bounds;
                 b.Tag = group;
                 b.BringToFront();
@@ -375,7 +388,7 @@ namespace DevExpress.XtraLayout
 
         T Decoration<T>(object key, HashSet<Control> used) where T : Control, new()
         {
-            var k = key as BaseLayoutItem ?? new ButtonKey((BaseButton)key);
+            var k = key as BaseLayoutItem ?? new ButtonKey(key);
             if (!decorations.TryGetValue(k, out var control) || control.IsDisposed)
             {
                 decorations[k] = control = new T();
@@ -391,13 +404,14 @@ namespace DevExpress.XtraLayout
         {
             if (key is LayoutControlGroup page && page.Parent is TabbedControlGroup tabs) tabs.SelectedTabPage = page;
             else if (key is BaseButton button) ((LayoutControlGroup)decorations[new ButtonKey(button)].Tag).RaiseButtonClick(button);
+            else if (key is XtraTab.Buttons.CustomHeaderButton tabButton) ((TabbedControlGroup)decorations[new ButtonKey(tabButton)].Tag).RaiseHeaderButtonClick(tabButton);
         }
 
         /// <summary>Header buttons are keyed in the decoration table through this wrapper.</summary>
         class ButtonKey : BaseLayoutItem
         {
-            readonly BaseButton button;
-            public ButtonKey(BaseButton button) { this.button = button; }
+            readonly object button;
+            public ButtonKey(object button) { this.button = button; }
             public override bool Equals(object obj) => obj is ButtonKey k && k.button == button;
             public override int GetHashCode() => button.GetHashCode();
         }
