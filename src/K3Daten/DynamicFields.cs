@@ -63,7 +63,6 @@ namespace K3Daten
 
     public class tblDynamicFieldsForProjects : DynamicFieldBase
     {
-        public tblDynamicFieldsForProjects() : base(XpoDefault.Session) { }
         public tblDynamicFieldsForProjects(Session session) : base(session) { }
 
         public CustomDataExtensions.datatypes valueType { get; set; }

@@ -77,6 +77,19 @@ namespace K3Daten
 
     public static class HelperClassStreamHelper
     {
+        /// <summary>Where the header button is drawn, in its layout control's client coordinates.</summary>
+        public static System.Drawing.Rectangle GetButtonBounds(this DevExpress.XtraEditors.ButtonPanel.BaseButton button) => button.Bounds;
+
+        /// <summary>The view's layout (its columns' order, visibility and width) as bytes.</summary>
+        public static byte[] GetBuffer(this DevExpress.XtraGrid.Views.Base.ColumnView view)
+        {
+            using (var stream = new MemoryStream())
+            {
+                view.SaveLayoutToStream(stream);
+                return stream.ToArray();
+            }
+        }
+
         /// <summary>Splits a stored list (entries separated by the separator or by line breaks); null gives an empty list.</summary>
         public static List<string> convertToList(this string s, string separator = ";")
         {
@@ -161,6 +174,19 @@ namespace K3Daten
     public interface IObserver
     {
         void UpdateObserver(ISubject subject);
+    }
+
+    /// <summary>The dynamic field values of all entries, read again on every reload.</summary>
+    public class DynamicFieldsWrapper
+    {
+        public IEnumerable<tblDynamicFieldsForProjects> DynamicFieldsList { get; private set; } = new List<tblDynamicFieldsForProjects>();
+        public tblDynamicFieldsForProjects SelectedDynamicField { get; set; }
+
+        public System.Threading.Tasks.Task ReloadAsync()
+        {
+            DynamicFieldsList = new XPQuery<tblDynamicFieldsForProjects>(globaleWerte.Instance().dbConnect.GetNewSession()).ToList();
+            return System.Threading.Tasks.Task.FromResult(0);
+        }
     }
 
     public static class ObserverPatternStore

@@ -63,6 +63,8 @@ namespace K3Daten
 
         /// <summary>Sum of the time records' minutes.</summary>
         public decimal TotalTimeSpentInMinutes => TimeToProjectsBaseTemplate.Sum(t => t.SpentTime);
+        /// <summary>The whole minutes spent, as text.</summary>
+        public string SpentTimeString => Convert.ToInt32(TotalTimeSpentInMinutes).ToString();
         public int CountEMails => AttachedEMail.Count;
         public int CountDocs => AttachedDocs.Count;
 

@@ -19,11 +19,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using MITETOR;
-using K3.CommonControlsLibrary;
-using K3.UI.CommonControls;
-using K3.UI.DataControls;
 using K3Daten;
-using K3.classes;
+using MITETOR.classes;
 
 namespace k3Projects
 {
@@ -244,7 +241,7 @@ namespace k3Projects
                         tblPublicEnums fName1;
                         fName1 = column.Tag.CastTo<tblPublicEnums>();
                         CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
-                        tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects()
+                        tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                         {
                             Description = fName1.Description,
                             DescriptionEN = fName1.DescriptionEN,
@@ -312,7 +309,7 @@ namespace k3Projects
                         tblPublicEnums fName1;
                         fName1 = column.Tag.CastTo<tblPublicEnums>();
                         CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
-                        tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects()
+                        tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                         {
                             Description = fName1.Description,
                             DescriptionEN = fName1.DescriptionEN,
@@ -343,7 +340,7 @@ namespace k3Projects
                         tblPublicEnums fName1;
                         fName1 = column.Tag.CastTo<tblPublicEnums>();
                         CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
-                        tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects()
+                        tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                         {
                             Description = fName1.Description,
                             DescriptionEN = fName1.DescriptionEN,
@@ -423,7 +420,7 @@ namespace k3Projects
                     tblPublicEnums fName1;
                     fName1 = column.Tag.CastTo<tblPublicEnums>();
                     CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
-                    tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects()
+                    tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                     {
                         Description = fName1.Description,
                         DescriptionEN = fName1.DescriptionEN,
@@ -453,7 +450,7 @@ namespace k3Projects
                     tblPublicEnums fName1;
                     fName1 = column.Tag.CastTo<tblPublicEnums>();
                     CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
-                    tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects()
+                    tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                     {
                         Description = fName1.Description,
                         DescriptionEN = fName1.DescriptionEN,
@@ -530,7 +527,7 @@ namespace k3Projects
                     tblPublicEnums fName1;
                     fName1 = column.Tag.CastTo<tblPublicEnums>();
                     CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
-                    tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects()
+                    tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                     {
                         Description = fName1.Description,
                         DescriptionEN = fName1.DescriptionEN,
@@ -570,6 +567,73 @@ namespace k3Projects
             }
             catch
             { }
+        }
+
+        /// <summary>
+        /// Numbers (calc editor) and yes/no values (check editor) are stored as text like the other
+        /// field types; the row gets its field record from the column's enum on the first value.
+        /// </summary>
+        private void RdbCheck_Validating(object sender, CancelEventArgs e)
+        {
+            var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
+            if (currentBaseTemplate == null) return;
+
+            CheckEdit check = sender as CheckEdit;
+            RepositoryItem properties = check != null ? (RepositoryItem)check.Properties : ((CalcEdit)sender).Properties;
+            string valueActForm = check != null ? check.Checked.ToString() : Convert.ToString(((BaseEdit)sender).EditValue);
+            try
+            {
+                tblPublicEnums fName = properties.Tag.CastTo<tblPublicEnums>();
+                var relfName = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fName.Description).FirstOrDefault();
+                if (relfName == null)
+                {
+                    relfName = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
+                    {
+                        Description = fName.Description,
+                        DescriptionEN = fName.DescriptionEN,
+                        DescriptionFR = fName.DescriptionFR,
+                        DescriptionIT = fName.DescriptionIT,
+                        valueType = (CustomDataExtensions.datatypes)(int)fName.valueType,
+                        ProjectsReference = currentBaseTemplate
+                    };
+                    currentBaseTemplate.ProjectsDynamicFields.Add(relfName);
+                }
+                else
+                    relfName.Reload();
+
+                relfName.Value = valueActForm;
+
+                relfName.ProjectsReference.Save();
+                relfName.Save();
+                dynamicFieldsWrapper.ReloadAsync();
+                dynamicFieldsWrapper.SelectedDynamicField = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ID == relfName.ID).FirstOrDefault();
+            }
+            catch
+            { }
+        }
+
+        /// <summary>
+        /// The preview line under each row shows the entry's description as plain text, in the
+        /// current language.
+        /// </summary>
+        private void gridView1_CustomDrawRowPreview(object sender, RowObjectCustomDrawEventArgs e)
+        {
+            ProjectBaseTemplate pbt = gridViewTemplateViewer.GetRow(e.RowHandle) as ProjectBaseTemplate;
+            if (pbt == null) return;
+            string text = AuthProvider.Language == AuthProvider.supportedLanguages.de ? pbt.Description : pbt.DescriptionEN;
+            e.Appearance.DrawString(e.Cache, HTMLHelper.ConvertHTMLToPlainTxt(text) ?? string.Empty, e.Bounds, Brushes.DimGray);
+            e.Handled = true;
+        }
+
+        /// <summary>
+        /// Entries without a description in the current language get no preview line.
+        /// </summary>
+        private void gridView1_MeasurePreviewHeight(object sender, RowHeightEventArgs e)
+        {
+            ProjectBaseTemplate pbt = gridViewTemplateViewer.GetRow(e.RowHandle) as ProjectBaseTemplate;
+            string text = pbt == null ? null : AuthProvider.Language == AuthProvider.supportedLanguages.de ? pbt.Description : pbt.DescriptionEN;
+            if (string.IsNullOrEmpty(HTMLHelper.ConvertHTMLToPlainTxt(text)))
+                e.RowHeight = 0;
         }
 
         public bool DoubleClickUseForKanBan
@@ -979,6 +1043,8 @@ namespace k3Projects
             // added meanwhile appear.
             this.popupMenuAnsichten.ItemLinks.Clear();
             this.barManager1.Items.Clear();
+            // The report items are registered again, or the "Report" menu would lose them.
+            this.barManager1.Items.AddRange(new BarItem[] { this.barButtonItemKunden, this.barButtonItemProjekte });
             if (cent == null) this.cent = new XPCollection<centralStorageEngine>(AuthProvider.UsedSession);
             // Loads only stored documents whose extension is .AufgabenProjects.
             this.cent.Criteria = CriteriaOperator.Parse("docExt like '.AufgabenProjects'");

@@ -104,7 +104,7 @@ namespace k3Projects
                 gridControlcomments.EndUpdate();
             }
 
-            else if (subject is AddTime)
+            else if (subject is AddTime && SelectedBaseTemplate != null)
             {
                 timeSpendings1.LoadData();
                 // Reload first so TotalTimeSpentInMinutes includes the time just added.

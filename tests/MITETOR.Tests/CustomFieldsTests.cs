@@ -18,7 +18,7 @@ namespace MITETOR.Tests
         ProjectsTask task;
         tblDynamicFieldsForProjects Field(datatypes type, string value, string listItems = null, bool multi = false)
         {
-            var field = new tblDynamicFieldsForProjects { valueType = type, Value = value, listItems = listItems, isMutliSelectable = multi, Description = type.ToString(),
+            var field = new tblDynamicFieldsForProjects(XpoDefault.Session) { valueType = type, Value = value, listItems = listItems, isMutliSelectable = multi, Description = type.ToString(),
                 WorkInProgressTerm = "in Arbeit", ResolvedTerm = "fertig;abgelehnt" };
             task.ProjectsDynamicFields.Add(field);
             field.Save();

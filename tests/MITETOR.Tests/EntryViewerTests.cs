@@ -207,8 +207,7 @@ namespace MITETOR.Tests
             using (var notes = new EditFormNotes(mail))
             {
                 var grid = TestStore.Field<Control>(notes, "gridControlAttachments").Controls.OfType<DataGridView>().Single();
-                typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                TestStore.ClickCell(grid, 0, 0);
                 TestStore.Raise(notes, "btnStore_Click");
             }
 

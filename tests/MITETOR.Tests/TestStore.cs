@@ -23,6 +23,9 @@ namespace MITETOR.Tests
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             k3Projects.AuthProvider.UsedSession = XpoDefault.Session;
             k3Projects.AuthProvider.LoggedInPerson = null;
+            typeof(Datenbank.Login.frm_login).GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            ObserverPatternStore.ProjectsNoteObserverList.Clear();
+            ObserverPatternStore.AddTimeObserverList.Clear();
             return file;
         }
 
@@ -40,11 +43,19 @@ namespace MITETOR.Tests
 
         /// <summary>A private field of a form or control, as its own handlers see it.</summary>
         public static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
 
-        /// <summary>Runs a designer-wired handler, as the click or change it is wired to does.</summary>
-        public static void Raise(object owner, string handler, EventArgs e = null) =>
-            owner.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(owner, new object[] { owner, e ?? EventArgs.Empty });
+        /// <summary>A click on a cell of a grid's table.</summary>
+        public static void ClickCell(DataGridView table, int column, int row) =>
+            typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(table, new object[] { new DataGridViewCellEventArgs(column, row) });
+
+        /// <summary>Runs a designer-wired handler (or a parameterless step of the form), as the click or change it is wired to does.</summary>
+        public static void Raise(object owner, string handler, EventArgs e = null)
+        {
+            var method = owner.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            method.Invoke(owner, method.GetParameters().Length == 0 ? null : new object[] { owner, e ?? EventArgs.Empty });
+        }
 
         /// <summary>Runs the action; every form that opens meanwhile (dialogs, message boxes) is handed to the handler, which closes it.</summary>
         public static List<Form> Dialogs(Action action, Action<Form> onForm = null)

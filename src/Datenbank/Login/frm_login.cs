@@ -60,12 +60,15 @@ namespace Datenbank.Login
             return true;
         }
 
-        /// <summary>The address-book entry of the signed-in user (UserProperties.UserIDAdressbuch), in the given session.</summary>
-        public tblTeilnehmer GetPerson(Session session)
+        /// <summary>The signed-in user's own settings, kept in tbl_login.PropertiesFile.</summary>
+        public KursOrganizer.UserProperties GetUserProperties()
         {
             using (var stream = new MemoryStream(Login.PropertiesFile))
-                return session.GetObjectByKey<tblTeilnehmer>(((KursOrganizer.UserProperties)new BinaryFormatter().Deserialize(stream)).UserIDAdressbuch);
+                return (KursOrganizer.UserProperties)new BinaryFormatter().Deserialize(stream);
         }
+
+        /// <summary>The address-book entry of the signed-in user (UserProperties.UserIDAdressbuch), in the given session.</summary>
+        public tblTeilnehmer GetPerson(Session session) => session.GetObjectByKey<tblTeilnehmer>(GetUserProperties().UserIDAdressbuch);
 
         void btnLogin_Click(object sender, EventArgs e)
         {

@@ -6,6 +6,7 @@ namespace DevExpress.Utils
     public enum DefaultBoolean { Default, True, False }
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum HorzAlignment { Default, Near, Center, Far }
     public enum Locations { Default, Top, Left, Bottom, Right }
     public enum GroupStyle { Default, Title, Light, Card, Inherited }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
@@ -33,6 +34,11 @@ namespace DevExpress.Utils
         public Color BackColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+        /// <summary>Added to the font's style where the element is drawn.</summary>
+        public FontStyle FontStyleDelta { get; set; }
+
+        public void DrawString(Drawing.GraphicsCache cache, string text, Rectangle bounds, Brush brush) =>
+            cache.Graphics.DrawString(text, Font ?? System.Windows.Forms.Control.DefaultFont, brush, bounds);
     }
 
     public class SerializableAppearanceObject : AppearanceObject { }

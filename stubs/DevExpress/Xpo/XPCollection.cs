@@ -129,9 +129,14 @@ namespace DevExpress.Xpo
         public XPCollection(IContainer container) { container?.Add(this); }
 
         Session session;
-        public Session Session { get => session ?? XpoDefault.Session; set { session = value; items = null; } }
+        CriteriaOperator criteria;
+        /// <summary>Raised when the collection must be read again (new session, criteria or reload); bound grids refresh.</summary>
+        internal event EventHandler Changed;
+        void Reset() { items = null; Changed?.Invoke(this, EventArgs.Empty); }
+
+        public Session Session { get => session ?? XpoDefault.Session; set { session = value; Reset(); } }
         public Type ObjectType { get; set; }
-        public CriteriaOperator Criteria { get; set; }
+        public CriteriaOperator Criteria { get => criteria; set { criteria = value; Reset(); } }
         public string DisplayableProperties { get; set; }
         public bool LoadingEnabled { get; set; } = true;
 
@@ -145,13 +150,19 @@ namespace DevExpress.Xpo
         {
             get
             {
-                if (items == null && LoadingEnabled && ObjectType != null) Reload();
+                if (items == null && LoadingEnabled && ObjectType != null) Fetch();
                 return items ?? new List<object>();
             }
         }
 
-        public void Load() { if (items == null) Reload(); }
-        public void Reload() => items = Session.GetObjects(ObjectType).Where(o => Criteria == null || Criteria.Fit(o)).ToList();
+        public void Load() { if (items == null) Fetch(); }
+        void Fetch() => items = Session.GetObjects(ObjectType).Where(o => Criteria == null || Criteria.Fit(o)).ToList();
+
+        public void Reload()
+        {
+            Fetch();
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
         public void SuspendChangedEvents() { }
         public void ResumeChangedEvents() { }
         public void BeginInit() { }

@@ -76,8 +76,8 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
         public string Name { get; set; }
 
-        /// <summary>The designer's links, then the links added at run time.</summary>
-        internal IEnumerable<BarItem> Links => LinksPersistInfo.Select(l => l.Item).Concat(ItemLinks);
+        /// <summary>The designer's links, then the links added at run time; an item removed from the manager loses its links.</summary>
+        internal IEnumerable<BarItem> Links => LinksPersistInfo.Select(l => l.Item).Concat(ItemLinks).Where(i => Manager == null || Manager.Items.Contains(i));
 
         public void ShowPopup(Point screenPoint)
         {

@@ -24,6 +24,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
+        public RadioGroupItem(object value, string description, bool enabled, object tag) : this(value, description) { }
         public object Value { get; set; }
         public string Description { get; set; }
     }
@@ -32,11 +33,14 @@ namespace DevExpress.XtraEditors.Controls
     {
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, Utils.FormatType formatType, string formatString, bool visible,
+            Utils.HorzAlignment alignment, Data.ColumnSortOrder sortOrder, Utils.DefaultBoolean allowSort) : this(fieldName, caption) { }
         public string FieldName { get; set; }
         public string Caption { get; set; }
     }
 
     public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum PictureEditMaskType { Default, Circle }
 
     public class EditorButtonImageOptions
     {

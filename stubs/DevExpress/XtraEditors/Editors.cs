@@ -27,6 +27,7 @@ namespace DevExpress.XtraEditors
             Controls.Add(inner);
             Size = new Size(150, 20);
             inner.KeyPress += (s, e) => { OnKeyPress(e); PropertiesBase.RaiseKeyPress(this, e); };
+            inner.KeyDown += (s, e) => OnKeyDown(e);
             inner.Validating += (s, e) => { OnValidating(e); PropertiesBase.RaiseValidating(this, e); };
             inner.Validated += (s, e) => OnValidated(e);
             inner.Click += (s, e) => OnClick(e);
@@ -72,6 +73,14 @@ namespace DevExpress.XtraEditors
         }
 
         public void RefreshEditValue() { Updating = true; try { ShowValue(editValue); } finally { Updating = false; } }
+
+        /// <summary>Validates as leaving the editor does (an in-place editor that closes at once).</summary>
+        internal void RaiseValidating()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            PropertiesBase.RaiseValidating(this, e);
+        }
     }
 
     public class TextEdit : BaseEdit
@@ -87,6 +96,8 @@ namespace DevExpress.XtraEditors
 
         RepositoryItemTextEdit properties;
         public RepositoryItemTextEdit Properties => properties ?? (properties = CreateProperties());
+        /// <summary>An in-place editor of a grid column shares the column's repository item.</summary>
+        internal TextEdit Use(RepositoryItemTextEdit item) { properties = item; return this; }
         protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
         internal override RepositoryItem PropertiesBase => Properties;
 
@@ -165,10 +176,14 @@ namespace DevExpress.XtraEditors
     public class ComboBoxEdit : BaseEdit
     {
         readonly ComboBox combo;
-        readonly RepositoryItemComboBox properties = new RepositoryItemComboBox();
+        readonly RepositoryItemComboBox properties;
 
-        public ComboBoxEdit() : base(new ComboBox())
+        public ComboBoxEdit() : this(new RepositoryItemComboBox()) { }
+
+        internal ComboBoxEdit(RepositoryItemComboBox item) : base(new ComboBox())
         {
+            properties = item;
+            properties = item;
             combo = (ComboBox)Inner;
             combo.DropDown += (s, e) => { combo.Items.Clear(); combo.Items.AddRange(properties.Items.ToArray()); };
             combo.TextChanged += (s, e) => UserValue(combo.Text);
@@ -185,10 +200,13 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : BaseEdit
     {
         readonly CheckBox box;
-        readonly RepositoryItemCheckEdit properties = new RepositoryItemCheckEdit();
+        readonly RepositoryItemCheckEdit properties;
 
-        public CheckEdit() : base(new CheckBox())
+        public CheckEdit() : this(new RepositoryItemCheckEdit()) { }
+
+        internal CheckEdit(RepositoryItemCheckEdit item) : base(new CheckBox())
         {
+            properties = item;
             box = (CheckBox)Inner;
             EditValue = false;
             box.CheckedChanged += (s, e) => UserValue(box.Checked);
@@ -279,6 +297,7 @@ namespace DevExpress.XtraEditors
         {
             combo = (ComboBox)Inner;
             combo.DropDown += (s, e) => Fill();
+            combo.Enter += (s, e) => Fill();
             combo.SelectionChangeCommitted += (s, e) => UserValue(combo.SelectedItem is Row r ? ListProperties.KeyOf(r.Data) : null);
         }
 
@@ -291,10 +310,13 @@ namespace DevExpress.XtraEditors
         internal RepositoryItemListEdit ListProperties => (RepositoryItemListEdit)PropertiesBase;
         internal override RepositoryItem PropertiesBase => null;
 
+        /// <summary>Offers the data source's rows; rebuilt only when they changed, so an open list stays open.</summary>
         void Fill()
         {
+            var rows = ListProperties.Rows.ToList();
+            if (rows.SequenceEqual(combo.Items.Cast<Row>().Select(r => r.Data))) return;
             combo.Items.Clear();
-            foreach (var row in ListProperties.Rows) combo.Items.Add(new Row { Data = row, Text = ListProperties.TextOf(row) });
+            foreach (var row in rows) combo.Items.Add(new Row { Data = row, Text = ListProperties.TextOf(row) });
             ShowValue(EditValue);
         }
 

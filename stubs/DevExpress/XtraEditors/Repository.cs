@@ -42,6 +42,10 @@ namespace DevExpress.XtraEditors.Repository
         public event KeyPressEventHandler KeyPress;
 
         internal void RaiseValidating(object editor, CancelEventArgs e) => Validating?.Invoke(editor, e);
+        /// <summary>The in-place editor of a grid cell, sharing this item; null where cells are not edited in place.</summary>
+        internal virtual BaseEdit CreateEditor() => null;
+        /// <summary>The text a grid cell shows for the value.</summary>
+        public virtual string GetDisplayText(object editValue) => Convert.ToString(editValue);
         internal void RaiseKeyPress(object editor, KeyPressEventArgs e) => KeyPress?.Invoke(editor, e);
         public void BeginInit() { }
         public void EndInit() { }
@@ -49,6 +53,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        internal override BaseEdit CreateEditor() => new TextEdit().Use(this);
         public MaskProperties Mask { get; } = new MaskProperties();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
     }
@@ -62,6 +67,14 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemTextEdit
     {
+        internal override BaseEdit CreateEditor() => new DateEdit().Use(this);
+
+        public override string GetDisplayText(object editValue)
+        {
+            var date = editValue is string s ? (DateTime.TryParse(s, out var d) ? d : (DateTime?)null) : editValue as DateTime?;
+            return date == null ? "" : date.Value.ToString(Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(Mask.EditMask) ? Mask.EditMask : "d");
+        }
+
         public RepositoryItemDateEdit CalendarTimeProperties => calendarTime ?? (calendarTime = new RepositoryItemDateEdit());
         RepositoryItemDateEdit calendarTime;
         public MaskSettingsCollection MaskSettings { get; } = new MaskSettingsCollection();
@@ -69,6 +82,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCalcEdit : RepositoryItemTextEdit
     {
+        internal override BaseEdit CreateEditor() => new CalcEdit().Use(this);
         public object EditValueChangedFiringMode { get; set; }
     }
 
@@ -79,11 +93,13 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemComboBox : RepositoryItemTextEdit
     {
+        internal override BaseEdit CreateEditor() => new ComboBoxEdit(this);
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
+        internal override BaseEdit CreateEditor() => new CheckEdit(this);
         public string Caption { get; set; }
         public object CheckStyle { get; set; }
         public string DisplayValueChecked { get; set; }
@@ -133,6 +149,8 @@ namespace DevExpress.XtraEditors.Repository
 
         internal object KeyOf(object row) => Member(row, string.IsNullOrEmpty(ValueMember) ? KeyMember : ValueMember);
         internal string TextOf(object row) => Convert.ToString(Member(row, DisplayMember));
+        internal override BaseEdit CreateEditor() => null;
+        public override string GetDisplayText(object editValue) => DataSource == null ? base.GetDisplayText(editValue) : TextOf(GetDataSourceRowByKeyValue(editValue));
 
         /// <summary>The row whose key equals the given key; a row given as key is returned as it is.</summary>
         public object GetDataSourceRowByKeyValue(object key)
@@ -160,12 +178,24 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemListEdit
     {
+        /// <summary>The checked values are one text, "1, 2"; it shows their display texts.</summary>
+        public override string GetDisplayText(object editValue) => DataSource == null ? base.GetDisplayText(editValue)
+            : string.Join(", ", Convert.ToString(editValue).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(v => TextOf(GetDataSourceRowByKeyValue(v.Trim()))));
+
         public bool AllowMultiSelect { get; set; }
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
     }
 
+    public class PictureEditOptionsMask
+    {
+        public PictureEditMaskType MaskType { get; set; }
+        public System.Drawing.Size Size { get; set; }
+    }
+
     public class RepositoryItemPictureEdit : RepositoryItem
     {
+        public PictureEditOptionsMask OptionsMask { get; } = new PictureEditOptionsMask();
+        public System.Drawing.Size SvgImageSize { get; set; }
         public object ShowCameraMenuItem { get; set; }
     }
 

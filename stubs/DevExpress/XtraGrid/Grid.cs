@@ -1,25 +1,59 @@
 // Stand-in for DevExpress (DevExpress.XtraGrid), written from this program's calls: one DataGridView that
 // shows the rows of DataSource through the main view's visible columns (dotted field names allowed,
-// unbound columns through CustomUnboundColumnData). A row handle is the row's index in the data source.
+// unbound columns through CustomUnboundColumnData), sorted and grouped by SortInfo/GroupCount, with
+// preview lines, check-box selection and in-place editors. A data row's handle is its index in the data
+// source; group rows have the handles -1, -2, ...
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.Data
 {
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
 }
 
+namespace DevExpress.Export
+{
+    public enum ClipboardMode { Default, PlainText, Formatted }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    public class ObjectInfoArgs { }
+
+    /// <summary>Draws on the paint Graphics.</summary>
+    public class GraphicsCache
+    {
+        public GraphicsCache(Graphics graphics) { Graphics = graphics; }
+        public Graphics Graphics { get; }
+
+        public Brush GetGradientBrush(Rectangle rect, Color startColor, Color endColor, System.Drawing.Drawing2D.LinearGradientMode mode) =>
+            rect.Width > 0 && rect.Height > 0 ? new System.Drawing.Drawing2D.LinearGradientBrush(rect, startColor, endColor, mode) : (Brush)new SolidBrush(startColor);
+
+        public void FillRectangle(Brush brush, Rectangle rect) => Graphics.FillRectangle(brush, rect);
+        public void DrawImage(Image image, Rectangle rect) { if (image != null) Graphics.DrawImage(image, rect); }
+    }
+}
+
 namespace DevExpress.XtraGrid
 {
+    public enum ColumnFilterMode { Value, DisplayText }
+
     public class GridLevelNode
     {
         public string RelationName { get; set; }
@@ -46,19 +80,38 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Controls.Add(Grid);
-            Grid.CellMouseDown += (s, e) => { if (e.RowIndex >= 0 && e.Button == MouseButtons.Right) Grid.CurrentCell = Grid.Rows[e.RowIndex].Cells[Math.Max(e.ColumnIndex, 0)]; };
-            Grid.Click += (s, e) => { OnClick(e); (mainView as ColumnView)?.RaiseClick(); };
-            Grid.DoubleClick += (s, e) => { OnDoubleClick(e); (mainView as ColumnView)?.RaiseDoubleClick(); };
+            Grid.CellMouseDown += (s, e) =>
+            {
+                if (e.RowIndex < 0 || e.Button != MouseButtons.Right) return;
+                Grid.CurrentCell = Grid.Rows[e.RowIndex].Cells[Math.Max(e.ColumnIndex, 0)];
+                ContextMenuStrip?.Show(Cursor.Position);
+            };
+            Grid.Click += (s, e) => { OnClick(e); View?.RaiseClick(); };
+            Grid.DoubleClick += (s, e) => { OnDoubleClick(e); View?.RaiseDoubleClick(); };
             Grid.MouseMove += (s, e) => OnMouseMove(e);
-            Grid.CellContentClick += (s, e) => (mainView as ColumnView)?.ToggleCheck(e.RowIndex, e.ColumnIndex);
-            Grid.CellPainting += (s, e) => (mainView as ColumnView)?.PaintPreview(e);
+            Grid.CellClick += (s, e) => View?.CellClick(e.RowIndex, e.ColumnIndex);
+            Grid.CellPainting += (s, e) => View?.PaintCell(e);
+            Grid.ColumnHeaderMouseClick += (s, e) => { if (e.Button == MouseButtons.Right) View?.ShowColumnChooser(Grid.PointToScreen(e.Location)); };
             Grid.DragEnter += (s, e) => OnDragEnter(e);
             Grid.DragDrop += (s, e) => OnDragDrop(e);
         }
 
+        ColumnView View => mainView as ColumnView;
         public override bool AllowDrop { get => base.AllowDrop; set { base.AllowDrop = value; Grid.AllowDrop = value; } }
-        public override ContextMenuStrip ContextMenuStrip { get => base.ContextMenuStrip; set { base.ContextMenuStrip = value; Grid.ContextMenuStrip = value; } }
-        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                if (dataSource is Xpo.XPCollection old) old.Changed -= CollectionChanged;
+                dataSource = value;
+                if (value is Xpo.XPCollection collection) collection.Changed += CollectionChanged;
+                View?.ClearChecks();
+                RefreshDataSource();
+            }
+        }
+
+        void CollectionChanged(object sender, EventArgs e) => RefreshDataSource();
         public BaseView MainView { get => mainView; set { mainView = value; if (value != null) value.GridControl = this; RefreshDataSource(); } }
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
@@ -77,7 +130,7 @@ namespace DevExpress.XtraGrid
             if (initializing || updates > 0) return;
             var source = dataSource is BindingSource b ? b.List : dataSource;
             Rows = source is IEnumerable e && !(source is string) ? e.Cast<object>().ToList() : new List<object>();
-            (mainView as ColumnView)?.Fill();
+            View?.Fill();
         }
     }
 }
@@ -88,7 +141,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public Utils.DefaultBoolean Printable { get; set; }
+        public DefaultBoolean Printable { get; set; }
     }
 
     public class GridColumn : Component
@@ -106,8 +159,9 @@ namespace DevExpress.XtraGrid.Columns
         public UnboundColumnType UnboundType { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public Utils.AppearanceObject AppearanceCell { get; } = new Utils.AppearanceObject();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public string ToolTip { get; set; }
+        public ColumnFilterMode FilterMode { get; set; }
 
         public bool Visible
         {
@@ -116,6 +170,32 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; } }
+        internal string Key => string.IsNullOrEmpty(Name) ? FieldName : Name;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DetailMode { Default, Classic, Embedded }
+
+    public class RowHeightEventArgs : EventArgs
+    {
+        public RowHeightEventArgs(int rowHandle, int rowHeight) { RowHandle = rowHandle; RowHeight = rowHeight; }
+        public int RowHandle { get; }
+        public int RowHeight { get; set; }
+    }
+
+    public delegate void RowHeightEventHandler(object sender, RowHeightEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridGroupRowInfo : ObjectInfoArgs
+    {
+        public GridColumn Column { get; internal set; }
+        public Rectangle DataBounds { get; internal set; }
+        public Rectangle ButtonBounds { get; internal set; }
+        public string GroupText { get; internal set; }
     }
 }
 
@@ -132,6 +212,23 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
+
+    public class RowObjectCustomDrawEventArgs : EventArgs
+    {
+        public RowObjectCustomDrawEventArgs(GraphicsCache cache, int rowHandle, Rectangle bounds, AppearanceObject appearance, ObjectInfoArgs info)
+        {
+            Cache = cache; RowHandle = rowHandle; Bounds = bounds; Appearance = appearance; Info = info;
+        }
+
+        public GraphicsCache Cache { get; }
+        public int RowHandle { get; }
+        public Rectangle Bounds { get; }
+        public AppearanceObject Appearance { get; }
+        public ObjectInfoArgs Info { get; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
 
     public abstract class BaseView : Component, ISupportInitialize
     {
@@ -151,7 +248,25 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public partial class ColumnView : BaseView
     {
+        /// <summary>A group row: the rows of one value of a group column.</summary>
+        internal class GroupRow
+        {
+            public int Handle, Level;
+            public GridColumn Column;
+            public string Key;
+            public object Value;
+            public List<int> DataRows = new List<int>();
+        }
+
+        const int NoRow = int.MinValue;
         int updates;
+        readonly List<GroupRow> groups = new List<GroupRow>();
+        readonly HashSet<string> collapsed = new HashSet<string>();
+        readonly HashSet<object> checkedRows = new HashSet<object>();
+        BaseEdit editor;
+        int editorRow = NoRow;
+        GridColumn editorColumn;
+
         public ColumnView() { Columns = new GridColumnCollection(this); }
 
         public GridColumnCollection Columns { get; }
@@ -161,60 +276,52 @@ namespace DevExpress.XtraGrid.Views.Base
 
         DataGridView Grid => GridControl?.MainView == this ? GridControl.Grid : null;
         List<object> Rows => GridControl?.Rows ?? new List<object>();
+        static int HandleOf(DataGridViewRow row) => row.Tag is GroupRow g ? g.Handle : row.Tag is int i ? i : NoRow;
+        DataGridViewRow GridRowOf(int handle) => Grid?.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => HandleOf(r) == handle);
+        GroupRow GroupOf(int handle) => handle < 0 && handle != NoRow && -handle - 1 < groups.Count ? groups[-handle - 1] : null;
 
         public int FocusedRowHandle
         {
-            get => Grid?.CurrentRow == null ? -1 : Grid.CurrentRow.Index;
-            set { if (Grid != null && value >= 0 && value < Grid.Rows.Count && Grid.Columns.Count > 0) Grid.CurrentCell = Grid.Rows[value].Cells[0]; }
+            get => editor != null ? editorRow : Grid?.CurrentRow == null ? NoRow : HandleOf(Grid.CurrentRow);
+            set { var row = GridRowOf(value); if (row != null && Grid.Columns.Count > 0) Grid.CurrentCell = row.Cells[0]; }
         }
 
+        public GridColumn FocusedColumn => editor != null ? editorColumn : Grid?.CurrentCell?.OwningColumn.Tag as GridColumn;
+
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
-        public object GetRow(int rowHandle) => rowHandle >= 0 && rowHandle < Rows.Count ? Rows[rowHandle] : null;
+
+        /// <summary>The data row of a handle; for a group row, its first data row.</summary>
+        public object GetRow(int rowHandle)
+        {
+            var group = GroupOf(rowHandle);
+            if (group != null) rowHandle = group.DataRows.First();
+            return rowHandle >= 0 && rowHandle < Rows.Count ? Rows[rowHandle] : null;
+        }
+
+        public bool GetRowExpanded(int rowHandle) { var g = GroupOf(rowHandle); return g != null && !collapsed.Contains(g.Key); }
+        public void ExpandAllGroups() { collapsed.Clear(); Fill(); }
+
         /// <summary>The checked rows in CheckBoxRowSelect mode, else the selected ones.</summary>
         public int[] GetSelectedRows()
         {
             if (CheckSelect) return Enumerable.Range(0, Rows.Count).Where(i => checkedRows.Contains(Rows[i])).ToArray();
-            return Grid == null ? new int[0] : Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+            return Grid == null ? new int[0] : Grid.SelectedRows.Cast<DataGridViewRow>().Select(HandleOf).Where(h => h >= 0).OrderBy(h => h).ToArray();
         }
 
-        readonly HashSet<object> checkedRows = new HashSet<object>();
-        bool CheckSelect => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+        internal void ClearChecks() => checkedRows.Clear();
+        bool CheckSelect => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
 
-        internal void ToggleCheck(int rowHandle, int columnIndex)
-        {
-            if (Grid == null || rowHandle < 0 || columnIndex < 0 || Grid.Columns[columnIndex].Tag != null) return;
-            var row = Rows[rowHandle];
-            if (!checkedRows.Remove(row)) checkedRows.Add(row);
-            Grid.Rows[rowHandle].Cells[columnIndex].Value = checkedRows.Contains(row);
-        }
         public void RefreshData() => GridControl?.RefreshDataSource();
-        public void RefreshRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) FillRow(Grid.Rows[rowHandle], Rows[rowHandle]); }
+        public void RefreshRow(int rowHandle) { var row = GridRowOf(rowHandle); if (row != null && rowHandle >= 0) FillRow(row, Rows[rowHandle]); }
         public void LayoutChanged() => Fill();
         public void BeginUpdate() => updates++;
         public void EndUpdate() { if (updates > 0) updates--; Fill(); }
+        public void BeginDataUpdate() => BeginUpdate();
+        public void EndDataUpdate() => EndUpdate();
+        public string ActiveFilterString { get; set; }
 
         internal void RaiseClick() => Click?.Invoke(this, EventArgs.Empty);
         internal void RaiseDoubleClick() => DoubleClick?.Invoke(this, EventArgs.Empty);
-
-        /// <summary>The text shown under a row (the preview), or null.</summary>
-        protected virtual string PreviewText(object row) => null;
-        const int PreviewHeight = 32;
-
-        /// <summary>Paints a cell, then its part of the row's preview text, which runs under all cells.</summary>
-        internal void PaintPreview(DataGridViewCellPaintingEventArgs e)
-        {
-            var text = e.RowIndex < 0 ? null : PreviewText(GetRow(e.RowIndex));
-            if (text == null) return;
-            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
-            var left = Grid.GetCellDisplayRectangle(0, e.RowIndex, false).Left;
-            var area = new RectangleF(left + 4, e.CellBounds.Bottom - PreviewHeight, Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) - 8, PreviewHeight - 2);
-            var state = e.Graphics.Save();
-            e.Graphics.SetClip(e.CellBounds);
-            using (var brush = new SolidBrush((e.State & DataGridViewElementStates.Selected) != 0 ? SystemColors.HighlightText : SystemColors.GrayText))
-                e.Graphics.DrawString(text, Grid.Font, brush, area);
-            e.Graphics.Restore(state);
-            e.Handled = true;
-        }
 
         internal List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
 
@@ -230,10 +337,36 @@ namespace DevExpress.XtraGrid.Views.Base
             return RepositoryItemListEdit.Member(row, column.FieldName);
         }
 
+        static int CompareValues(object a, object b)
+        {
+            if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
+            return a is IComparable c && a.GetType() == b.GetType() ? c.CompareTo(b) : string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
+        }
+
+        /// <summary>The data rows in SortInfo order, the first GroupCount sort columns forming the groups.</summary>
+        List<int> SortedRows()
+        {
+            var order = Enumerable.Range(0, Rows.Count).ToList();
+            var sorts = SortInfo.Where(s => s.SortOrder != ColumnSortOrder.None || SortInfo.IndexOf(s) < GroupCount).ToList();
+            if (sorts.Count == 0) return order;
+            var values = order.ToDictionary(i => i, i => sorts.Select(s => CellValue(Rows[i], i, s.Column)).ToArray());
+            order.Sort((x, y) =>
+            {
+                for (var k = 0; k < sorts.Count; k++)
+                {
+                    var c = CompareValues(values[x][k], values[y][k]);
+                    if (c != 0) return sorts[k].SortOrder == ColumnSortOrder.Descending ? -c : c;
+                }
+                return x.CompareTo(y);
+            });
+            return order;
+        }
+
         internal void Fill()
         {
             var grid = Grid;
             if (grid == null || updates > 0) return;
+            CloseEditor();
             var current = FocusedRowHandle;
             grid.Columns.Clear();
             if (CheckSelect) grid.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, HeaderText = "", AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
@@ -249,21 +382,45 @@ namespace DevExpress.XtraGrid.Views.Base
                 grid.Columns.Add(column);
             }
             grid.Rows.Clear();
+            groups.Clear();
             if (grid.Columns.Count == 0) return;
-            var rows = Rows;
-            for (var i = 0; i < rows.Count; i++)
+            var groupColumns = SortInfo.Take(GroupCount).Select(s => s.Column).ToList();
+            var open = new GroupRow[groupColumns.Count];
+            foreach (var i in SortedRows())
             {
-                var gridRow = grid.Rows[grid.Rows.Add()];
-                FillRow(gridRow, rows[i]);
-                if (PreviewText(rows[i]) != null)
+                var row = Rows[i];
+                var hidden = false;
+                var key = "";
+                for (var level = 0; level < groupColumns.Count; level++)
                 {
-                    gridRow.DefaultCellStyle.Padding = new System.Windows.Forms.Padding(0, 0, 0, PreviewHeight);
+                    var value = CellValue(row, i, groupColumns[level]);
+                    key += "|" + Convert.ToString(value);
+                    if (open[level] == null || open[level].Key != key)
+                    {
+                        open[level] = new GroupRow { Handle = -1 - groups.Count, Level = level, Column = groupColumns[level], Key = key, Value = value };
+                        for (var deeper = level + 1; deeper < open.Length; deeper++) open[deeper] = null;
+                        groups.Add(open[level]);
+                        if (!hidden) grid.Rows[grid.Rows.Add()].Tag = open[level];
+                    }
+                    open[level].DataRows.Add(i);
+                    hidden |= collapsed.Contains(key);
+                }
+                if (hidden) continue;
+                var gridRow = grid.Rows[grid.Rows.Add()];
+                gridRow.Tag = i;
+                FillRow(gridRow, row);
+                var preview = PreviewHeight(i);
+                if (preview > 0)
+                {
+                    gridRow.DefaultCellStyle.Padding = new System.Windows.Forms.Padding(0, 0, 0, preview);
                     gridRow.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopLeft;
-                    gridRow.Height += PreviewHeight;
+                    gridRow.Height += preview;
                 }
             }
-            FocusedRowHandle = Math.Min(current, grid.Rows.Count - 1);
+            FocusedRowHandle = current;
         }
+
+        static readonly Image NoImage = new Bitmap(1, 1);
 
         void FillRow(DataGridViewRow gridRow, object row)
         {
@@ -271,11 +428,156 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 var column = (GridColumn)cell.OwningColumn.Tag;
                 if (column == null) { cell.Value = checkedRows.Contains(row); continue; }
-                var value = CellValue(row, gridRow.Index, column);
-                if (column.ColumnEdit is RepositoryItemListEdit list && list.DataSource != null)
-                    value = list.TextOf(list.GetDataSourceRowByKeyValue(value));
-                cell.Value = cell is DataGridViewImageCell ? value as Image : cell is DataGridViewCheckBoxCell ? value is bool b && b : (object)Convert.ToString(value);
+                var value = CellValue(row, HandleOf(gridRow), column);
+                if (value is Utils.Svg.SvgImage svg) value = svg.Render();
+                cell.Value = cell is DataGridViewImageCell ? value as Image ?? NoImage : cell is DataGridViewCheckBoxCell ? value is bool b && b
+                    : (object)(column.ColumnEdit?.GetDisplayText(value) ?? Convert.ToString(value));
             }
+        }
+
+        /// <summary>A click on a group row opens or closes it; on a check cell it checks the row; on an editable cell it opens the cell's editor.</summary>
+        internal void CellClick(int index, int columnIndex)
+        {
+            if (Grid == null || index < 0 || columnIndex < 0) return;
+            var gridRow = Grid.Rows[index];
+            if (gridRow.Tag is GroupRow group)
+            {
+                if (!collapsed.Remove(group.Key)) collapsed.Add(group.Key);
+                Fill();
+                return;
+            }
+            var column = Grid.Columns[columnIndex].Tag as GridColumn;
+            var handle = HandleOf(gridRow);
+            if (column == null)
+            {
+                if (!checkedRows.Remove(Rows[handle])) checkedRows.Add(Rows[handle]);
+                gridRow.Cells[columnIndex].Value = checkedRows.Contains(Rows[handle]);
+            }
+            else if (OptionsBehavior.Editable && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly)
+                ShowEditor(handle, column, Grid.GetCellDisplayRectangle(columnIndex, index, false));
+        }
+
+        void ShowEditor(int handle, GridColumn column, Rectangle bounds)
+        {
+            CloseEditor();
+            var edit = (column.ColumnEdit ?? new RepositoryItemTextEdit()).CreateEditor();
+            if (edit == null) return;
+            editor = edit;
+            editorRow = handle;
+            editorColumn = column;
+            edit.EditValue = CellValue(Rows[handle], handle, column);
+            if (edit is CheckEdit check)
+            {
+                check.Checked = !check.Checked;
+                edit.RaiseValidating();
+                CloseEditor();
+                return;
+            }
+            edit.Bounds = bounds;
+            edit.Validated += (s, e) => Grid.BeginInvoke(new MethodInvoker(CloseEditor));
+            edit.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Grid.Focus(); };
+            Grid.Controls.Add(edit);
+            edit.Focus();
+        }
+
+        /// <summary>Writes a bound cell's edited value to its row and closes the editor.</summary>
+        void CloseEditor()
+        {
+            var edit = editor;
+            if (edit == null) return;
+            editor = null;
+            var row = editorRow >= 0 && editorRow < Rows.Count ? Rows[editorRow] : null;
+            var property = editorColumn.UnboundType == UnboundColumnType.Bound && row != null && editorColumn.FieldName?.Contains(".") == false
+                ? row.GetType().GetProperty(editorColumn.FieldName) : null;
+            if (property != null && property.CanWrite)
+                property.SetValue(row, edit.EditValue == null || property.PropertyType.IsInstanceOfType(edit.EditValue) ? edit.EditValue
+                    : Convert.ChangeType(edit.EditValue, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
+            Grid?.Controls.Remove(edit);
+            edit.Dispose();
+            RefreshRow(editorRow);
+        }
+
+        /// <summary>The text shown under a row (the preview), or null.</summary>
+        protected virtual string PreviewText(object row) => null;
+        protected virtual int PreviewHeight(int rowHandle) => PreviewText(GetRow(rowHandle)) == null ? 0 : 32;
+        protected virtual bool CustomDrawPreview(RowObjectCustomDrawEventArgs e) => false;
+        protected virtual bool CustomDrawGroup(RowObjectCustomDrawEventArgs e) => false;
+
+        /// <summary>Group rows and preview lines run under all cells: each cell paints its part.</summary>
+        internal void PaintCell(DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var gridRow = Grid.Rows[e.RowIndex];
+            var left = Grid.GetCellDisplayRectangle(0, e.RowIndex, false).Left;
+            var width = Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width);
+            var group = gridRow.Tag as GroupRow;
+            var preview = group == null ? PreviewHeight(HandleOf(gridRow)) : 0;
+            if (group == null && preview == 0) return;
+            var state = e.Graphics.Save();
+            if (group != null) e.PaintBackground(e.ClipBounds, false);
+            else e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            e.Graphics.SetClip(e.CellBounds);
+            var cache = new GraphicsCache(e.Graphics);
+            var selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            var appearance = new AppearanceObject { Font = Grid.Font };
+            if (group != null)
+            {
+                var bounds = new Rectangle(left, e.CellBounds.Top, width, e.CellBounds.Height);
+                var info = new GridGroupRowInfo
+                {
+                    Column = group.Column, DataBounds = bounds, GroupText = (group.Column.Caption ?? group.Column.FieldName) + ": " + Convert.ToString(group.Value) + " (" + group.DataRows.Count + ")",
+                    ButtonBounds = new Rectangle(left + 4 + group.Level * 16, e.CellBounds.Top + (e.CellBounds.Height - 12) / 2, 12, 12)
+                };
+                if (!CustomDrawGroup(new RowObjectCustomDrawEventArgs(cache, group.Handle, bounds, appearance, info)))
+                {
+                    e.Graphics.DrawRectangle(Pens.Gray, info.ButtonBounds);
+                    e.Graphics.DrawString(GetRowExpanded(group.Handle) ? "−" : "+", Grid.Font, Brushes.Black, info.ButtonBounds.X, info.ButtonBounds.Y - 2);
+                    e.Graphics.DrawString(info.GroupText, new Font(Grid.Font, FontStyle.Bold), Brushes.Black, info.ButtonBounds.Right + 6, info.ButtonBounds.Y - 1);
+                }
+            }
+            else
+            {
+                var handle = HandleOf(gridRow);
+                var area = new Rectangle(left + 4, e.CellBounds.Bottom - preview, width - 8, preview - 2);
+                if (!CustomDrawPreview(new RowObjectCustomDrawEventArgs(cache, handle, area, appearance, new ObjectInfoArgs())))
+                    using (var brush = new SolidBrush(selected ? SystemColors.HighlightText : SystemColors.GrayText))
+                        e.Graphics.DrawString(PreviewText(GetRow(handle)), Grid.Font, brush, area);
+            }
+            e.Graphics.Restore(state);
+            e.Handled = true;
+        }
+
+        /// <summary>The header's context menu: every column, checked when shown; a click shows or hides it.</summary>
+        internal void ShowColumnChooser(Point screenPoint)
+        {
+            var menu = new ContextMenuStrip();
+            foreach (var column in Columns)
+            {
+                var c = column;
+                var item = new ToolStripMenuItem(c.Caption ?? c.FieldName ?? c.Name) { Checked = c.Visible };
+                item.Click += (s, e) => { c.Visible = !c.Visible; Fill(); };
+                menu.Items.Add(item);
+            }
+            menu.Show(screenPoint);
+        }
+
+        /// <summary>The columns' order, visibility and width as XML.</summary>
+        public void SaveLayoutToStream(Stream stream) =>
+            new XElement("Layout", Columns.Select(c => new XElement("Column", new XAttribute("Key", c.Key ?? ""), new XAttribute("VisibleIndex", c.VisibleIndex),
+                new XAttribute("Width", c.Width)))).Save(stream);
+
+        public void SaveLayoutToXml(string xmlFile) { using (var file = File.Create(xmlFile)) SaveLayoutToStream(file); }
+
+        public void RestoreLayoutFromStream(Stream stream)
+        {
+            foreach (var saved in XElement.Load(stream).Elements("Column"))
+            {
+                var column = Columns.FirstOrDefault(c => c.Key == (string)saved.Attribute("Key"));
+                if (column == null) continue;
+                column.VisibleIndex = (int)saved.Attribute("VisibleIndex");
+                column.Width = (int)saved.Attribute("Width");
+            }
+            Fill();
         }
     }
 }
@@ -287,11 +589,27 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView() { }
         public GridView(IContainer container) { container?.Add(this); }
 
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
+        public event RowObjectCustomDrawEventHandler CustomDrawRowPreview;
+        public event RowHeightEventHandler MeasurePreviewHeight;
+        public int PreviewLineCount { get; set; } = -1;
+
         /// <summary>With ShowPreview, the PreviewFieldName value as plain text.</summary>
         protected override string PreviewText(object row)
         {
             if (!OptionsView.ShowPreview || string.IsNullOrEmpty(PreviewFieldName) || row == null) return null;
             return Utils.Html.ToPlainText(Convert.ToString(RepositoryItemListEdit.Member(row, PreviewFieldName)));
         }
+
+        protected override int PreviewHeight(int rowHandle)
+        {
+            if (PreviewText(GetRow(rowHandle)) == null) return 0;
+            var e = new RowHeightEventArgs(rowHandle, Math.Max(2, PreviewLineCount) * 15);
+            MeasurePreviewHeight?.Invoke(this, e);
+            return e.RowHeight;
+        }
+
+        protected override bool CustomDrawPreview(RowObjectCustomDrawEventArgs e) { CustomDrawRowPreview?.Invoke(this, e); return e.Handled; }
+        protected override bool CustomDrawGroup(RowObjectCustomDrawEventArgs e) { CustomDrawGroupRow?.Invoke(this, e); return e.Handled; }
     }
 }

@@ -111,6 +111,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ViewOptionsEditForm { public int EditFormColumnCount { get; set; } }
 
+    public class ViewOptionsClipboard
+    {
+        public DefaultBoolean AllowCopy { get; set; }
+        public DefaultBoolean AllowCsvFormat { get; set; }
+        public DefaultBoolean AllowExcelFormat { get; set; }
+        public DefaultBoolean AllowRtfFormat { get; set; }
+        public Export.ClipboardMode ClipboardMode { get; set; }
+        public DefaultBoolean CopyColumnHeaders { get; set; }
+    }
+
+    public class ViewOptionsMenu
+    {
+        public DefaultBoolean ShowAddNewSummaryItem { get; set; }
+        public bool ShowFooterItem { get; set; }
+        public bool ShowGroupSummaryEditorItem { get; set; }
+    }
+
     public class ViewOptionsSelection
     {
         public bool MultiSelect { get; set; }
@@ -136,6 +153,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public ViewOptionsView OptionsView { get; } = new ViewOptionsView();
         public ViewOptionsEditForm OptionsEditForm { get; } = new ViewOptionsEditForm();
         public ViewOptionsSelection OptionsSelection { get; } = new ViewOptionsSelection();
+        public ViewOptionsClipboard OptionsClipboard { get; } = new ViewOptionsClipboard();
+        public ViewOptionsMenu OptionsMenu { get; } = new ViewOptionsMenu();
         public ViewAppearances Appearance { get; } = new ViewAppearances();
     }
 }
@@ -148,6 +167,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; } = true;
+        public DetailMode DetailMode { get; set; }
         public bool ShowDetailTabs { get; set; }
         public bool SmartDetailExpand { get; set; }
         public bool SmartDetailHeight { get; set; }
@@ -157,6 +177,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public string PreviewFieldName { get; set; }
+        public int DetailHeight { get; set; }
         public RepositoryItem PreviewRowEdit { get; set; }
     }
 }

@@ -61,7 +61,9 @@ namespace DevExpress.XtraBars.Docking2010
 
 namespace DevExpress.Utils
 {
-    public class SuperToolTip { }
+    public class ToolTipItem { public string Text { get; set; } }
+
+    public class SuperToolTip { public System.Collections.Generic.List<ToolTipItem> Items { get; } = new System.Collections.Generic.List<ToolTipItem>(); }
 }
 
 namespace DevExpress.Utils.Svg

@@ -48,3 +48,13 @@ namespace MITETOR.UI.CommonControls
         }
     }
 }
+
+namespace MITETOR.UI.CommonControls
+{
+    /// <summary>A grid column of minutes, shown as a work duration ("1d 2h 30m", 8-hour days).</summary>
+    public class RepositoryItemK3WorkHoursEdit : DevExpress.XtraEditors.Repository.RepositoryItemTextEdit
+    {
+        public override string GetDisplayText(object editValue) =>
+            int.TryParse(Convert.ToString(editValue), out var minutes) ? WorkHoursValue.Format(minutes, 8, 60) : Convert.ToString(editValue);
+    }
+}
