@@ -29,7 +29,7 @@ namespace MITETOR.Tests
             return file;
         }
 
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        public static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         /// <summary>The editor a custom-field panel built for the field.</summary>
         public static T Editor<T>(Control panel, DynamicFieldBase field) where T : Control => All(panel).OfType<T>().Single(c => Equals(c.Tag, field.ID));

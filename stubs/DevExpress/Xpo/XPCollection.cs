@@ -185,6 +185,11 @@ namespace DevExpress.Xpo
         public IEnumerator GetEnumerator() => Items.GetEnumerator();
     }
 
+    public static class SessionExtensions
+    {
+        public static XPQuery<T> Query<T>(this Session session) => new XPQuery<T>(session);
+    }
+
     /// <summary>LINQ-to-objects over the session's instances of T and its subclasses, read when enumerated.</summary>
     public class XPQuery<T> : IOrderedQueryable<T>
     {

@@ -41,6 +41,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum PictureEditMaskType { Default, Circle }
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 
     public class EditorButtonImageOptions
     {

@@ -80,6 +80,8 @@ namespace DevExpress.XtraEditors.Repository
         public MaskSettingsCollection MaskSettings { get; } = new MaskSettingsCollection();
     }
 
+    public class RepositoryItemTimeEdit : RepositoryItemDateEdit { }
+
     public class RepositoryItemCalcEdit : RepositoryItemTextEdit
     {
         internal override BaseEdit CreateEditor() => new CalcEdit().Use(this);

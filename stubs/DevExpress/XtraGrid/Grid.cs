@@ -53,6 +53,9 @@ namespace DevExpress.Utils.Drawing
 namespace DevExpress.XtraGrid
 {
     public enum ColumnFilterMode { Value, DisplayText }
+    public enum ColumnSortMode { Default, Value, DisplayText }
+
+    public class ControlNavigator { public System.Windows.Forms.Padding Margin { get; set; } }
 
     public class GridLevelNode
     {
@@ -117,6 +120,7 @@ namespace DevExpress.XtraGrid
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public bool UseEmbeddedNavigator { get; set; }
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public bool ShowOnlyPredefinedDetails { get; set; }
 
         public void BeginUpdate() => updates++;
@@ -162,6 +166,7 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public string ToolTip { get; set; }
         public ColumnFilterMode FilterMode { get; set; }
+        public ColumnSortMode SortMode { get; set; }
 
         public bool Visible
         {
@@ -177,6 +182,7 @@ namespace DevExpress.XtraGrid.Columns
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum DetailMode { Default, Classic, Embedded }
+    public enum DrawFocusRectStyle { Default, CellFocus, RowFocus }
 
     public class RowHeightEventArgs : EventArgs
     {
@@ -525,7 +531,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 var bounds = new Rectangle(left, e.CellBounds.Top, width, e.CellBounds.Height);
                 var info = new GridGroupRowInfo
                 {
-                    Column = group.Column, DataBounds = bounds, GroupText = (group.Column.Caption ?? group.Column.FieldName) + ": " + Convert.ToString(group.Value) + " (" + group.DataRows.Count + ")",
+                    Column = group.Column, DataBounds = bounds, GroupText = (group.Column.Caption ?? group.Column.FieldName) + ": " + (group.Column.ColumnEdit?.GetDisplayText(group.Value) ?? Convert.ToString(group.Value)) + " (" + group.DataRows.Count + ")",
                     ButtonBounds = new Rectangle(left + 4 + group.Level * 16, e.CellBounds.Top + (e.CellBounds.Height - 12) / 2, 12, 12)
                 };
                 if (!CustomDrawGroup(new RowObjectCustomDrawEventArgs(cache, group.Handle, bounds, appearance, info)))
@@ -593,6 +599,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowObjectCustomDrawEventHandler CustomDrawRowPreview;
         public event RowHeightEventHandler MeasurePreviewHeight;
         public int PreviewLineCount { get; set; } = -1;
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
 
         /// <summary>With ShowPreview, the PreviewFieldName value as plain text.</summary>
         protected override string PreviewText(object row)
