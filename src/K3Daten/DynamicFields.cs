@@ -75,6 +75,9 @@ namespace K3Daten
     /// <summary>A custom data field as the project's field lists show it.</summary>
     public class CustomDataExtensions
     {
+        public string Description { get; set; }
+        public datatypes valueType { get; set; }
+
         /// <summary>Stored numbers; the first four match tblPublicEnums.datatypes, aliases are the other screen's names.</summary>
         public enum datatypes
         {
@@ -90,4 +93,10 @@ namespace K3Daten
     }
 
     public class CustomDataExtensionsWithWorkflow : CustomDataExtensions { }
+
+    /// <summary>A set of custom data fields.</summary>
+    public class CustomDataFields
+    {
+        public List<CustomDataExtensions> CustomDataFieldsList { get; } = new List<CustomDataExtensions>();
+    }
 }

@@ -23,6 +23,17 @@ namespace K3Daten
         public string originalXMLstring { get; set; }
         public bool ClosedProject { get; set; }
 
+        /// <summary>The project's dynamic fields as custom data fields.</summary>
+        public CustomDataFields getCustomFields
+        {
+            get
+            {
+                var fields = new CustomDataFields();
+                fields.CustomDataFieldsList.AddRange(ProjectsDynamicFieldsMaster.Select(f => new CustomDataExtensions { Description = f.Description, valueType = f.valueType }));
+                return fields;
+            }
+        }
+
         /// <summary>The repGuid of the first participant the project is made for.</summary>
         public Guid FirstCustomerAttachedRepGuid => AttachedTeilnehmerForProjectReference.Select(t => t.repGuid).FirstOrDefault();
 

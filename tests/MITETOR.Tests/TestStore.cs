@@ -23,7 +23,8 @@ namespace MITETOR.Tests
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             k3Projects.AuthProvider.UsedSession = XpoDefault.Session;
             k3Projects.AuthProvider.LoggedInPerson = null;
-            typeof(Datenbank.Login.frm_login).GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            foreach (var single in new[] { typeof(Datenbank.Login.frm_login), typeof(K3Daten.Data.centralTempDataStore) })
+                single.GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
             ObserverPatternStore.ProjectsNoteObserverList.Clear();
             ObserverPatternStore.AddTimeObserverList.Clear();
             return file;

@@ -190,12 +190,22 @@ namespace DevExpress.Xpo
         public static XPQuery<T> Query<T>(this Session session) => new XPQuery<T>(session);
     }
 
-    /// <summary>LINQ-to-objects over the session's instances of T and its subclasses, read when enumerated.</summary>
+    /// <summary>
+    /// LINQ-to-objects over the session's instances of T and its subclasses, read when enumerated. As in the
+    /// database XPO queries, a null reached on the way (c.Project.Headline with no project, c.Code.Contains(x)
+    /// with no code) gives no value instead of an exception.
+    /// </summary>
     public class XPQuery<T> : IOrderedQueryable<T>
     {
-        readonly EnumerableQuery<T> inner;
+        readonly NullSafeProvider provider;
+        readonly Expression expression;
 
-        public XPQuery(Session session) { inner = new EnumerableQuery<T>(Load(session)); }
+        public XPQuery(Session session)
+        {
+            var inner = new EnumerableQuery<T>(Load(session));
+            provider = new NullSafeProvider(inner);
+            expression = ((IQueryable)inner).Expression;
+        }
 
         static IEnumerable<T> Load(Session session)
         {
@@ -203,9 +213,64 @@ namespace DevExpress.Xpo
         }
 
         public Type ElementType => typeof(T);
-        public Expression Expression => ((IQueryable)inner).Expression;
-        public IQueryProvider Provider => inner;
-        public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)inner).GetEnumerator();
+        public Expression Expression => expression;
+        public IQueryProvider Provider => provider;
+        public IEnumerator<T> GetEnumerator() => provider.Enumerate<T>(expression);
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    internal class NullSafeQuery<T> : IOrderedQueryable<T>
+    {
+        readonly NullSafeProvider provider;
+        public NullSafeQuery(NullSafeProvider provider, Expression expression) { this.provider = provider; Expression = expression; }
+        public Type ElementType => typeof(T);
+        public Expression Expression { get; }
+        public IQueryProvider Provider => provider;
+        public IEnumerator<T> GetEnumerator() => provider.Enumerate<T>(Expression);
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    internal class NullSafeProvider : IQueryProvider
+    {
+        readonly IQueryProvider inner;
+        public NullSafeProvider(IQueryProvider inner) { this.inner = inner; }
+
+        public IQueryable CreateQuery(Expression expression)
+        {
+            var element = expression.Type.GetInterfaces().Concat(new[] { expression.Type })
+                .First(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>)).GetGenericArguments()[0];
+            return (IQueryable)Activator.CreateInstance(typeof(NullSafeQuery<>).MakeGenericType(element), this, expression);
+        }
+
+        public IQueryable<TElement> CreateQuery<TElement>(Expression expression) => new NullSafeQuery<TElement>(this, expression);
+        public object Execute(Expression expression) => inner.Execute(NullSafe.Rewrite(expression));
+        public TResult Execute<TResult>(Expression expression) => inner.Execute<TResult>(NullSafe.Rewrite(expression));
+        internal IEnumerator<T> Enumerate<T>(Expression expression) => inner.CreateQuery<T>(NullSafe.Rewrite(expression)).GetEnumerator();
+    }
+
+    /// <summary>Guards member and method access on values that may be null: a null yields the default value.</summary>
+    internal class NullSafe : ExpressionVisitor
+    {
+        public static Expression Rewrite(Expression expression) => new NullSafe().Visit(expression);
+
+        static bool MayBeNull(Expression e) => e != null && !(e is ParameterExpression) && !(e is ConstantExpression)
+            && (!e.Type.IsValueType || Nullable.GetUnderlyingType(e.Type) != null);
+
+        static Expression Guard(Expression instance, Expression access) =>
+            Expression.Condition(Expression.Equal(instance, Expression.Constant(null, instance.Type)), Expression.Default(access.Type), access);
+
+        protected override Expression VisitMember(MemberExpression node)
+        {
+            var instance = Visit(node.Expression);
+            var access = node.Update(instance);
+            return MayBeNull(instance) ? Guard(instance, access) : access;
+        }
+
+        protected override Expression VisitMethodCall(MethodCallExpression node)
+        {
+            var instance = Visit(node.Object);
+            var access = node.Update(instance, Visit(node.Arguments));
+            return MayBeNull(instance) ? Guard(instance, access) : access;
+        }
     }
 }

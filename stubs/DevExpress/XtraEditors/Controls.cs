@@ -42,6 +42,12 @@ namespace DevExpress.XtraEditors.Controls
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum PictureEditMaskType { Default, Circle }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
+    public enum CheckStyles { Standard, UserDefined }
+    public enum CheckBoxStyle { Default }
+    public enum TextEditStyles { Standard, DisableTextEditor }
+    public enum SearchMode { OnlyInPopup, AutoComplete }
+    public enum ResizeMode { Default, FrameResize }
+    public enum CameraMenuItemVisibility { Auto, Always, Never }
 
     public class EditorButtonImageOptions
     {

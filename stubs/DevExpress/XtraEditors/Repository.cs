@@ -9,6 +9,11 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, DateTime, Numeric, RegEx }
+}
+
 namespace DevExpress.XtraEditors.Repository
 {
     public class EditorButtonCollection : List<EditorButton> { }
@@ -16,7 +21,7 @@ namespace DevExpress.XtraEditors.Repository
     public class MaskProperties
     {
         public string EditMask { get; set; }
-        public object MaskType { get; set; }
+        public Mask.MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
     }
 
@@ -81,6 +86,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemDateEdit { }
+    public class RepositoryItemImageEdit : RepositoryItemTextEdit { }
 
     public class RepositoryItemCalcEdit : RepositoryItemTextEdit
     {
@@ -99,8 +105,19 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
     }
 
+    public class CheckEditImageOptions
+    {
+        public int ImageIndexChecked { get; set; }
+        public int ImageIndexUnchecked { get; set; }
+        public object Images { get; set; }
+    }
+
+    public class CheckBoxOptions { public CheckBoxStyle Style { get; set; } }
+
     public class RepositoryItemCheckEdit : RepositoryItem
     {
+        public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
+        public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
         internal override BaseEdit CreateEditor() => new CheckEdit(this);
         public string Caption { get; set; }
         public object CheckStyle { get; set; }

@@ -25,6 +25,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 namespace DevExpress.Data
 {
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 }
 
 namespace DevExpress.Export
@@ -54,6 +55,18 @@ namespace DevExpress.XtraGrid
 {
     public enum ColumnFilterMode { Value, DisplayText }
     public enum ColumnSortMode { Default, Value, DisplayText }
+
+    public class GridSummaryItem { }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) { }
+    }
+
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInColumn, string displayFormat) { }
+    }
 
     public class ControlNavigator { public System.Windows.Forms.Padding Margin { get; set; } }
 
@@ -167,6 +180,7 @@ namespace DevExpress.XtraGrid.Columns
         public string ToolTip { get; set; }
         public ColumnFilterMode FilterMode { get; set; }
         public ColumnSortMode SortMode { get; set; }
+        public List<GridSummaryItem> Summary { get; } = new List<GridSummaryItem>();
 
         public bool Visible
         {

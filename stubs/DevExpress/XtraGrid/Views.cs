@@ -32,6 +32,8 @@ namespace DevExpress.XtraGrid.Columns
         public FormatType FormatType { get; set; }
     }
 
+    public enum ColumnFilterPopupMode { Default, Classic, Excel }
+
     public class TileViewColumn : GridColumn
     {
         public FormatInfoOptions GroupFormat { get; } = new FormatInfoOptions();
@@ -121,6 +123,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public DefaultBoolean CopyColumnHeaders { get; set; }
     }
 
+    public class ViewOptionsFilter
+    {
+        public bool AllowFilterEditor { get; set; }
+        public ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
+        public FilterEditorViewMode DefaultFilterEditorView { get; set; }
+        public bool UseNewCustomFilterDialog { get; set; }
+    }
+
     public class ViewOptionsMenu
     {
         public DefaultBoolean ShowAddNewSummaryItem { get; set; }
@@ -155,6 +165,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public ViewOptionsSelection OptionsSelection { get; } = new ViewOptionsSelection();
         public ViewOptionsClipboard OptionsClipboard { get; } = new ViewOptionsClipboard();
         public ViewOptionsMenu OptionsMenu { get; } = new ViewOptionsMenu();
+        public ViewOptionsFilter OptionsFilter { get; } = new ViewOptionsFilter();
         public ViewAppearances Appearance { get; } = new ViewAppearances();
     }
 }

@@ -272,7 +272,7 @@ namespace DevExpress.XtraLayout
             {
                 case LayoutControlGroup group:
                     var client = bounds;
-                    var bordered = group.GroupBordersVisible && group != root && !(group.Parent is TabbedControlGroup);
+                    var bordered = group.GroupBordersVisible && !(group.Parent is TabbedControlGroup);
                     if (bordered)
                     {
                         var frame = Decoration<GroupFrame>(group, used);
@@ -324,9 +324,17 @@ namespace DevExpress.XtraLayout
                         caption.Text = layoutItem.Text;
                         caption.AutoSize = false;
                         caption.TextAlign = ContentAlignment.MiddleLeft;
-                        var width = layoutItem.TextSize.Width > 0 ? layoutItem.TextSize.Width : TextRenderer.MeasureText(layoutItem.Text, Font).Width + 4;
-                        caption.Bounds = new Rectangle(bounds.X, bounds.Y, width, Math.Min(bounds.Height, 22));
-                        controlBounds = new Rectangle(bounds.X + width + Gap, bounds.Y, Math.Max(10, bounds.Width - width - Gap), bounds.Height);
+                        if (layoutItem.TextLocation == DevExpress.Utils.Locations.Top)
+                        {
+                            caption.Bounds = new Rectangle(bounds.X, bounds.Y, bounds.Width, 16);
+                            controlBounds = new Rectangle(bounds.X, bounds.Y + 16, bounds.Width, Math.Max(10, bounds.Height - 16));
+                        }
+                        else
+                        {
+                            var width = layoutItem.TextSize.Width > 0 ? layoutItem.TextSize.Width : TextRenderer.MeasureText(layoutItem.Text, Font).Width + 4;
+                            caption.Bounds = new Rectangle(bounds.X, bounds.Y, width, Math.Min(bounds.Height, 22));
+                            controlBounds = new Rectangle(bounds.X + width + Gap, bounds.Y, Math.Max(10, bounds.Width - width - Gap), bounds.Height);
+                        }
                     }
                     if (layoutItem.Control != null)
                     {
