@@ -106,6 +106,9 @@ namespace K3Daten
 
         MailBee.Mime.MailMessage message;
         public MailBee.Mime.MailMessage mailMessage => message ?? (message = new MailBee.Mime.MailMessage(RawMessage));
+        public string Subject => mailMessage.Subject;
+        public string Sender => mailMessage.From;
+        public DateTime Date => mailMessage.Date;
     }
 
     public class tblKursPool : XPBaseObject

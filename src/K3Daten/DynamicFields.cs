@@ -77,6 +77,8 @@ namespace K3Daten
     {
         public string Description { get; set; }
         public datatypes valueType { get; set; }
+        public string listItems { get; set; }
+        public string Value { get; set; }
 
         /// <summary>Stored numbers; the first four match tblPublicEnums.datatypes, aliases are the other screen's names.</summary>
         public enum datatypes

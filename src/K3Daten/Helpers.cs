@@ -90,6 +90,16 @@ namespace K3Daten
             }
         }
 
+        /// <summary>The tree's layout (its columns' order, visibility and width) as bytes.</summary>
+        public static byte[] GetBuffer(this DevExpress.XtraTreeList.TreeList tree)
+        {
+            using (var stream = new MemoryStream())
+            {
+                tree.SaveLayoutToStream(stream);
+                return stream.ToArray();
+            }
+        }
+
         /// <summary>Splits a stored list (entries separated by the separator or by line breaks); null gives an empty list.</summary>
         public static List<string> convertToList(this string s, string separator = ";")
         {

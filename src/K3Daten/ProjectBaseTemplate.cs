@@ -73,6 +73,20 @@ namespace K3Daten
             get { return GetMemberValue(name); }
             set { SetMemberValue(name, value); }
         }
+
+        /// <summary>Each save of a stored entry records its changed properties in AuditTrail.</summary>
+        protected override void OnSaving()
+        {
+            var stored = new Session(Session.DataLayer).GetObjectByKey<ProjectBaseTemplate>(BaseID);
+            if (stored == null) return;
+            string Text(object value) => value is XPBaseObject o ? Convert.ToString(o.Session.GetKeyValue(o)) : Convert.ToString(value);
+            foreach (var property in GetType().GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && p.DeclaringType.Assembly == typeof(ProjectBaseTemplate).Assembly))
+            {
+                string oldValue = Text(property.GetValue(stored)), newValue = Text(property.GetValue(this));
+                if (oldValue != newValue)
+                    new AuditTrail(Session) { Entry = this, PropertyName = property.Name, OldValue = oldValue, NewValue = newValue, ChangedBy = login_helper.GetUser, ChangedOn = DateTime.Now }.Save();
+            }
+        }
     }
 
     public class ProjectsAppointment : ProjectBaseTemplate
@@ -123,4 +137,22 @@ namespace K3Daten
     }
 
     public enum TaskStatus { Open }
+}
+
+namespace K3Daten
+{
+    /// <summary>One change of an entry: who changed which property from what to what, and when.</summary>
+    public class AuditTrail : XPBaseObject
+    {
+        public AuditTrail(Session session) : base(session) { }
+
+        [Key(true)]
+        public Guid ID { get; set; }
+        public ProjectBaseTemplate Entry { get; set; }
+        public string PropertyName { get; set; }
+        public string OldValue { get; set; }
+        public string NewValue { get; set; }
+        public string ChangedBy { get; set; }
+        public DateTime ChangedOn { get; set; }
+    }
 }

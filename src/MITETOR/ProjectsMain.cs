@@ -28,6 +28,7 @@ namespace MITETOR
      public ProjectsMain()
         {
             InitializeComponent();
+            AddRibbonButton("Projektfelder", barButtonItemProjektfelder_ItemClick);
 
             // _studenten is built but not kept; only _teilnehmer gets StudentIDs filled.
             List<K3Daten.tblTeilnehmer> _studenten  = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => x.CourseLeader == true || x.internerMitarbeiter == true).ToList();
@@ -57,7 +58,7 @@ namespace MITETOR
            
             // The project form is shown without checking its result; frm.project is read
             // afterwards, so a cancelled dialog must still leave a project in it.
-            using (CreateAndEditProject frm = new CreateAndEditProject())
+            using (CreateAndEditProject frm = new CreateAndEditProject(null, "", ""))
             {
                 frm.ShowDialog(this);
                 lookUpProjekte.Properties.DataSource = AuthProvider.AllowedProjects;
@@ -243,12 +244,12 @@ namespace MITETOR
             if (_selectedProject == null)
                 return;
 
-            using (CreateAndEditProject frm = new CreateAndEditProject(_selectedProject))
+            using (CreateAndEditProject frm = new CreateAndEditProject(_selectedProject, "", ""))
             {
                 frm.ShowDialog(this);
               
                 xpCollectionProjects.Reload();
-                lookUpProjekte.Properties.DataSource = xpCollectionProjects;
+                lookUpProjekte.Properties.DataSource = AuthProvider.AllowedProjects;
 
             }
         }
@@ -895,6 +896,28 @@ namespace MITETOR
             RefreshNavigation();
 
             baseTemplateGridViewer1.TriggerChangeLanguage();
+        }
+
+        /// <summary>A button on the ribbon page's project group.</summary>
+        void AddRibbonButton(string caption, DevExpress.XtraBars.ItemClickEventHandler click)
+        {
+            var item = new DevExpress.XtraBars.BarButtonItem { Caption = caption, Name = caption };
+            item.ItemClick += click;
+            ribbonControl1.Items.Add(item);
+            ribbonPageGroupProjectsView.ItemLinks.Add(item);
+        }
+
+        /// <summary>The selected project's own fields (CustomFieldsProjectsMaster).</summary>
+        private void barButtonItemProjektfelder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            K3Daten.Projects _selectedProject = (K3Daten.Projects)lookUpProjekte.Properties.GetRowByKeyValue(lookUpProjekte.EditValue);
+            if (_selectedProject == null)
+                return;
+            using (CustomFieldsProjectsMaster frm = new CustomFieldsProjectsMaster { BaseTemplate = _selectedProject })
+            {
+                frm.LoadData();
+                frm.ShowDialog(this);
+            }
         }
 
         private void BarButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -40,6 +40,8 @@ namespace MailBee.Mime
         }
 
         public string Subject => message.Subject ?? "";
+        public string From => message.From.ToString();
+        public System.DateTime Date => message.Date.LocalDateTime;
         public string BodyHtmlText => message.HtmlBody ?? "";
         public string BodyPlainText => message.TextBody ?? "";
         public AttachmentCollection Attachments { get; } = new AttachmentCollection();

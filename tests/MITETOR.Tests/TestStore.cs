@@ -69,7 +69,8 @@ namespace MITETOR.Tests
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && known.Add(f)).ToList())
                 {
                     opened.Add(form);
-                    if (onForm != null) onForm(form); else form.Close();
+                    // Handled after the tick, so a dialog the handler opens in turn is seen by the next tick.
+                    form.BeginInvoke(new Action(() => { if (onForm != null) onForm(form); else form.Close(); }));
                 }
             };
             timer.Start();

@@ -136,6 +136,8 @@ namespace DevExpress.Xpo
 
         public object GetMemberValue(string propertyName) => GetType().GetProperty(propertyName).GetValue(this);
         public void SetMemberValue(string propertyName, object newValue) => GetType().GetProperty(propertyName).SetValue(this, newValue);
+        /// <summary>Called before the object is written.</summary>
+        protected internal virtual void OnSaving() { }
         public void Save() => Session.Save(this);
         public void Delete() => Session.Delete(this);
         public void Reload() => Session.Reload(this);
@@ -153,6 +155,8 @@ namespace DevExpress.Xpo
         }
 
         static string MapKey(Type root, object key) => root.FullName + "|" + ClassInfo.KeyString(key);
+        public IDataLayer DataLayer => Layer;
+        public object GetKeyValue(object theObject) => ((XPBaseObject)theObject).KeyValue;
 
         internal void Register(XPBaseObject obj)
         {
@@ -267,6 +271,7 @@ namespace DevExpress.Xpo
                         if (IsNew(r)) Collect(r);
             }
             Collect((XPBaseObject)obj);
+            foreach (var o in todo) o.OnSaving();
             Layer.Write(todo.Select(o => Change(o, false)).ToList());
         }
 
@@ -293,6 +298,7 @@ namespace DevExpress.Xpo
         /// <summary>Writes every object of this session that is new, changed or deleted.</summary>
         protected void WriteChanges()
         {
+            foreach (var o in map.Values.Where(o => !o.IsDeleted && (IsNew(o) || !Same(o.Snapshot, Serialize(o)))).ToList()) o.OnSaving();
             var changes = new List<Tuple<string, string, Row>>();
             foreach (var o in map.Values.ToList())
                 if (o.IsDeleted) { if (!IsNew(o)) changes.Add(Change(o, true)); }

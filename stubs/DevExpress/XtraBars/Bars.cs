@@ -29,6 +29,7 @@ namespace DevExpress.XtraBars
     }
 
     public class BarButtonItem : BarItem { }
+    public class BarManagerCategory { }
 
     public class LinkPersistInfo
     {

@@ -43,6 +43,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureEditMaskType { Default, Circle }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
     public enum CheckStyles { Standard, UserDefined }
+    public enum BorderStyles { Default, NoBorder, Simple }
     public enum CheckBoxStyle { Default }
     public enum TextEditStyles { Standard, DisableTextEditor }
     public enum SearchMode { OnlyInPopup, AutoComplete }

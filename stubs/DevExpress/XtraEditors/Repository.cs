@@ -87,6 +87,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTimeEdit : RepositoryItemDateEdit { }
     public class RepositoryItemImageEdit : RepositoryItemTextEdit { }
+    public class RepositoryItemImageComboBox : RepositoryItemTextEdit { }
 
     public class RepositoryItemCalcEdit : RepositoryItemTextEdit
     {

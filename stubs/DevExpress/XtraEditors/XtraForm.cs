@@ -38,8 +38,17 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public object StyleController { get; set; }
-        public string ToolTip { get; set; }
-        public new LabelAutoSizeMode AutoSizeMode { get; set; }
+        System.Windows.Forms.ToolTip tip;
+        /// <summary>Shown when the mouse rests on the label.</summary>
+        public string ToolTip { get => tip?.GetToolTip(this); set { tip = tip ?? new System.Windows.Forms.ToolTip(); tip.SetToolTip(this, value); } }
+        LabelAutoSizeMode autoSizeMode;
+        /// <summary>Default and Horizontal size the label to its text; otherwise it keeps the size it is given.</summary>
+        public new LabelAutoSizeMode AutoSizeMode
+        {
+            get => autoSizeMode;
+            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
+        }
+        public ImageAlignToText ImageAlignToText { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }
 
         public override string Text
@@ -66,6 +75,7 @@ namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
     public enum LabelLineOrientation { Default, Horizontal, Vertical }
+    public enum ImageAlignToText { None, LeftCenter, TopCenter }
     public enum ImageLocation { Default, MiddleCenter, MiddleLeft }
 
     public class XtraScrollableControl : System.Windows.Forms.Panel

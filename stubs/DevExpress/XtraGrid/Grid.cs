@@ -28,6 +28,11 @@ namespace DevExpress.Data
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 }
 
+namespace DevExpress.Data.Linq
+{
+    public enum LinqServerModeKind { Default }
+}
+
 namespace DevExpress.Export
 {
     public enum ClipboardMode { Default, PlainText, Formatted }
@@ -614,6 +619,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowHeightEventHandler MeasurePreviewHeight;
         public int PreviewLineCount { get; set; } = -1;
         public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public int RowHeight { get; set; }
 
         /// <summary>With ShowPreview, the PreviewFieldName value as plain text.</summary>
         protected override string PreviewText(object row)

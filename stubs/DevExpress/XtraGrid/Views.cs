@@ -243,6 +243,7 @@ namespace DevExpress.XtraGrid.Views.Tile
     public enum TileViewLayoutMode { Default, List, Kanban }
 
     public class TileViewColumnSet { public GridColumn GroupColumn { get; set; } }
+    public class TileViewItemCustomizeEventArgs : System.EventArgs { }
 
     public class TileViewOptionsTiles
     {

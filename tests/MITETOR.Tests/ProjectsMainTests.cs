@@ -1,0 +1,281 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using k3Projects;
+using K3Daten;
+using Xunit;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The main screen (ProjectsMain) in the program's main window, with its tabs and dialogs.</summary>
+    public class ProjectsMainTests
+    {
+        readonly tblTeilnehmer me, customer;
+        readonly Projects project;
+        readonly ProjectsTask planning;
+        readonly MainWindow window;
+        readonly ProjectsMain main;
+
+        public ProjectsMainTests()
+        {
+            TestStore.Open();
+            AuthProvider.Language = AuthProvider.supportedLanguages.de;
+            ProjectTransferInformations.CalenderModuleIsLoaded = false;
+            me = TestStore.Person("Ich", staff: true);
+            customer = TestStore.Person("Muster GmbH");
+            var login = new tbl_login(XpoDefault.Session) { Benutzername = "ich", Passwort = "pw" };
+            using (var stream = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(stream, new KursOrganizer.UserProperties { UserIDAdressbuch = me.TNID });
+                login.PropertiesFile = stream.ToArray();
+            }
+            login.Save();
+            Datenbank.Login.frm_login.Instance().CheckLogin("ich", "pw");
+            AuthProvider.LoggedInPerson = me;
+            project = TestStore.Project("Schulneubau", me);
+            project.ShortCode = "SN";
+            project.AttachedTeilnehmerForProjectReference.Add(customer);
+            project.Save();
+            planning = new ProjectsTask(XpoDefault.Session) { Headline = "Planung", HeadlineEN = "Planning", BaseProject = project, TemplateNumber = "SN-1", RunningNumber = 1 };
+            planning.Save();
+            window = new MainWindow();
+            window.Show();
+            main = TestStore.Field<ProjectsMain>(window, "projectsMain");
+            Lookup.EditValue = project.ProjectID;
+        }
+
+        SearchLookUpEdit Lookup => TestStore.Field<SearchLookUpEdit>(main, "lookUpProjekte");
+        TreeList Tree => TestStore.Field<TreeList>(main, "NavigationTree");
+        string[] TreeHeadlines => ((IEnumerable)Tree.DataSource).Cast<ProjectBaseTemplate>().Select(t => t.Headline).OrderBy(h => h).ToArray();
+        static Session Store => new Session(XpoDefault.DataLayer);
+
+        void Focus(ProjectBaseTemplate entry)
+        {
+            var table = Tree.Controls.OfType<DataGridView>().Single();
+            table.CurrentCell = table.Rows.Cast<DataGridViewRow>().Single(r => ((ProjectBaseTemplate)Tree.GetRow(((TreeListNode)r.Tag).Id)).BaseID == entry.BaseID).Cells[0];
+        }
+
+        static Action<Form> Entry(string headline) => form =>
+        {
+            TestStore.Field<TextEdit>(form, "txtHeadline").Text = headline;
+            TestStore.All(form).OfType<SimpleButton>().Single(b => b.Text == "Speichern").PerformClick();
+        };
+
+        static void Yes(Form box) => TestStore.All(box).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "Ja").PerformClick();
+
+        [Fact]
+        public void TheMainWindowOffersTheUsersProjectsAndSelectingOneFillsTheTreeWithoutIssues()
+        {
+            new ProjectsIssue(XpoDefault.Session) { Headline = "Fehler", BaseProject = project }.Save();
+            new ProjectsAppointment(XpoDefault.Session) { Headline = "Termin", BaseProject = project }.Save();
+            TestStore.Project("Fremd", customer);
+
+            Assert.Equal(new[] { "Schulneubau" }, ((IEnumerable)Lookup.Properties.DataSource).Cast<Projects>().Select(p => p.Headline));
+            Lookup.EditValue = null;
+            Lookup.EditValue = project.ProjectID;
+
+            Assert.Equal(project.ProjectID, DataHelper.SelectedProject.ProjectID);
+            Assert.Equal(new[] { "Planung", "Termin" }, TreeHeadlines);
+        }
+
+        [Fact]
+        public void TasksAndIssuesAreAddedAtTheTopLevelAndUnderAnEntry()
+        {
+            TestStore.Dialogs(() => TestStore.Raise(main, "lblAddTask_Click"), Entry("Ausschreibung"));
+            Focus(planning);
+            TestStore.Dialogs(() => TestStore.Raise(main, "neuerTaskToolStripMenuItem_Click"), Entry("Raumplan"));
+            TestStore.Dialogs(() => TestStore.Raise(main, "lblAddIssue_Click"), Entry("Statik fehlt"));
+            Focus(planning);
+            TestStore.Dialogs(() => TestStore.Raise(main, "neuesIssueToolStripMenuItem_Click"), Entry("Plan unklar"));
+
+            var entries = new XPQuery<ProjectBaseTemplate>(Store).ToList();
+            ProjectBaseTemplate Stored(string headline) => entries.Single(t => t.Headline == headline);
+            Assert.IsType<ProjectsTask>(Stored("Ausschreibung"));
+            Assert.Null(Stored("Ausschreibung").ReferenceToParent);
+            Assert.Equal(planning.BaseID, Stored("Raumplan").ReferenceToParent.BaseID);
+            Assert.Equal(ProjectBaseTemplate.baseTemplateType.bug, Stored("Statik fehlt").Type);
+            Assert.Null(Stored("Statik fehlt").ReferenceToParent);
+            Assert.Equal(planning.BaseID, Stored("Plan unklar").ReferenceToParent.BaseID);
+            Assert.Equal("SN-2", Stored("Ausschreibung").TemplateNumber);
+            Assert.Equal(new[] { "Ausschreibung", "Planung", "Raumplan" }, TreeHeadlines);
+        }
+
+        [Fact]
+        public void AnEntryIsDeletedOnlyWithoutMailsDocumentsTimesOrChildren()
+        {
+            var child = new ProjectsTask(XpoDefault.Session) { Headline = "Teil", BaseProject = project, ReferenceToParent = planning };
+            child.Save();
+            var timed = new ProjectsTask(XpoDefault.Session) { Headline = "Gebucht", BaseProject = project };
+            timed.Save();
+            new ProjectsTimeSpendings(XpoDefault.Session) { SpentTime = 30, TimeToProjectsBaseTemplates = timed }.Save();
+            var empty = new ProjectsTask(XpoDefault.Session) { Headline = "Leer", BaseProject = project };
+            empty.Save();
+            main.RefreshNavigation();
+
+            foreach (var refused in new[] { planning, timed })
+            {
+                Focus(refused);
+                Assert.Equal(2, TestStore.Dialogs(() => TestStore.Raise(main, "löschenToolStripMenuItem_Click"), box => { if (TestStore.All(box).OfType<Button>().Count() > 1) Yes(box); else box.Close(); }).Count);
+            }
+            Focus(empty);
+            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(main, "löschenToolStripMenuItem_Click"), Yes));
+
+            Assert.Equal(new[] { "Gebucht", "Planung", "Teil" }, new XPQuery<ProjectBaseTemplate>(Store).Select(t => t.Headline).OrderBy(h => h).ToArray());
+            Assert.Equal(new[] { "Gebucht", "Planung", "Teil" }, TreeHeadlines);
+        }
+
+        [Fact]
+        public void TheLanguageSwitchShowsTheEnglishHeadlines()
+        {
+            TestStore.Field<RadioGroup>(main, "radioLanguage").EditValue = "en";
+
+            Assert.Equal(AuthProvider.supportedLanguages.en, AuthProvider.Language);
+            var table = Tree.Controls.OfType<DataGridView>().Single();
+            Assert.Contains(table.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()), c => Equals(c.Value, "Planning"));
+        }
+
+        [Fact]
+        public void ASavedTreeViewIsRestoredByName()
+        {
+            var column = TestStore.Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(main, "colHeadline");
+            column.Visible = false;
+            new centralStorageEngine(XpoDefault.Session) { DocName = "Schmal.ProjectsList", docExt = ".ProjectsList", doc = Tree.GetBuffer() }.Save();
+            column.Visible = true;
+
+            TestStore.Raise(main, "InitializePopupMenu");
+            TestStore.Field<BarManager>(main, "barManager1").Items.Single(i => i.Caption == "Schmal").PerformClick();
+
+            Assert.False(column.Visible);
+        }
+
+        [Fact]
+        public void AnAppointmentCreatedThroughTheCalendarLiesUnderTheFocusedEntry()
+        {
+            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(main, "lblAddAppointment_Click")));
+            TestStore.Field<TabbedControlGroup>(main, "tabbedControlGroup1").SelectedTabPage = TestStore.Field<LayoutControlGroup>(main, "layoutControlGroupCalender");
+            Assert.True(ProjectTransferInformations.CalenderModuleIsLoaded);
+            Focus(planning);
+
+            TestStore.Dialogs(() => TestStore.Raise(main, "neuerTerminToolStripMenuItem_Click"), form =>
+            {
+                TestStore.All(form).OfType<TextBox>().Single().Text = "Begehung";
+                TestStore.All(form).OfType<DateTimePicker>().First().Value = new DateTime(2027, 2, 1, 10, 0, 0);
+                TestStore.All(form).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+            });
+
+            var appointment = new XPQuery<ProjectsAppointment>(Store).Single();
+            Assert.Equal("Begehung", appointment.Headline);
+            Assert.Equal(project.ProjectID, appointment.BaseProject.ProjectID);
+            Assert.Equal(planning.BaseID, appointment.ReferenceToParent.BaseID);
+            Assert.Contains("Begehung", TreeHeadlines);
+        }
+
+        [Fact]
+        public void ASurveyIsSavedAndReloadedForFurtherAnswers()
+        {
+            TestStore.Raise(main, "lblAddSurvey_Click");
+            var survey = TestStore.Field<k3ProjectMails.ucCommonDataExtension>(main, "ucCommonDataExtension1");
+            TestStore.Field<TextEdit>(survey, "txtHeadline").Text = "Raumbedarf";
+            TestStore.Field<TextEdit>(survey, "txtQuestion").Text = "Wie viele Klassen?";
+            TestStore.Field<ComboBoxEdit>(survey, "cboAnswerType").SelectedIndex = 2;
+            TestStore.Raise(survey, "AddQuestion");
+            TestStore.Field<DataGridView>(survey, "questions").Rows[0].Cells[2].Value = "12";
+            TestStore.Raise(survey, "Save");
+
+            var stored = new XPQuery<ProjectsSurvey>(Store).Single();
+            Assert.Equal("Raumbedarf", stored.Headline);
+            Assert.Contains("Raumbedarf", TreeHeadlines);
+
+            TestStore.Raise(main, "lblAddSurvey_Click");
+            Focus(stored);
+            TestStore.Raise(main, "NavigationTree_Click");
+            var row = TestStore.Field<DataGridView>(survey, "questions").Rows[0];
+            Assert.Equal("Wie viele Klassen?", row.Cells[0].Value);
+            Assert.Equal("12", row.Cells[2].Value);
+        }
+
+        [Fact]
+        public void AnEMailDroppedOnTheTreeIsAttachedToTheFocusedEntry()
+        {
+            var mail = new tblEMails(XpoDefault.Session) { RawMessage = Encoding.UTF8.GetBytes("Subject: Angebot\r\n\r\nText") };
+            mail.Save();
+            Focus(planning);
+            K3Daten.Data.centralTempDataStore.Instance().SelectedEMailDragDrop = mail;
+            K3Daten.Data.centralTempDataStore.Instance().SelectedEmailDragDropSource = K3Daten.Data.centralTempDataStore.projectSelectedDragDropForm.baseTemplateViewer;
+
+            TestStore.Raise(main, "NavigationTree_DragDrop", new DragEventArgs(new DataObject("Angebot"), 0, 10, 10, DragDropEffects.Copy, DragDropEffects.Copy));
+
+            Assert.Equal(mail.internID, Store.GetObjectByKey<ProjectsTask>(planning.BaseID).AttachedEMail.Single().internID);
+        }
+
+        [Fact]
+        public void SavingAnEntryWritesItsHistoryNewestFirst()
+        {
+            Focus(planning);
+            TestStore.Dialogs(() => TestStore.Raise(main, "edititierenToolStripMenuItem_Click"), Entry("Vorplanung"));
+            Focus(planning);
+            TestStore.Dialogs(() => TestStore.Raise(main, "edititierenToolStripMenuItem_Click"), Entry("Entwurf"));
+
+            var history = new AuditTrailViewer(planning).Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource;
+            var headlines = ((IEnumerable)history).Cast<AuditTrail>().Where(a => a.PropertyName == "Headline").ToList();
+            Assert.Equal(new[] { "Vorplanung", "Planung" }, headlines.Select(a => a.OldValue));
+            Assert.Equal("Entwurf", headlines[0].NewValue);
+            Assert.Equal("ich", headlines[0].ChangedBy);
+            Assert.Empty(((IEnumerable)new AuditTrailViewer(null).Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource).Cast<object>());
+        }
+
+        [Fact]
+        public void ANewProjectForAParticipantIsCreatedAndSelectedAndEditingKeepsTheList()
+        {
+            var other = TestStore.Person("Beispiel AG");
+            ProjectTransferInformations.SelectedTeilnehmerForProjectCreation = other;
+            ProjectTransferInformations.NewProjectWithTeilnehmer = true;
+
+            TestStore.Dialogs(main.AddNewProject, form =>
+            {
+                TestStore.Field<TextEdit>(form, "txtProjectName").Text = "Anbau";
+                TestStore.Raise(form, "layoutControlGroup1_CustomButtonClick", new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(
+                    TestStore.Field<LayoutControlGroup>(form, "layoutControlGroup1").CustomHeaderButtons.Cast<DevExpress.XtraEditors.ButtonPanel.BaseButton>().Single(b => (string)b.Properties.Tag == "save")));
+            });
+
+            var created = new XPQuery<Projects>(Store).Single(p => p.Headline == "Anbau");
+            Assert.Equal(other.TNID, created.AttachedTeilnehmerForProjectReference.Single().TNID);
+            Assert.Equal(created.ProjectID, DataHelper.SelectedProject.ProjectID);
+
+            TestStore.Dialogs(() => TestStore.Raise(main, "barButtonItemBasisDaten_ItemClick", new ItemClickEventArgs(null)), form => { if (form is CreateAndEditProject) form.Close(); else Yes(form); });
+            Assert.Equal(new[] { "Anbau", "Schulneubau" }, ((IEnumerable)Lookup.Properties.DataSource).Cast<Projects>().Select(p => p.Headline).OrderBy(h => h));
+        }
+
+        [Fact]
+        public void AnEntryOfTheOverviewOpensInAWindowOfItsOwn()
+        {
+            var overview = TestStore.Field<BaseTemplateGridViewer>(main, "baseTemplateGridViewer1");
+            var view = TestStore.Field<DevExpress.XtraGrid.Views.Grid.GridView>(overview, "gridViewTemplateViewer");
+            view.FocusedRowHandle = ((IList)view.GridControl.DataSource).Cast<ProjectBaseTemplate>().ToList().FindIndex(t => t.BaseID == planning.BaseID);
+
+            TestStore.Raise(overview, "projektÖffnenToolStripMenuItem_Click");
+
+            Assert.Equal("Planung", Application.OpenForms.OfType<TemplateWrapper>().Last().Text);
+        }
+
+        [Fact]
+        public void TheProjectFieldsButtonOpensTheSelectedProjectsFields()
+        {
+            CustomFieldsProjectsMaster shown = null;
+            var ribbon = TestStore.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(main, "ribbonControl1");
+            TestStore.Dialogs(() => ribbon.Items.Single(i => i.Caption == "Projektfelder").PerformClick(), form => { shown = (CustomFieldsProjectsMaster)form; form.Close(); });
+
+            Assert.Equal(project.ProjectID, shown.BaseTemplate.ProjectID);
+        }
+    }
+}
