@@ -110,25 +110,4 @@ namespace K3Daten
         public string Sender => mailMessage.From;
         public DateTime Date => mailMessage.Date;
     }
-
-    public class tblKursPool : XPBaseObject
-    {
-        public tblKursPool(Session session) : base(session) { }
-
-        [Key(true)]
-        public int IDKursPool { get; set; }
-        public string KursBezeichung { get; set; }
-        public string KursShort { get; set; }
-        public int DauerDerEinheit { get; set; }
-        public Guid repGuid { get; set; }
-    }
-
-    public class tblKursTimelineMainEntry : XPBaseObject
-    {
-        public tblKursTimelineMainEntry(Session session) : base(session) { }
-
-        [Key(true)]
-        public Guid GuidKursID { get; set; }
-        public Guid repGuid { get; set; }
-    }
 }

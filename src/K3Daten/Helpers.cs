@@ -48,6 +48,17 @@ namespace K3Daten
         public static tblKursPool getKursPoolByRepID(string repId, Session session) =>
             Guid.TryParse(repId, out var guid) ? new XPQuery<tblKursPool>(session).FirstOrDefault(k => k.repGuid == guid) : null;
 
+        public static tblKursPool getKursPoolByID(int id, Session session) => session.GetObjectByKey<tblKursPool>(id);
+
+        public static tblKursortDetails getKursOrtDetailsByID(int id, Session session) => session.GetObjectByKey<tblKursortDetails>(id);
+
+        public static tblKursTimelineMainEntry getMaintimelineByKursNummer(string kursnummer, Session session) =>
+            new XPQuery<tblKursTimelineMainEntry>(session).FirstOrDefault(k => k.Kursnummer == kursnummer);
+
+        /// <summary>The course booking whose refTNID is given.</summary>
+        public static tblNMKurseTeilnehmer getKurseTeilnehmerByRepID(string refTNID, Session session) =>
+            Guid.TryParse(refTNID, out var guid) ? session.GetObjectByKey<tblNMKurseTeilnehmer>(guid) : null;
+
         public static centralGeneratedDocuments getCentralGeneratedDocsByID(int id) =>
             XpoDefault.Session.GetObjectByKey<centralGeneratedDocuments>(id);
     }
@@ -132,6 +143,29 @@ namespace K3Daten
         {
             File.WriteAllBytes(fileName, stream.ToArray());
         }
+
+        /// <summary>A new replication Guid.</summary>
+        public static Guid getGuid() => Guid.NewGuid();
+
+        /// <summary>Entries waiting for the next replication run, which is not part of this module.</summary>
+        public static List<Tuple<replikationsStatus.propClass, replikationsStatus.repStatus, Guid>> ReplikationsEintraege { get; } =
+            new List<Tuple<replikationsStatus.propClass, replikationsStatus.repStatus, Guid>>();
+
+        public static void setReplikationsEintraege(replikationsStatus.propClass propClass, replikationsStatus.repStatus status, Guid repGuid) =>
+            ReplikationsEintraege.Add(Tuple.Create(propClass, status, repGuid));
+
+        /// <summary>AutoIDKursDates of the person's course dates that overlap one of the given periods.</summary>
+        public static IEnumerable<int> checkTeilnehmerDate(tblTeilnehmer person, List<DateTime> starts, List<DateTime> ends) =>
+            new XPQuery<tblNMKurseTeilnehmer>(person.Session).Where(b => b.RefIDtblTeilnehmer == person && b.RefIDtblKursTimeline != null).ToList()
+                .Select(b => b.RefIDtblKursTimeline)
+                .Where(t => starts.Where((start, i) => t.StartTime < ends[i] && start < t.EndTime).Any())
+                .Select(t => t.AutoIDKursDates).Distinct().ToList();
+
+        /// <summary>The course leaders booked on other course dates that overlap the given one.</summary>
+        public static IEnumerable<OccupiedCourseleaders> getAllBookedCourseleadersForSpecificTimeLine(tblKursTimeline timeline) =>
+            new XPQuery<tblNMKurseTeilnehmer>(timeline.Session).Where(b => b.Teamleiter && b.RefIDtblKursTimeline != null && b.RefIDtblKursTimeline != timeline).ToList()
+                .Where(b => b.RefIDtblKursTimeline.StartTime < timeline.EndTime && timeline.StartTime < b.RefIDtblKursTimeline.EndTime)
+                .Select(b => new OccupiedCourseleaders { Buchung = b }).ToList();
 
         public static List<centralGeneratedDocuments> getAllDocsFromReferenceParticipant(tblTeilnehmer participant) =>
             participant == null ? new List<centralGeneratedDocuments>()

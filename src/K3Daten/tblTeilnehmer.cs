@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -21,12 +22,17 @@ namespace K3Daten
         public string FirmenzusatzText { get; set; }
         public bool CourseLeader { get; set; }
         public bool internerMitarbeiter { get; set; }
+        public string OrganisationName { get; set; }
+        public bool imWebAktiv { get; set; }
 
         [Association("tblTeilnehmer-Adresse")]
         public XPCollection<tblAdresse> TeilnehmerAdresse => GetCollection<tblAdresse>(nameof(TeilnehmerAdresse));
 
         [NonPersistent]
         public List<int> StudentIDs { get; set; }
+
+        /// <summary>The entry's first address; null if it has none.</summary>
+        public tblAdresse GetAdressOfCompany() => TeilnehmerAdresse.FirstOrDefault();
     }
 
     public class tblAdresse : XPBaseObject

@@ -29,6 +29,7 @@ namespace MITETOR
         {
             InitializeComponent();
             AddRibbonButton("Projektfelder", barButtonItemProjektfelder_ItemClick);
+            AddRibbonButton("In Kurs überführen", barButtonItemInKurs_ItemClick);
 
             // _studenten is built but not kept; only _teilnehmer gets StudentIDs filled.
             List<K3Daten.tblTeilnehmer> _studenten  = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => x.CourseLeader == true || x.internerMitarbeiter == true).ToList();
@@ -918,6 +919,15 @@ namespace MITETOR
                 frm.LoadData();
                 frm.ShowDialog(this);
             }
+        }
+
+        /// <summary>The selected project's appointment requests made into a course (ProjectToCourseTransistion).</summary>
+        private void barButtonItemInKurs_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (K3Daten.DataHelper.SelectedProject == null)
+                return;
+            using (var frm = new k3Projects.ProjectToCourseTransistion(K3Daten.DataHelper.SelectedProject.ProjectItems.OfType<K3Daten.ProjectsAppointment>().ToList()))
+                frm.ShowDialog(this);
         }
 
         private void BarButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -4,15 +4,13 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using K3Daten;
-using K3.classes;
+using MITETOR.classes;
 using DevExpress.Xpo;
 using KursOrganizer.Enums;
 using DevExpress.XtraEditors;
 using KursOrganizer;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data.Filtering;
-using KursOrganizer.Common.DateAndTime;
-using KursOrganizer.Common;
 
 namespace k3Projects
 {
@@ -516,7 +514,6 @@ namespace k3Projects
                                     // Dictionary.Add throws if the same refTNID appears twice. The
                                     // TNID guard above prevents a second add for the same leader.
                                     this.dictSelectedKursleiter.Add(item.refTNID.ToString(), item.RefIDtblTeilnehmer.DisplayName);
-                                    break;
                                 }
                                 else
                                 {

@@ -277,5 +277,17 @@ namespace MITETOR.Tests
 
             Assert.Equal(project.ProjectID, shown.BaseTemplate.ProjectID);
         }
+
+        [Fact]
+        public void TheCourseButtonHandsTheSelectedProjectsAppointmentsToTheCourseDialog()
+        {
+            var start = new DateTime(2027, 3, 1, 9, 0, 0);
+            new ProjectsAppointment(XpoDefault.Session) { Headline = "Termin", BaseProject = project, StartTime = start, EndTime = start.AddHours(3) }.Save();
+            ProjectToCourseTransistion shown = null;
+            var ribbon = TestStore.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(main, "ribbonControl1");
+            TestStore.Dialogs(() => ribbon.Items.Single(i => i.Caption == "In Kurs überführen").PerformClick(), form => { shown = shown ?? form as ProjectToCourseTransistion; form.Close(); });
+
+            Assert.Equal(new[] { start }, TestStore.Field<tblKursTimelineMainEntry>(shown, "mainEntry").KursTimeLine.Select(t => t.StartTime));
+        }
     }
 }

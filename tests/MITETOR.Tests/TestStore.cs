@@ -44,7 +44,7 @@ namespace MITETOR.Tests
 
         /// <summary>A private field of a form or control, as its own handlers see it.</summary>
         public static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static).GetValue(owner);
 
         /// <summary>A click on a cell of a grid's table.</summary>
         public static void ClickCell(DataGridView table, int column, int row) =>

@@ -138,7 +138,9 @@ namespace DevExpress.Xpo
         public void SetMemberValue(string propertyName, object newValue) => GetType().GetProperty(propertyName).SetValue(this, newValue);
         /// <summary>Called before the object is written.</summary>
         protected internal virtual void OnSaving() { }
-        public void Save() => Session.Save(this);
+        /// <summary>Raised after Save, as XPO's change notifications let bound lists show the new values.</summary>
+        internal static event Action<XPBaseObject> Saved;
+        public void Save() { Session.Save(this); Saved?.Invoke(this); }
         public void Delete() => Session.Delete(this);
         public void Reload() => Session.Reload(this);
     }
@@ -255,6 +257,14 @@ namespace DevExpress.Xpo
             return Tuple.Create(ClassInfo.Get(obj.GetType()).Root.FullName, ClassInfo.KeyString(obj.KeyValue), row);
         }
 
+        /// <summary>As in XPO, an auto-generated Guid key that is empty when saved gets a generated one: the one it is mapped under.</summary>
+        void KeyOnSaving(XPBaseObject obj)
+        {
+            var info = ClassInfo.Get(obj.GetType());
+            if (info.AutoKey && Guid.Empty.Equals(obj.KeyValue))
+                info.Key.SetValue(obj, info.ParseKey(map.First(e => e.Value == obj).Key.Split('|')[1]));
+        }
+
         /// <summary>Writes the object at once, with the new objects it refers to.</summary>
         public virtual void Save(object obj)
         {
@@ -271,7 +281,7 @@ namespace DevExpress.Xpo
                         if (IsNew(r)) Collect(r);
             }
             Collect((XPBaseObject)obj);
-            foreach (var o in todo) o.OnSaving();
+            foreach (var o in todo) { KeyOnSaving(o); o.OnSaving(); }
             Layer.Write(todo.Select(o => Change(o, false)).ToList());
         }
 
@@ -298,6 +308,7 @@ namespace DevExpress.Xpo
         /// <summary>Writes every object of this session that is new, changed or deleted.</summary>
         protected void WriteChanges()
         {
+            foreach (var o in map.Values.ToList()) KeyOnSaving(o);
             foreach (var o in map.Values.Where(o => !o.IsDeleted && (IsNew(o) || !Same(o.Snapshot, Serialize(o)))).ToList()) o.OnSaving();
             var changes = new List<Tuple<string, string, Row>>();
             foreach (var o in map.Values.ToList())

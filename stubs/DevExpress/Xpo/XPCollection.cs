@@ -195,6 +195,40 @@ namespace DevExpress.Xpo
     /// database XPO queries, a null reached on the way (c.Project.Headline with no project, c.Code.Contains(x)
     /// with no code) gives no value instead of an exception.
     /// </summary>
+    public enum SortDirection { None, Ascending, Descending }
+
+    public class ViewProperty
+    {
+        public string Name { get; set; }
+        public string Property { get; set; }
+        public SortDirection Sorting { get; set; }
+    }
+
+    public class ViewPropertiesCollection : List<ViewProperty>
+    {
+        public ViewPropertiesCollection(XPView view) { }
+    }
+
+    /// <summary>A view over the objects of a class that fit Criteria; Reload counts them.</summary>
+    public class XPView
+    {
+        readonly Session session;
+        readonly Type objectType;
+
+        public XPView(Session session, Type objType)
+        {
+            this.session = session;
+            objectType = objType;
+            Properties = new ViewPropertiesCollection(this);
+        }
+
+        public ViewPropertiesCollection Properties { get; }
+        public CriteriaOperator Criteria { get; set; }
+        public int Count { get; private set; }
+
+        public void Reload() => Count = session.GetObjects(objectType).Count(o => Criteria == null || Criteria.Fit(o));
+    }
+
     public class XPQuery<T> : IOrderedQueryable<T>
     {
         readonly NullSafeProvider provider;

@@ -73,6 +73,17 @@ namespace DevExpress.XtraGrid
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInColumn, string displayFormat) { }
     }
 
+    public enum FormatConditionEnum { None, Equal }
+
+    public class StyleFormatCondition
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool ApplyToRow { get; set; }
+        public GridColumn Column { get; set; }
+        public FormatConditionEnum Condition { get; set; }
+        public object Value1 { get; set; }
+    }
+
     public class ControlNavigator { public System.Windows.Forms.Padding Margin { get; set; } }
 
     public class GridLevelNode
@@ -115,6 +126,19 @@ namespace DevExpress.XtraGrid
             Grid.ColumnHeaderMouseClick += (s, e) => { if (e.Button == MouseButtons.Right) View?.ShowColumnChooser(Grid.PointToScreen(e.Location)); };
             Grid.DragEnter += (s, e) => OnDragEnter(e);
             Grid.DragDrop += (s, e) => OnDragDrop(e);
+            Xpo.XPBaseObject.Saved += ShowSaved;
+        }
+
+        void ShowSaved(Xpo.XPBaseObject saved)
+        {
+            var handle = Rows.IndexOf(saved);
+            if (handle >= 0) View?.RefreshRow(handle);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            Xpo.XPBaseObject.Saved -= ShowSaved;
+            base.Dispose(disposing);
         }
 
         ColumnView View => mainView as ColumnView;

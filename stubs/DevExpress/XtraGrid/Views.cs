@@ -190,6 +190,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string PreviewFieldName { get; set; }
         public int DetailHeight { get; set; }
         public RepositoryItem PreviewRowEdit { get; set; }
+        public List<XtraGrid.StyleFormatCondition> FormatConditions { get; } = new List<XtraGrid.StyleFormatCondition>();
+        public List<XtraGrid.GridSummaryItem> GroupSummary { get; } = new List<XtraGrid.GridSummaryItem>();
     }
 }
 

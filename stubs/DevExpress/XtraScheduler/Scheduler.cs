@@ -71,3 +71,8 @@ namespace DevExpress.XtraScheduler
         }
     }
 }
+
+namespace DevExpress.XtraScheduler.UI
+{
+    public class RepositoryItemResourcesComboBox : DevExpress.XtraEditors.Repository.RepositoryItemComboBox { }
+}

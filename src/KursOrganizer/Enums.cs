@@ -1,0 +1,10 @@
+namespace KursOrganizer
+{
+    public enum MembershipDefinitionType { IncludedInEveryCourse }
+}
+
+namespace KursOrganizer.Enums
+{
+    public enum buchungsStatus { offen }
+    public enum SuperiorApproval { offen }
+}
