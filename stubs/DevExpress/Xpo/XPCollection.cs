@@ -190,11 +190,6 @@ namespace DevExpress.Xpo
         public static XPQuery<T> Query<T>(this Session session) => new XPQuery<T>(session);
     }
 
-    /// <summary>
-    /// LINQ-to-objects over the session's instances of T and its subclasses, read when enumerated. As in the
-    /// database XPO queries, a null reached on the way (c.Project.Headline with no project, c.Code.Contains(x)
-    /// with no code) gives no value instead of an exception.
-    /// </summary>
     public enum SortDirection { None, Ascending, Descending }
 
     public class ViewProperty
@@ -229,6 +224,11 @@ namespace DevExpress.Xpo
         public void Reload() => Count = session.GetObjects(objectType).Count(o => Criteria == null || Criteria.Fit(o));
     }
 
+    /// <summary>
+    /// LINQ-to-objects over the session's instances of T and its subclasses, read when enumerated. As in the
+    /// database XPO queries, a null reached on the way (c.Project.Headline with no project, c.Code.Contains(x)
+    /// with no code) gives no value instead of an exception.
+    /// </summary>
     public class XPQuery<T> : IOrderedQueryable<T>
     {
         readonly NullSafeProvider provider;
