@@ -215,7 +215,7 @@ namespace MITETOR.Tests
             Assert.False(Checked(form, anna));
 
             settings.nutzeUeberschreibModusBeiKursleiterTerminierungen = true;
-            ClickLeader(form, anna, box => TestStore.All(box).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "Ja").PerformClick());
+            ClickLeader(form, anna, TestStore.Yes);
             Assert.Contains(anna.TNID, Leaders(Dates(form)[0]));
             SelectDate(form, 1);
             Assert.Empty(ClickLeader(form, anna));

@@ -3,7 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
@@ -99,14 +98,7 @@ namespace MITETOR.Tests
         [Fact]
         public void TheDataScopeFilterShowsAllCurrentArchivedOrMyEntries()
         {
-            var login = new tbl_login(XpoDefault.Session) { Benutzername = "ich", Passwort = "pw" };
-            using (var stream = new MemoryStream())
-            {
-                new BinaryFormatter().Serialize(stream, new KursOrganizer.UserProperties { UserIDAdressbuch = me.TNID });
-                login.PropertiesFile = stream.ToArray();
-            }
-            login.Save();
-            Datenbank.Login.frm_login.Instance().CheckLogin("ich", "pw");
+            TestStore.Login(me);
             var viewer = Shown();
             var filter = TestStore.Field<RadioGroup>(viewer, "radioDataFilter");
 

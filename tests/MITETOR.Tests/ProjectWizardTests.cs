@@ -47,8 +47,6 @@ namespace MITETOR.Tests
             TestStore.Raise(form, "layoutControlGroup1_CustomButtonClick", new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(button));
         }
 
-        /// <summary>Answers a Yes/No message box with Yes.</summary>
-        static void Yes(Form box) => TestStore.All(box).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "Ja").PerformClick();
 
         static CreateAndEditProject NewProject(string name, string code, tblTeilnehmer payer)
         {
@@ -182,7 +180,7 @@ namespace MITETOR.Tests
             Assert.Equal("Bestand", TestStore.Field<TextEdit>(form, "txtProjectName").Text);
 
             TestStore.Field<LookUpEdit>(form, "lePaymentReference").EditValue = otherCustomer.TNID;
-            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(form, "simpleButton3_Click"), Yes));
+            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(form, "simpleButton3_Click"), TestStore.Yes));
             Press(form, "save");
 
             Assert.Equal(otherCustomer.TNID, Store.GetObjectByKey<Projects>(project.ProjectID).AttachedTeilnehmerForProjectReference.Single().TNID);
@@ -257,7 +255,7 @@ namespace MITETOR.Tests
             var form = NewProject("Neubau", "NB", customer);
             form.Show();
 
-            Assert.Single(TestStore.Dialogs(form.Close, Yes));
+            Assert.Single(TestStore.Dialogs(form.Close, TestStore.Yes));
 
             Assert.Empty(new XPQuery<Projects>(Store));
             Assert.Empty(new XPQuery<AttachedMembersToProject>(Store));

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -33,14 +32,7 @@ namespace MITETOR.Tests
             ProjectTransferInformations.CalenderModuleIsLoaded = false;
             me = TestStore.Person("Ich", staff: true);
             customer = TestStore.Person("Muster GmbH");
-            var login = new tbl_login(XpoDefault.Session) { Benutzername = "ich", Passwort = "pw" };
-            using (var stream = new MemoryStream())
-            {
-                new BinaryFormatter().Serialize(stream, new KursOrganizer.UserProperties { UserIDAdressbuch = me.TNID });
-                login.PropertiesFile = stream.ToArray();
-            }
-            login.Save();
-            Datenbank.Login.frm_login.Instance().CheckLogin("ich", "pw");
+            TestStore.Login(me);
             AuthProvider.LoggedInPerson = me;
             project = TestStore.Project("Schulneubau", me);
             project.ShortCode = "SN";
@@ -71,7 +63,6 @@ namespace MITETOR.Tests
             TestStore.All(form).OfType<SimpleButton>().Single(b => b.Text == "Speichern").PerformClick();
         };
 
-        static void Yes(Form box) => TestStore.All(box).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "Ja").PerformClick();
 
         [Fact]
         public void TheMainWindowOffersTheUsersProjectsAndSelectingOneFillsTheTreeWithoutIssues()
@@ -125,10 +116,10 @@ namespace MITETOR.Tests
             foreach (var refused in new[] { planning, timed })
             {
                 Focus(refused);
-                Assert.Equal(2, TestStore.Dialogs(() => TestStore.Raise(main, "löschenToolStripMenuItem_Click"), box => { if (TestStore.All(box).OfType<Button>().Count() > 1) Yes(box); else box.Close(); }).Count);
+                Assert.Equal(2, TestStore.Dialogs(() => TestStore.Raise(main, "löschenToolStripMenuItem_Click"), box => { if (TestStore.All(box).OfType<Button>().Count() > 1) TestStore.Yes(box); else box.Close(); }).Count);
             }
             Focus(empty);
-            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(main, "löschenToolStripMenuItem_Click"), Yes));
+            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(main, "löschenToolStripMenuItem_Click"), TestStore.Yes));
 
             Assert.Equal(new[] { "Gebucht", "Planung", "Teil" }, new XPQuery<ProjectBaseTemplate>(Store).Select(t => t.Headline).OrderBy(h => h).ToArray());
             Assert.Equal(new[] { "Gebucht", "Planung", "Teil" }, TreeHeadlines);
@@ -252,7 +243,7 @@ namespace MITETOR.Tests
             Assert.Equal(other.TNID, created.AttachedTeilnehmerForProjectReference.Single().TNID);
             Assert.Equal(created.ProjectID, DataHelper.SelectedProject.ProjectID);
 
-            TestStore.Dialogs(() => TestStore.Raise(main, "barButtonItemBasisDaten_ItemClick", new ItemClickEventArgs(null)), form => { if (form is CreateAndEditProject) form.Close(); else Yes(form); });
+            TestStore.Dialogs(() => TestStore.Raise(main, "barButtonItemBasisDaten_ItemClick", new ItemClickEventArgs(null)), form => { if (form is CreateAndEditProject) form.Close(); else TestStore.Yes(form); });
             Assert.Equal(new[] { "Anbau", "Schulneubau" }, ((IEnumerable)Lookup.Properties.DataSource).Cast<Projects>().Select(p => p.Headline).OrderBy(h => h));
         }
 

@@ -78,6 +78,22 @@ namespace MITETOR.Tests
             return opened;
         }
 
+        /// <summary>Answers a Yes/No message box with Yes.</summary>
+        public static void Yes(Form box) => All(box).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "Ja").PerformClick();
+
+        /// <summary>A login "ich" / "pw" for the person, signed in.</summary>
+        public static void Login(tblTeilnehmer person)
+        {
+            var login = new tbl_login(XpoDefault.Session) { Benutzername = "ich", Passwort = "pw" };
+            using (var stream = new MemoryStream())
+            {
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, new KursOrganizer.UserProperties { UserIDAdressbuch = person.TNID });
+                login.PropertiesFile = stream.ToArray();
+            }
+            login.Save();
+            Datenbank.Login.frm_login.Instance().CheckLogin("ich", "pw");
+        }
+
         public static Projects Project(string headline, params tblTeilnehmer[] members)
         {
             var project = new Projects(XpoDefault.Session) { Headline = headline, CreationDate = DateTime.Today };
