@@ -11,7 +11,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
@@ -190,7 +189,7 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean Printable { get; set; }
     }
 
-    public class GridColumn : Component
+    public class GridColumn : Component, ILayoutColumn
     {
         bool visible;
         int visibleIndex = -1;
@@ -218,7 +217,6 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; } }
-        internal string Key => string.IsNullOrEmpty(Name) ? FieldName : Name;
     }
 }
 
@@ -596,36 +594,16 @@ namespace DevExpress.XtraGrid.Views.Base
             e.Handled = true;
         }
 
-        /// <summary>The header's context menu: every column, checked when shown; a click shows or hides it.</summary>
-        internal void ShowColumnChooser(Point screenPoint)
-        {
-            var menu = new ContextMenuStrip();
-            foreach (var column in Columns)
-            {
-                var c = column;
-                var item = new ToolStripMenuItem(c.Caption ?? c.FieldName ?? c.Name) { Checked = c.Visible };
-                item.Click += (s, e) => { c.Visible = !c.Visible; Fill(); };
-                menu.Items.Add(item);
-            }
-            menu.Show(screenPoint);
-        }
+        internal void ShowColumnChooser(Point screenPoint) => ColumnLayout.ShowChooser(Columns, screenPoint, Fill);
 
         /// <summary>The columns' order, visibility and width as XML.</summary>
-        public void SaveLayoutToStream(Stream stream) =>
-            new XElement("Layout", Columns.Select(c => new XElement("Column", new XAttribute("Key", c.Key ?? ""), new XAttribute("VisibleIndex", c.VisibleIndex),
-                new XAttribute("Width", c.Width)))).Save(stream);
+        public void SaveLayoutToStream(Stream stream) => ColumnLayout.Save(Columns, stream);
 
         public void SaveLayoutToXml(string xmlFile) { using (var file = File.Create(xmlFile)) SaveLayoutToStream(file); }
 
         public void RestoreLayoutFromStream(Stream stream)
         {
-            foreach (var saved in XElement.Load(stream).Elements("Column"))
-            {
-                var column = Columns.FirstOrDefault(c => c.Key == (string)saved.Attribute("Key"));
-                if (column == null) continue;
-                column.VisibleIndex = (int)saved.Attribute("VisibleIndex");
-                column.Width = (int)saved.Attribute("Width");
-            }
+            ColumnLayout.Restore(Columns, stream);
             Fill();
         }
     }

@@ -10,7 +10,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
@@ -38,7 +37,7 @@ namespace DevExpress.XtraTreeList.Columns
 {
     public class TreeListColumnOptions { public bool AllowEdit { get; set; } = true; public bool ReadOnly { get; set; } }
 
-    public class TreeListColumn
+    public class TreeListColumn : ILayoutColumn
     {
         bool visible;
         int visibleIndex = -1;
@@ -58,7 +57,6 @@ namespace DevExpress.XtraTreeList.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public bool Visible { get => visible; set { visible = value; if (!value) visibleIndex = -1; else if (visibleIndex < 0) visibleIndex = 100; } }
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; } }
-        internal string Key => string.IsNullOrEmpty(Name) ? FieldName : Name;
     }
 
     public class TreeListBand
@@ -294,34 +292,16 @@ namespace DevExpress.XtraTreeList
             e.Handled = true;
         }
 
-        void ShowColumnChooser(Point screenPoint)
-        {
-            var menu = new ContextMenuStrip();
-            foreach (var column in Columns)
-            {
-                var c = column;
-                var item = new ToolStripMenuItem(c.Caption ?? c.FieldName ?? c.Name) { Checked = c.Visible };
-                item.Click += (s, e) => { c.Visible = !c.Visible; Fill(); };
-                menu.Items.Add(item);
-            }
-            menu.Show(screenPoint);
-        }
+        void ShowColumnChooser(Point screenPoint) => ColumnLayout.ShowChooser(Columns, screenPoint, Fill);
 
         /// <summary>The columns' order, visibility and width as XML.</summary>
-        public void SaveLayoutToStream(Stream stream) =>
-            new XElement("Layout", Columns.Select(c => new XElement("Column", new XAttribute("Key", c.Key ?? ""), new XAttribute("VisibleIndex", c.VisibleIndex), new XAttribute("Width", c.Width)))).Save(stream);
+        public void SaveLayoutToStream(Stream stream) => ColumnLayout.Save(Columns, stream);
 
         public void SaveLayoutToXml(string xmlFile) { using (var file = File.Create(xmlFile)) SaveLayoutToStream(file); }
 
         public void RestoreLayoutFromStream(Stream stream)
         {
-            foreach (var saved in XElement.Load(stream).Elements("Column"))
-            {
-                var column = Columns.FirstOrDefault(c => c.Key == (string)saved.Attribute("Key"));
-                if (column == null) continue;
-                column.VisibleIndex = (int)saved.Attribute("VisibleIndex");
-                column.Width = (int)saved.Attribute("Width");
-            }
+            ColumnLayout.Restore(Columns, stream);
             Fill();
         }
     }
