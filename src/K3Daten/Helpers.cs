@@ -148,11 +148,11 @@ namespace K3Daten
         public static Guid getGuid() => Guid.NewGuid();
 
         /// <summary>Entries waiting for the next replication run, which is not part of this module.</summary>
-        public static List<Tuple<replikationsStatus.propClass, replikationsStatus.repStatus, Guid>> ReplikationsEintraege { get; } =
+        static readonly List<Tuple<replikationsStatus.propClass, replikationsStatus.repStatus, Guid>> replikationsEintraege =
             new List<Tuple<replikationsStatus.propClass, replikationsStatus.repStatus, Guid>>();
 
         public static void setReplikationsEintraege(replikationsStatus.propClass propClass, replikationsStatus.repStatus status, Guid repGuid) =>
-            ReplikationsEintraege.Add(Tuple.Create(propClass, status, repGuid));
+            replikationsEintraege.Add(Tuple.Create(propClass, status, repGuid));
 
         /// <summary>AutoIDKursDates of the person's course dates that overlap one of the given periods.</summary>
         public static IEnumerable<int> checkTeilnehmerDate(tblTeilnehmer person, List<DateTime> starts, List<DateTime> ends) =>

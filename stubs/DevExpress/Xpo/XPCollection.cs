@@ -190,7 +190,7 @@ namespace DevExpress.Xpo
         public static XPQuery<T> Query<T>(this Session session) => new XPQuery<T>(session);
     }
 
-    public enum SortDirection { None, Ascending, Descending }
+    public enum SortDirection { None }
 
     public class ViewProperty
     {

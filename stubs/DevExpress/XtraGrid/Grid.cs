@@ -72,7 +72,7 @@ namespace DevExpress.XtraGrid
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInColumn, string displayFormat) { }
     }
 
-    public enum FormatConditionEnum { None, Equal }
+    public enum FormatConditionEnum { Equal }
 
     public class StyleFormatCondition
     {
