@@ -23,7 +23,7 @@ namespace k3Projects
             Size = new System.Drawing.Size(800, 500);
             var view = new GridView();
             view.OptionsBehavior.Editable = false;
-            var projects = new XPQuery<Projects>(AuthProvider.UsedSession).ToList();
+            var projects = new XPQuery<Projects>(globaleWerte.Instance().dbConnect.GetNewSession()).ToList();
             Func<Projects, decimal> minutes = p => Math.Round(p.ProjectItems.Sum(i => i.TotalTimeSpentInMinutes));
             object rows;
             if (reportType == reportTypes.Projekte)

@@ -223,6 +223,10 @@ namespace MITETOR.Tests
 
             Assert.Equal(new[] { "Alpha A 3 120", "Beta  2 0", "Zu  1 0" }, Rows(reportViewerProjects.reportTypes.Projekte));
             Assert.Equal(new[] { "Kunde GmbH 1 120" }, Rows(reportViewerProjects.reportTypes.Kunden));
+
+            var listSession = new Session(XpoDefault.DataLayer);
+            new ProjectsTimeSpendings(listSession) { SpentTime = 30, TimeToProjectsBaseTemplates = listSession.GetObjectByKey<ProjectsTask>(open.BaseID) }.Save();
+            Assert.Equal(new[] { "Kunde GmbH 1 150" }, Rows(reportViewerProjects.reportTypes.Kunden));
         }
 
         [Fact]

@@ -67,6 +67,43 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void QueriesAndCollectionsCompareObjectsByKeyAcrossSessions()
+        {
+            TestStore.Open();
+            var project = TestStore.Project("Umzug");
+            var task = new ProjectsTask(XpoDefault.Session) { Headline = "Kisten packen", BaseProject = project };
+            task.Save();
+            var other = new Session(XpoDefault.DataLayer);
+            var fromOtherSession = other.GetObjectByKey<Projects>(project.ProjectID);
+
+            Assert.Equal("Kisten packen", new XPQuery<ProjectBaseTemplate>(XpoDefault.Session).Single(t => t.BaseProject == fromOtherSession).Headline);
+            Assert.Empty(new XPQuery<ProjectBaseTemplate>(XpoDefault.Session).Where(t => t.BaseProject != fromOtherSession));
+
+            new ProjectsTimeSpendings(XpoDefault.Session) { SpentTime = 90, TimeToProjectsBaseTemplates = other.GetObjectByKey<ProjectsTask>(task.BaseID) }.Save();
+            Assert.Equal(90, task.TotalTimeSpentInMinutes);
+        }
+
+        [Fact]
+        public void ANewQueryRereadsWhatAnotherSessionCommittedButKeepsUnsavedChanges()
+        {
+            TestStore.Open();
+            var renamed = TestStore.Project("alt");
+            new ProjectsTask(XpoDefault.Session) { Headline = "Kisten packen", BaseProject = renamed }.Save();
+            var edited = TestStore.Project("Entwurf");
+            var reader = new Session(XpoDefault.DataLayer);
+            Assert.Equal("alt", new XPQuery<ProjectsTask>(reader).Single().BaseProject.Headline);
+            reader.GetObjectByKey<Projects>(edited.ProjectID).Headline = "ungespeichert";
+
+            renamed.Headline = "neu";
+            renamed.Save();
+            edited.Headline = "gespeichert";
+            edited.Save();
+
+            Assert.Equal("neu", new XPQuery<ProjectsTask>(reader).Select(t => t.BaseProject).Single().Headline);
+            Assert.Equal("ungespeichert", new XPQuery<Projects>(reader).Single(p => p.ProjectID == edited.ProjectID).Headline);
+        }
+
+        [Fact]
         public void CriteriaStringsOfTheScreensSelectTheRightEntries()
         {
             TestStore.Open();

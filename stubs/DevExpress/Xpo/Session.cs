@@ -124,7 +124,7 @@ namespace DevExpress.Xpo
 
         public Session Session { get; }
         public bool IsDeleted { get; internal set; }
-        internal Row Snapshot;
+        internal Row Snapshot, Stored;
         internal object KeyValue => ClassInfo.Get(GetType()).Key.GetValue(this);
 
         protected XPCollection<T> GetCollection<T>(string propertyName) where T : class
@@ -212,6 +212,7 @@ namespace DevExpress.Xpo
             foreach (var p in info.Links)
                 ((ILinkList)p.GetValue(obj)).SetKeys(row.Values.TryGetValue(p.Name, out var v) && v.Length > 0 ? v.Split('|') : new string[0]);
             obj.Snapshot = Serialize(obj);
+            obj.Stored = row;
         }
 
         static Row Serialize(XPBaseObject obj)
@@ -228,12 +229,21 @@ namespace DevExpress.Xpo
             return row;
         }
 
+        /// <summary>As XPO's default (optimistic, Mixed) reading of an object a query reads again: when its stored row
+        /// changed since this session read it, it is read again, unless this session holds an unsaved change of it.</summary>
+        internal void Refresh(XPBaseObject o, Row row = null)
+        {
+            row = row ?? Layer.Get(ClassInfo.Get(o.GetType()).Root.FullName, ClassInfo.KeyString(o.KeyValue));
+            if (row != null && o.Stored != row && !o.IsDeleted && Same(o.Snapshot, Serialize(o))) Apply(o, row);
+        }
+
         internal IEnumerable<object> GetObjects(Type type)
         {
             var info = ClassInfo.Get(type);
             foreach (var r in Layer.All(info.Root.FullName))
-                if (!map.ContainsKey(MapKey(info.Root, r.Key)))
+                if (!map.TryGetValue(MapKey(info.Root, r.Key), out var o))
                     Materialize(info, info.ParseKey(r.Key), r.Value);
+                else Refresh(o, r.Value);
             return map.Values.Where(o => type.IsInstanceOfType(o) && !o.IsDeleted).ToList();
         }
 
@@ -253,7 +263,7 @@ namespace DevExpress.Xpo
         Tuple<string, string, Row> Change(XPBaseObject obj, bool remove)
         {
             var row = remove ? null : Serialize(obj);
-            obj.Snapshot = row;
+            obj.Snapshot = obj.Stored = row;
             return Tuple.Create(ClassInfo.Get(obj.GetType()).Root.FullName, ClassInfo.KeyString(obj.KeyValue), row);
         }
 

@@ -46,7 +46,7 @@ namespace DevExpress.Xpo
             get
             {
                 if (inverse != null)
-                    return Session.GetObjects<T>().Where(o => inverse.GetValue(o) == owner).ToList();
+                    return Session.GetObjects<T>().Where(o => NullSafe.SameObject(inverse.GetValue(o) as XPBaseObject, owner)).ToList();
                 if (pendingKeys != null)
                 {
                     items = pendingKeys.Select(k => Session.GetObjectByKey<T>(k)).Where(o => o != null).ToList();
@@ -278,8 +278,15 @@ namespace DevExpress.Xpo
 
         public IQueryable<TElement> CreateQuery<TElement>(Expression expression) => new NullSafeQuery<TElement>(this, expression);
         public object Execute(Expression expression) => inner.Execute(NullSafe.Rewrite(expression));
-        public TResult Execute<TResult>(Expression expression) => inner.Execute<TResult>(NullSafe.Rewrite(expression));
-        internal IEnumerator<T> Enumerate<T>(Expression expression) => inner.CreateQuery<T>(NullSafe.Rewrite(expression)).GetEnumerator();
+        public TResult Execute<TResult>(Expression expression) => Refreshed(inner.Execute<TResult>(NullSafe.Rewrite(expression)));
+        internal IEnumerator<T> Enumerate<T>(Expression expression) => inner.CreateQuery<T>(NullSafe.Rewrite(expression)).Select(Refreshed).GetEnumerator();
+
+        /// <summary>An object the query selects through a reference is read again as one it queries directly.</summary>
+        static T Refreshed<T>(T result)
+        {
+            if (result is XPBaseObject o) o.Session.Refresh(o);
+            return result;
+        }
     }
 
     /// <summary>Guards member and method access on values that may be null: a null yields the default value.</summary>
@@ -299,6 +306,21 @@ namespace DevExpress.Xpo
             var access = node.Update(instance);
             return MayBeNull(instance) ? Guard(instance, access) : access;
         }
+
+        /// <summary>As in XPO, persistent objects compare by class and key, whatever session they came from.</summary>
+        protected override Expression VisitBinary(BinaryExpression node)
+        {
+            if ((node.NodeType == ExpressionType.Equal || node.NodeType == ExpressionType.NotEqual) && node.Method == null
+                && typeof(XPBaseObject).IsAssignableFrom(node.Left.Type) && typeof(XPBaseObject).IsAssignableFrom(node.Right.Type))
+            {
+                Expression same = Expression.Call(typeof(NullSafe).GetMethod(nameof(SameObject)), Visit(node.Left), Visit(node.Right));
+                return node.NodeType == ExpressionType.Equal ? same : Expression.Not(same);
+            }
+            return base.VisitBinary(node);
+        }
+
+        public static bool SameObject(XPBaseObject a, XPBaseObject b) => a == b || a != null && b != null
+            && ClassInfo.Get(a.GetType()).Root == ClassInfo.Get(b.GetType()).Root && Equals(a.KeyValue, b.KeyValue);
 
         protected override Expression VisitMethodCall(MethodCallExpression node)
         {

@@ -298,6 +298,7 @@ namespace DevExpress.XtraEditors
             combo = (ComboBox)Inner;
             combo.DropDown += (s, e) => Fill();
             combo.Enter += (s, e) => Fill();
+            ListProperties.DataSourceChanged += Fill;
             combo.SelectionChangeCommitted += (s, e) => UserValue(combo.SelectedItem is Row r ? ListProperties.KeyOf(r.Data) : null);
         }
 
@@ -310,11 +311,12 @@ namespace DevExpress.XtraEditors
         internal RepositoryItemListEdit ListProperties => (RepositoryItemListEdit)PropertiesBase;
         internal override RepositoryItem PropertiesBase => null;
 
-        /// <summary>Offers the data source's rows; rebuilt only when they changed, so an open list stays open.</summary>
+        /// <summary>Offers the data source's rows; rebuilt only when they or their texts changed, so an open list stays open.</summary>
         void Fill()
         {
             var rows = ListProperties.Rows.ToList();
-            if (rows.SequenceEqual(combo.Items.Cast<Row>().Select(r => r.Data))) return;
+            var items = combo.Items.Cast<Row>().ToList();
+            if (rows.SequenceEqual(items.Select(r => r.Data)) && items.All(r => r.Text == ListProperties.TextOf(r.Data))) return;
             combo.Items.Clear();
             foreach (var row in rows) combo.Items.Add(new Row { Data = row, Text = ListProperties.TextOf(row) });
             ShowValue(EditValue);

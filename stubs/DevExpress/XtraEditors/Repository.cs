@@ -144,7 +144,10 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Shared by the list editors: rows of a DataSource, shown by DisplayMember, keyed by ValueMember (or KeyMember).</summary>
     public class RepositoryItemListEdit : RepositoryItemTextEdit
     {
-        public object DataSource { get; set; }
+        object dataSource;
+        /// <summary>A new data source is shown at once, as its rows read now.</summary>
+        public object DataSource { get => dataSource; set { dataSource = value; DataSourceChanged?.Invoke(); } }
+        internal event Action DataSourceChanged;
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
         public string KeyMember { get; set; }
