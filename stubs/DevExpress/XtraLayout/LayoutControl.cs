@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (DevExpress.XtraLayout), written from this program's calls. Items keep the
-// bounds the designers give them (relative to their group); items added at run time are stacked, or
+// bounds the designers give them (relative to their group; narrowed when the control is narrower); items added at run time are stacked, or
 // wrapped left to right in Flow mode. Captions stand left of their controls; groups with borders get a
 // caption bar with their header buttons; a tabbed group shows clickable tab headers and only its
 // selected page; items whose Visibility is Never are hidden.
@@ -196,6 +196,10 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : ScrollableControl, ISupportInitialize, IStyleController
     {
         const int Header = 22, Border = 4, Gap = 4, TabHeader = 24;
+        /// <summary>Below the designer's width the layout is narrowed to the control's, as its items shrink in DevExpress.</summary>
+        double scaleX = 1;
+        int X(int designed) => (int)(designed * scaleX);
+        int labelsGrown;
         LayoutControlGroup root;
         int updates;
         bool initializing;
@@ -250,13 +254,22 @@ namespace DevExpress.XtraLayout
 
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); Relayout(); }
 
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is LabelControl label) label.TextChanged += (s, a) => { if (GrowsWithText(label)) Relayout(); };
+        }
+
+        static bool GrowsWithText(Control control) => control is LabelControl label && label.AutoSizeMode == LabelAutoSizeMode.Vertical;
+
         internal void Relayout()
         {
             if (initializing || updates > 0 || root == null || IsDisposed) return;
             SuspendLayout();
             var used = new HashSet<Control>();
             var origin = AutoScrollPosition;
-            Place(root, new Rectangle(origin.X, origin.Y, Math.Max(ClientSize.Width, root.Size.Width), root.Size.Height), true, used);
+            scaleX = ClientSize.Width > 0 && ClientSize.Width < root.Size.Width ? ClientSize.Width / (double)root.Size.Width : 1;
+            Place(root, new Rectangle(origin.X, origin.Y, Math.Max(ClientSize.Width, X(root.Size.Width)), root.Size.Height), true, used);
             foreach (var item in AllItems(root).OfType<LayoutControlItem>())
                 if (item.Control != null && !used.Contains(item.Control)) item.Control.Visible = false;
             foreach (var d in decorations.Where(d => !used.Contains(d.Value)).ToList()) d.Value.Visible = false;
@@ -338,6 +351,11 @@ namespace DevExpress.XtraLayout
                     }
                     if (layoutItem.Control != null)
                     {
+                        if (GrowsWithText(layoutItem.Control))
+                        {
+                            var needed = TextRenderer.MeasureText(layoutItem.Control.Text ?? "", layoutItem.Control.Font, new Size(controlBounds.Width, int.MaxValue), TextFormatFlags.WordBreak).Height + 4;
+                            if (needed > controlBounds.Height) { bounds.Height += needed - controlBounds.Height; controlBounds.Height = needed; labelsGrown++; }
+                        }
                         if (layoutItem.Control.Parent != this) Controls.Add(layoutItem.Control);
                         layoutItem.Control.Bounds = controlBounds;
                         layoutItem.Control.Visible = true;
@@ -351,9 +369,11 @@ namespace DevExpress.XtraLayout
         int PlaceChildren(IEnumerable<BaseLayoutItem> items, Rectangle client, bool flow, HashSet<Control> used)
         {
             int bottom = 0, flowX = 0, flowY = 0, rowHeight = 0;
+            // Designer-placed items that grew with a label's text push down the items below them, as in DevExpress.
+            var grown = new List<Tuple<Rectangle, int>>();
             foreach (var child in items.ToList())
             {
-                Rectangle b;
+                Rectangle b, designed = Rectangle.Empty;
                 var size = child.Size;
                 if (size.IsEmpty || flow)
                 {
@@ -369,8 +389,15 @@ namespace DevExpress.XtraLayout
                     }
                     else b = new Rectangle(client.X, client.Y + bottom, size.Width, size.Height);
                 }
-                else b = new Rectangle(client.X + child.Location.X, client.Y + child.Location.Y, size.Width, size.Height);
+                else
+                {
+                    designed = new Rectangle(client.X + X(child.Location.X), client.Y + child.Location.Y, X(size.Width), size.Height);
+                    b = designed;
+                    b.Y += grown.Where(g => g.Item1.Bottom <= designed.Top && g.Item1.Left < designed.Right && designed.Left < g.Item1.Right).Sum(g => g.Item2);
+                }
+                var before = labelsGrown;
                 var h = Place(child, b, true, used);
+                if (!designed.IsEmpty && labelsGrown > before && h > b.Height) grown.Add(Tuple.Create(designed, h - b.Height));
                 if (flow) rowHeight = Math.Max(rowHeight, h);
                 if (child.Shown) bottom = Math.Max(bottom, b.Y - client.Y + h + (child.Size.IsEmpty && !flow ? Gap : 0));
             }
