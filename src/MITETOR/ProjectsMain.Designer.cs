@@ -588,6 +588,7 @@ namespace MITETOR
             this.treeListColumn5,
             this.treeListColumn6,
             this.treeListColumn7});
+            this.NavigationTree.AllowDrop = true;
             this.NavigationTree.ContextMenuStrip = this.contextMenuStripNavigationTree;
             this.NavigationTree.Cursor = System.Windows.Forms.Cursors.Arrow;
             this.NavigationTree.CustomizationFormBounds = new System.Drawing.Rectangle(2619, 584, 254, 201);

@@ -196,6 +196,28 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AnEMailFileInTheMailFolderIsListedOnceWhenTheTabIsShownAgain()
+        {
+            var folder = Path.Combine(streamHelper.AssemblyDirectory, "Mail");
+            Directory.CreateDirectory(folder);
+            var file = Path.Combine(folder, Guid.NewGuid() + ".eml");
+            File.WriteAllText(file, "Subject: Rückfrage SN-1\r\nFrom: kunde@example.com\r\n\r\nText");
+            try
+            {
+                var tabs = TestStore.Field<TabbedControlGroup>(main, "tabbedControlGroup1");
+                var mails = TestStore.Field<LayoutControlGroup>(main, "layoutControlGroupMailsAndAppoinments");
+                tabs.SelectedTabPage = mails;
+                tabs.SelectedTabPage = TestStore.Field<LayoutControlGroup>(main, "layoutControlGroupCalender");
+                tabs.SelectedTabPage = mails;
+
+                var listed = (IEnumerable)TestStore.Field<DevExpress.XtraGrid.GridControl>(TestStore.Field<k3ProjectMails.frmMain>(main, "frmMain1"), "grid").DataSource;
+                Assert.Equal(new[] { "Rückfrage SN-1" }, listed.Cast<tblEMails>().Select(m => m.Subject));
+                Assert.Single(new XPQuery<tblEMails>(Store));
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
         public void AnEMailDroppedOnTheTreeIsAttachedToTheFocusedEntry()
         {
             var mail = new tblEMails(XpoDefault.Session) { RawMessage = Encoding.UTF8.GetBytes("Subject: Angebot\r\n\r\nText") };
