@@ -65,6 +65,18 @@ namespace K3Daten
         public decimal TotalTimeSpentInMinutes => TimeToProjectsBaseTemplate.Sum(t => t.SpentTime);
         /// <summary>The whole minutes spent, as text.</summary>
         public string SpentTimeString => Convert.ToInt32(TotalTimeSpentInMinutes).ToString();
+        /// <summary>The entry's comments: the notes under it, the latest first.</summary>
+        System.Collections.Generic.List<ProjectsNote> Comments() => new XPQuery<ProjectsNote>(Session)
+            .Where(n => n.ReferenceToParent == this && n.Type == baseTemplateType.Note).OrderByDescending(n => n.CreationDate).ToList();
+        public DateTime? PersistentLastCommentDate => Comments().FirstOrDefault()?.CreationDate;
+        public int PersistentCommentCount => Comments().Count;
+        public string LastUserCommentName => Comments().FirstOrDefault()?.Creator;
+        /// <summary>The latest date among the entry's comments and time records.</summary>
+        public DateTime? LastActionDate => Comments().Select(n => n.CreationDate).Concat(TimeToProjectsBaseTemplate.Select(t => t.StartWork))
+            .Select(d => (DateTime?)d).Max();
+        /// <summary>When the entry was last set resolved, as its history records it.</summary>
+        public DateTime? ResolveDate => new XPQuery<AuditTrail>(Session)
+            .Where(a => a.Entry == this && a.PropertyName == nameof(IsResolved) && a.NewValue == bool.TrueString).Max(a => (DateTime?)a.ChangedOn);
         public int CountEMails => AttachedEMail.Count;
         public int CountDocs => AttachedDocs.Count;
 

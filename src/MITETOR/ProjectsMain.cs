@@ -897,6 +897,10 @@ namespace MITETOR
             RefreshNavigation();
 
             baseTemplateGridViewer1.TriggerChangeLanguage();
+
+            // Entries opened in windows of their own follow the switch too.
+            foreach (var child in Application.OpenForms.OfType<TemplateWrapper>().SelectMany(w => w.Controls.OfType<ProjectsMDIChild>()).ToList())
+                child.TriggerChangeLanguage();
         }
 
         /// <summary>A button on the ribbon page's project group.</summary>

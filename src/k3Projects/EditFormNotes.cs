@@ -77,7 +77,7 @@ namespace k3Projects
             {
                 note.BaseProject = baseTemplate.BaseProject;
                 note.ReferenceToParent = baseTemplate;
-                note.Headline = "Note - " + baseTemplate.HeadlineEN;
+                note.HeadlineEN = "Note - " + baseTemplate.HeadlineEN;
 
                 this.InternalNote = note;
 

@@ -99,6 +99,20 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AnEnglishCommentIsHeadedWithTheEntrysEnglishHeadline()
+        {
+            AuthProvider.Language = AuthProvider.supportedLanguages.en;
+            var note = new ProjectsNote(AuthProvider.UsedSession);
+            using (var notes = new EditFormNotes(note, task))
+            {
+                Assert.Equal("Note - Task", TestStore.Field<TextEdit>(notes, "textEdit1").Text);
+                TestStore.Field<TextEditorForHTMLText>(notes, "textEditorForHTMLText1").Editor.Text = "Please check";
+                TestStore.Raise(notes, "btnStore_Click");
+                Assert.Equal("Note - Task", Stored(note).HeadlineEN);
+            }
+        }
+
+        [Fact]
         public void ADoubleClickedCommentOpensForEditing()
         {
             new ProjectsNote(XpoDefault.Session) { ReferenceToParent = task, Description = "Erster Kommentar" }.Save();

@@ -213,6 +213,24 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheCommentColumnsShowTheLastCommentItsAuthorTheLastActionAndTheResolveDate()
+        {
+            new ProjectsNote(XpoDefault.Session) { ReferenceToParent = open, Creator = "anna", CreationDate = new DateTime(2026, 3, 1) }.Save();
+            new ProjectsNote(XpoDefault.Session) { ReferenceToParent = open, Creator = "ben", CreationDate = new DateTime(2026, 3, 5) }.Save();
+            new ProjectsTimeSpendings(XpoDefault.Session) { SpentTime = 30, StartWork = new DateTime(2026, 3, 9), TimeToProjectsBaseTemplates = open }.Save();
+            open.IsResolved = true;
+            open.Save();
+
+            var columns = View(Shown()).Columns;
+            object Cell(string caption) => open.GetMemberValue(columns.Single(c => c.Caption == caption).FieldName);
+            Assert.Equal(new DateTime(2026, 3, 5), Cell("Letzter Kommentar"));
+            Assert.Equal(2, Cell("Kommentare"));
+            Assert.Equal("ben", Cell("kommentiert von"));
+            Assert.Equal(new DateTime(2026, 3, 9), Cell("Letzte Aktion"));
+            Assert.Equal(DateTime.Today, ((DateTime?)Cell("Erledigt am"))?.Date);
+        }
+
+        [Fact]
         public void TheReportsListTimeSpentPerProjectAndPerCustomer()
         {
             new ProjectsTimeSpendings(XpoDefault.Session) { SpentTime = 90, TimeToProjectsBaseTemplates = open }.Save();

@@ -218,6 +218,19 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AnEntryOpenInItsOwnWindowFollowsTheLanguageSwitch()
+        {
+            var before = Application.OpenForms.OfType<TemplateWrapper>().ToList();
+            window.OpenProject(planning);
+            var entryWindow = Application.OpenForms.OfType<TemplateWrapper>().Except(before).Single();
+
+            TestStore.Field<RadioGroup>(main, "radioLanguage").EditValue = "en";
+
+            Assert.Equal("Planning", entryWindow.Text);
+            entryWindow.Close();
+        }
+
+        [Fact]
         public void AnEMailDroppedOnTheTreeIsAttachedToTheFocusedEntry()
         {
             var mail = new tblEMails(XpoDefault.Session) { RawMessage = Encoding.UTF8.GetBytes("Subject: Angebot\r\n\r\nText") };

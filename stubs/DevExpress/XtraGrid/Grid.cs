@@ -416,6 +416,7 @@ namespace DevExpress.XtraGrid.Views.Base
             CloseEditor();
             var current = FocusedRowHandle;
             grid.Columns.Clear();
+            grid.MultiSelect = OptionsSelection.MultiSelect;
             if (CheckSelect) grid.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, HeaderText = "", AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
             foreach (var c in VisibleColumns)
             {
