@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Xpo;
 
@@ -66,7 +67,7 @@ namespace K3Daten
         /// <summary>The whole minutes spent, as text.</summary>
         public string SpentTimeString => Convert.ToInt32(TotalTimeSpentInMinutes).ToString();
         /// <summary>The entry's comments: the notes under it, the latest first.</summary>
-        System.Collections.Generic.List<ProjectsNote> Comments() => new XPQuery<ProjectsNote>(Session)
+        List<ProjectsNote> Comments() => new XPQuery<ProjectsNote>(Session)
             .Where(n => n.ReferenceToParent == this && n.Type == baseTemplateType.Note).OrderByDescending(n => n.CreationDate).ToList();
         public DateTime? PersistentLastCommentDate => Comments().FirstOrDefault()?.CreationDate;
         public int PersistentCommentCount => Comments().Count;

@@ -1,8 +1,8 @@
 // Stand-in for DevExpress (DevExpress.XtraLayout), written from this program's calls. Items keep the
-// bounds the designers give them (relative to their group; narrowed when the control is narrower); items added at run time are stacked, or
-// wrapped left to right in Flow mode. Captions stand left of their controls; groups with borders get a
-// caption bar with their header buttons; a tabbed group shows clickable tab headers and only its
-// selected page; items whose Visibility is Never are hidden.
+// bounds the designers give them (relative to their group; narrowed when the control is narrower);
+// items added at run time are stacked, or wrapped left to right in Flow mode. Captions stand left of
+// their controls; groups with borders get a caption bar with their header buttons; a tabbed group shows
+// clickable tab headers and only its selected page; items whose Visibility is Never are hidden.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
