@@ -38,15 +38,15 @@ namespace k3ProjectMails
             questions.DataSource = items;
             var add = new SimpleButton { Text = "Frage hinzufügen", Width = 120 };
             add.Click += (s, e) => AddQuestion();
-            var save = new SimpleButton { Text = "Speichern", Dock = DockStyle.Bottom };
+            // "Speichern" stands beside "Frage hinzufügen", so it is on screen however tall the page is.
+            var save = new SimpleButton { Text = "Speichern", Width = 100 };
             save.Click += (s, e) => Save();
-            var entry = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30 };
-            entry.Controls.AddRange(new Control[] { txtQuestion, cboAnswerType, txtListItems, add });
+            var entry = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
+            entry.Controls.AddRange(new Control[] { txtQuestion, cboAnswerType, txtListItems, add, save });
             Controls.Add(questions);
             Controls.Add(entry);
             Controls.Add(txtHeadline);
             Controls.Add(new Label { Text = "Fragebogen", Dock = DockStyle.Top });
-            Controls.Add(save);
         }
 
         public ProjectBaseTemplate SelectedBaseTemplate { get; set; }

@@ -84,7 +84,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void ANewQueryRereadsWhatAnotherSessionCommittedButKeepsUnsavedChanges()
+        public void ANewQueryRereadsWhatAnotherSessionCommittedOrDeletedButKeepsUnsavedChanges()
         {
             TestStore.Open();
             var renamed = TestStore.Project("alt");
@@ -101,6 +101,10 @@ namespace MITETOR.Tests
 
             Assert.Equal("neu", new XPQuery<ProjectsTask>(reader).Select(t => t.BaseProject).Single().Headline);
             Assert.Equal("ungespeichert", new XPQuery<Projects>(reader).Single(p => p.ProjectID == edited.ProjectID).Headline);
+
+            new ProjectsTask(reader) { Headline = "neu angelegt" };
+            new XPQuery<ProjectsTask>(XpoDefault.Session).Single().Delete();
+            Assert.Equal(new[] { "neu angelegt" }, new XPQuery<ProjectsTask>(reader).Select(t => t.Headline).ToArray());
         }
 
         [Fact]

@@ -240,11 +240,13 @@ namespace DevExpress.Xpo
         internal IEnumerable<object> GetObjects(Type type)
         {
             var info = ClassInfo.Get(type);
+            var stored = new HashSet<XPBaseObject>();
             foreach (var r in Layer.All(info.Root.FullName))
                 if (!map.TryGetValue(MapKey(info.Root, r.Key), out var o))
-                    Materialize(info, info.ParseKey(r.Key), r.Value);
-                else Refresh(o, r.Value);
-            return map.Values.Where(o => type.IsInstanceOfType(o) && !o.IsDeleted).ToList();
+                    stored.Add(Materialize(info, info.ParseKey(r.Key), r.Value));
+                else { Refresh(o, r.Value); stored.Add(o); }
+            // As XPO reads from the store: an object whose stored row another session deleted is not returned; new ones are.
+            return map.Values.Where(o => type.IsInstanceOfType(o) && !o.IsDeleted && (o.Stored == null || stored.Contains(o))).ToList();
         }
 
         internal IEnumerable<T> GetObjects<T>() => GetObjects(typeof(T)).Cast<T>();

@@ -123,6 +123,12 @@ namespace DevExpress.XtraGrid
             Grid.CellClick += (s, e) => View?.CellClick(e.RowIndex, e.ColumnIndex);
             Grid.CellPainting += (s, e) => View?.PaintCell(e);
             Grid.ColumnHeaderMouseClick += (s, e) => { if (e.Button == MouseButtons.Right) View?.ShowColumnChooser(Grid.PointToScreen(e.Location)); };
+            // Mono's DataGridView selects several rows on ctrl/shift-click even without MultiSelect; the current row stays alone then.
+            Grid.SelectionChanged += (s, e) =>
+            {
+                if (Grid.MultiSelect || Grid.SelectedRows.Count < 2 || Grid.CurrentRow == null) return;
+                foreach (DataGridViewRow row in Grid.SelectedRows) if (row != Grid.CurrentRow) row.Selected = false;
+            };
             Grid.DragEnter += (s, e) => OnDragEnter(e);
             Grid.DragDrop += (s, e) => OnDragDrop(e);
             Xpo.XPBaseObject.Saved += ShowSaved;

@@ -331,7 +331,7 @@ namespace DevExpress.XtraLayout
                     return Math.Max(bounds.Height, taken + TabHeader);
                 case LayoutControlItem layoutItem:
                     var controlBounds = bounds;
-                    if (layoutItem.TextVisible && !string.IsNullOrEmpty(layoutItem.Text) && !(layoutItem is EmptySpaceItem))
+                    if (HasCaption(layoutItem))
                     {
                         var caption = Decoration<Label>(layoutItem, used);
                         caption.Text = layoutItem.Text;
@@ -344,7 +344,7 @@ namespace DevExpress.XtraLayout
                         }
                         else
                         {
-                            var width = layoutItem.TextSize.Width > 0 ? layoutItem.TextSize.Width : TextRenderer.MeasureText(layoutItem.Text, Font).Width + 4;
+                            var width = CaptionWidth(layoutItem);
                             caption.Bounds = new Rectangle(bounds.X, bounds.Y, width, Math.Min(bounds.Height, 22));
                             controlBounds = new Rectangle(bounds.X + width + Gap, bounds.Y, Math.Max(10, bounds.Width - width - Gap), bounds.Height);
                         }
@@ -366,12 +366,31 @@ namespace DevExpress.XtraLayout
             return bounds.Height;
         }
 
+        static bool HasCaption(LayoutControlItem item) => item.TextVisible && !string.IsNullOrEmpty(item.Text) && !(item is EmptySpaceItem);
+
+        /// <summary>Captions left of their controls that a group aligns (the same designed width) share the width of the
+        /// longest, at least the designed one, as DevExpress widens the caption area.</summary>
+        int CaptionWidth(LayoutControlItem item)
+        {
+            var aligned = item.TextSize.Width > 0 && item.Parent is LayoutControlGroup group
+                ? group.Items.OfType<LayoutControlItem>().Where(i => i.Shown && HasCaption(i) && i.TextLocation != DevExpress.Utils.Locations.Top && i.TextSize.Width == item.TextSize.Width)
+                : new[] { item };
+            return Math.Max(item.TextSize.Width, aligned.Max(i => TextRenderer.MeasureText(i.Text, Font).Width + 4));
+        }
+
         int PlaceChildren(IEnumerable<BaseLayoutItem> items, Rectangle client, bool flow, HashSet<Control> used)
         {
             int bottom = 0, flowX = 0, flowY = 0, rowHeight = 0;
-            // Designer-placed items that grew with a label's text push down the items below them, as in DevExpress.
+            // Designer-placed items that grew with a label's text push down the items below them, as in DevExpress;
+            // where every item is designer-placed they are placed top to bottom, whatever the order of the list.
             var grown = new List<Tuple<Rectangle, int>>();
-            foreach (var child in items.ToList())
+            var list = items.ToList();
+            if (!flow && list.All(c => !c.Size.IsEmpty)) list = list.OrderBy(c => c.Location.Y).ToList();
+            // A button is at least as wide as its caption; the item left of it in its row gives up the room, as in DevExpress.
+            var widened = list.OfType<LayoutControlItem>().Where(i => i.Control is Button && !i.Size.IsEmpty && !flow)
+                .Select(i => Tuple.Create(i, TextRenderer.MeasureText(i.Control.Text ?? "", i.Control.Font).Width + 12 - X(i.Size.Width)))
+                .Where(w => w.Item2 > 0 && list.Any(c => LeftNeighbour(c, w.Item1))).ToList();
+            foreach (var child in list)
             {
                 Rectangle b, designed = Rectangle.Empty;
                 var size = child.Size;
@@ -392,6 +411,9 @@ namespace DevExpress.XtraLayout
                 else
                 {
                     designed = new Rectangle(client.X + X(child.Location.X), client.Y + child.Location.Y, X(size.Width), size.Height);
+                    foreach (var w in widened)
+                        if (w.Item1 == child) { designed.X -= w.Item2; designed.Width += w.Item2; }
+                        else if (LeftNeighbour(child, w.Item1)) designed.Width -= w.Item2;
                     b = designed;
                     b.Y += grown.Where(g => g.Item1.Bottom <= designed.Top && g.Item1.Left < designed.Right && designed.Left < g.Item1.Right).Sum(g => g.Item2);
                 }
@@ -403,6 +425,9 @@ namespace DevExpress.XtraLayout
             }
             return flow ? flowY + rowHeight : bottom;
         }
+
+        static bool LeftNeighbour(BaseLayoutItem item, BaseLayoutItem of) =>
+            item.Location.Y == of.Location.Y && item.Location.X + item.Size.Width == of.Location.X;
 
         void PlaceHeaderButtons(LayoutControlGroup group, GroupFrame frame, HashSet<Control> used)
         {
