@@ -151,6 +151,7 @@ namespace MITETOR
                 }
 
                 fileViewer1.LoadForm(_selectedProject, _allTeilnehmerIDs);
+                calendar1.LoadAppointments();
             }              
             
         }
@@ -444,9 +445,8 @@ namespace MITETOR
                 DevExpress.XtraTreeList.TreeListHitInfo hitInfo =
                 NavigationTree.CalcHitInfo(new System.Drawing.Point(arg.X, arg.Y));
 
-                // The mail goes to the focused row, not to the node under the mouse; targetNode
-                // and hitInfo are computed but not used.
-                K3Daten.ProjectBaseTemplate _focusedRow = (K3Daten.ProjectBaseTemplate)NavigationTree.GetFocusedRow();
+                // The mail goes to the entry of the node it is dropped on; a drop beside every node attaches nothing.
+                K3Daten.ProjectBaseTemplate _focusedRow = targetNode == null ? null : (K3Daten.ProjectBaseTemplate)NavigationTree.GetRow(targetNode.Id);
 
                 if (_focusedRow == null)
                     return;
@@ -897,6 +897,7 @@ namespace MITETOR
             RefreshNavigation();
 
             baseTemplateGridViewer1.TriggerChangeLanguage();
+            baseTemplateViewer1.TriggerChangeLanguage();
 
             // Entries opened in windows of their own follow the switch too.
             foreach (var child in Application.OpenForms.OfType<TemplateWrapper>().SelectMany(w => w.Controls.OfType<ProjectsMDIChild>()).ToList())

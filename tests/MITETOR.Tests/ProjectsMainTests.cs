@@ -51,11 +51,10 @@ namespace MITETOR.Tests
         string[] TreeHeadlines => ((IEnumerable)Tree.DataSource).Cast<ProjectBaseTemplate>().Select(t => t.Headline).OrderBy(h => h).ToArray();
         static Session Store => new Session(XpoDefault.DataLayer);
 
-        void Focus(ProjectBaseTemplate entry)
-        {
-            var table = Tree.Controls.OfType<DataGridView>().Single();
-            table.CurrentCell = table.Rows.Cast<DataGridViewRow>().Single(r => ((ProjectBaseTemplate)Tree.GetRow(((TreeListNode)r.Tag).Id)).BaseID == entry.BaseID).Cells[0];
-        }
+        DataGridViewRow RowOf(ProjectBaseTemplate entry) => Tree.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>()
+            .Single(r => ((ProjectBaseTemplate)Tree.GetRow(((TreeListNode)r.Tag).Id)).BaseID == entry.BaseID);
+
+        void Focus(ProjectBaseTemplate entry) => RowOf(entry).DataGridView.CurrentCell = RowOf(entry).Cells[0];
 
         static Action<Form> Entry(string headline) => form =>
         {
@@ -231,17 +230,23 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void AnEMailDroppedOnTheTreeIsAttachedToTheFocusedEntry()
+        public void AnEMailDroppedOnTheTreeIsAttachedToTheEntryItIsDroppedOn()
         {
             var mail = new tblEMails(XpoDefault.Session) { RawMessage = Encoding.UTF8.GetBytes("Subject: Angebot\r\n\r\nText") };
             mail.Save();
+            var building = new ProjectsTask(XpoDefault.Session) { Headline = "Bau", BaseProject = project };
+            building.Save();
+            main.RefreshNavigation();
             Focus(planning);
             K3Daten.Data.centralTempDataStore.Instance().SelectedEMailDragDrop = mail;
             K3Daten.Data.centralTempDataStore.Instance().SelectedEmailDragDropSource = K3Daten.Data.centralTempDataStore.projectSelectedDragDropForm.baseTemplateViewer;
+            var rectangle = RowOf(building).DataGridView.GetRowDisplayRectangle(RowOf(building).Index, false);
+            var target = Tree.PointToScreen(new System.Drawing.Point(rectangle.X + 5, rectangle.Y + rectangle.Height / 2));
 
-            TestStore.Raise(main, "NavigationTree_DragDrop", new DragEventArgs(new DataObject("Angebot"), 0, 10, 10, DragDropEffects.Copy, DragDropEffects.Copy));
+            TestStore.Raise(main, "NavigationTree_DragDrop", new DragEventArgs(new DataObject("Angebot"), 0, target.X, target.Y, DragDropEffects.Copy, DragDropEffects.Copy));
 
-            Assert.Equal(mail.internID, Store.GetObjectByKey<ProjectsTask>(planning.BaseID).AttachedEMail.Single().internID);
+            Assert.Equal(mail.internID, Store.GetObjectByKey<ProjectsTask>(building.BaseID).AttachedEMail.Single().internID);
+            Assert.Empty(Store.GetObjectByKey<ProjectsTask>(planning.BaseID).AttachedEMail);
         }
 
         [Fact]
