@@ -104,7 +104,7 @@ namespace MITETOR.Tests
 
             new ProjectsTask(reader) { Headline = "neu angelegt" };
             new XPQuery<ProjectsTask>(XpoDefault.Session).Single().Delete();
-            Assert.Equal(new[] { "neu angelegt" }, new XPQuery<ProjectsTask>(reader).Select(t => t.Headline).ToArray());
+            Assert.Empty(new XPQuery<ProjectsTask>(reader));
         }
 
         [Fact]

@@ -237,7 +237,7 @@ namespace DevExpress.Xpo
             if (row != null && o.Stored != row && !o.IsDeleted && Same(o.Snapshot, Serialize(o))) Apply(o, row);
         }
 
-        internal IEnumerable<object> GetObjects(Type type)
+        internal IEnumerable<object> GetObjects(Type type, bool withNew = false)
         {
             var info = ClassInfo.Get(type);
             var stored = new HashSet<XPBaseObject>();
@@ -245,11 +245,13 @@ namespace DevExpress.Xpo
                 if (!map.TryGetValue(MapKey(info.Root, r.Key), out var o))
                     stored.Add(Materialize(info, info.ParseKey(r.Key), r.Value));
                 else { Refresh(o, r.Value); stored.Add(o); }
-            // As XPO reads from the store: an object whose stored row another session deleted is not returned; new ones are.
-            return map.Values.Where(o => type.IsInstanceOfType(o) && !o.IsDeleted && (o.Stored == null || stored.Contains(o))).ToList();
+            // As XPO reads from the store: an object whose stored row another session deleted is not returned, nor is a
+            // never-saved new object of a plain session; a unit of work's new objects and an association's are.
+            return map.Values.Where(o => type.IsInstanceOfType(o) && !o.IsDeleted
+                && (o.Stored == null ? withNew || this is UnitOfWork : stored.Contains(o))).ToList();
         }
 
-        internal IEnumerable<T> GetObjects<T>() => GetObjects(typeof(T)).Cast<T>();
+        internal IEnumerable<T> GetObjects<T>(bool withNew = false) => GetObjects(typeof(T), withNew).Cast<T>();
 
         public T FindObject<T>(CriteriaOperator criteria) => GetObjects<T>().FirstOrDefault(o => criteria == null || criteria.Fit(o));
 
@@ -277,13 +279,13 @@ namespace DevExpress.Xpo
                 info.Key.SetValue(obj, info.ParseKey(map.First(e => e.Value == obj).Key.Split('|')[1]));
         }
 
-        /// <summary>Writes the object at once, with the new objects it refers to.</summary>
+        /// <summary>Writes the object at once, with the new objects it refers to; as in XPO, a deleted one stays deleted.</summary>
         public virtual void Save(object obj)
         {
             var todo = new List<XPBaseObject>();
             void Collect(XPBaseObject o)
             {
-                if (o == null || o.Session != this || todo.Contains(o)) return;
+                if (o == null || o.Session != this || todo.Contains(o) || o.IsDeleted) return;
                 todo.Add(o);
                 var info = ClassInfo.Get(o.GetType());
                 foreach (var p in info.Members.Where(p => typeof(XPBaseObject).IsAssignableFrom(p.PropertyType)))

@@ -46,7 +46,7 @@ namespace DevExpress.Xpo
             get
             {
                 if (inverse != null)
-                    return Session.GetObjects<T>().Where(o => NullSafe.SameObject(inverse.GetValue(o) as XPBaseObject, owner)).ToList();
+                    return Session.GetObjects<T>(true).Where(o => NullSafe.SameObject(inverse.GetValue(o) as XPBaseObject, owner)).ToList();
                 if (pendingKeys != null)
                 {
                     items = pendingKeys.Select(k => Session.GetObjectByKey<T>(k)).Where(o => o != null).ToList();

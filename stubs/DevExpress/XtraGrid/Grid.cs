@@ -534,7 +534,7 @@ namespace DevExpress.XtraGrid.Views.Base
             edit.Focus();
         }
 
-        /// <summary>Writes a bound cell's edited value to its row and closes the editor.</summary>
+        /// <summary>Writes a bound cell's edited value to its row, where its column can take it, and closes the editor.</summary>
         void CloseEditor()
         {
             var edit = editor;
@@ -544,8 +544,13 @@ namespace DevExpress.XtraGrid.Views.Base
             var property = editorColumn.UnboundType == UnboundColumnType.Bound && row != null && editorColumn.FieldName?.Contains(".") == false
                 ? row.GetType().GetProperty(editorColumn.FieldName) : null;
             if (property != null && property.CanWrite)
-                property.SetValue(row, edit.EditValue == null || property.PropertyType.IsInstanceOfType(edit.EditValue) ? edit.EditValue
-                    : Convert.ChangeType(edit.EditValue, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
+                try
+                {
+                    property.SetValue(row, edit.EditValue == null || property.PropertyType.IsInstanceOfType(edit.EditValue) ? edit.EditValue
+                        : Convert.ChangeType(edit.EditValue, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
+                }
+                // As in DevExpress, a value the column cannot take is not written: the cell keeps its old one.
+                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { }
             Grid?.Controls.Remove(edit);
             edit.Dispose();
             RefreshRow(editorRow);

@@ -1,8 +1,9 @@
 // Stand-in for DevExpress (DevExpress.XtraLayout), written from this program's calls. Items keep the
 // bounds the designers give them (relative to their group; narrowed when the control is narrower);
 // items added at run time are stacked, or wrapped left to right in Flow mode. Captions stand left of
-// their controls; groups with borders get a caption bar with their header buttons; a tabbed group shows
-// clickable tab headers and only its selected page; items whose Visibility is Never are hidden.
+// their controls; groups with borders get a caption bar with their header buttons and, where asked, an
+// expand sign; a tabbed group shows clickable tab headers and only its selected page; items whose
+// Visibility is Never are hidden.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -126,7 +127,9 @@ namespace DevExpress.XtraLayout
         public object HeaderButtonsLocation { get; set; }
         public bool ExpandButtonVisible { get; set; }
         public bool ExpandOnDoubleClick { get; set; }
-        public bool Expanded { get; set; } = true;
+        bool expanded = true;
+        /// <summary>A collapsed group shows only its caption bar; where ExpandButtonVisible, the sign at its right opens or closes it.</summary>
+        public bool Expanded { get => expanded; set { expanded = value; Owner?.Relayout(); } }
         public bool ShowTabPageCloseButton { get; set; }
 
         /// <summary>Disabling a group disables every control in it.</summary>
@@ -179,7 +182,8 @@ namespace DevExpress.XtraLayout
 
         public LayoutControlGroup SelectedTabPage
         {
-            get => selected ?? TabPages.OfType<LayoutControlGroup>().FirstOrDefault();
+            // As in DevExpress, where the selected page is hidden the first visible one is shown.
+            get => selected != null && selected.Shown ? selected : TabPages.OfType<LayoutControlGroup>().FirstOrDefault(p => p.Shown) ?? selected;
             set
             {
                 var previous = SelectedTabPage;
@@ -195,7 +199,7 @@ namespace DevExpress.XtraLayout
 
     public class LayoutControl : ScrollableControl, ISupportInitialize, IStyleController
     {
-        const int Header = 22, Border = 4, Gap = 4, TabHeader = 24;
+        const int Header = 22, Border = 4, Gap = 4, TabHeader = 24, MinControl = 100;
         /// <summary>Below the designer's width the layout is narrowed to the control's, as its items shrink in DevExpress.</summary>
         double scaleX = 1;
         int X(int designed) => (int)(designed * scaleX);
@@ -291,7 +295,7 @@ namespace DevExpress.XtraLayout
                         var frame = Decoration<GroupFrame>(group, used);
                         frame.Group = group;
                         client = new Rectangle(bounds.X + Border, bounds.Y + Header, bounds.Width - 2 * Border, bounds.Height - Header - Border);
-                        var height = PlaceChildren(group.Items, client, group.LayoutMode == LayoutMode.Flow, used);
+                        var height = group.Expanded ? PlaceChildren(group.Items, client, group.LayoutMode == LayoutMode.Flow, used) : 0;
                         var total = Math.Max(bounds.Height, height + Header + Border);
                         frame.Bounds = new Rectangle(bounds.X, bounds.Y, bounds.Width, total);
                         frame.SendToBack();
@@ -344,7 +348,7 @@ namespace DevExpress.XtraLayout
                         }
                         else
                         {
-                            var width = CaptionWidth(layoutItem);
+                            var width = CaptionWidth(layoutItem, bounds.Width);
                             caption.Bounds = new Rectangle(bounds.X, bounds.Y, width, Math.Min(bounds.Height, 22));
                             controlBounds = new Rectangle(bounds.X + width + Gap, bounds.Y, Math.Max(10, bounds.Width - width - Gap), bounds.Height);
                         }
@@ -369,13 +373,14 @@ namespace DevExpress.XtraLayout
         static bool HasCaption(LayoutControlItem item) => item.TextVisible && !string.IsNullOrEmpty(item.Text) && !(item is EmptySpaceItem);
 
         /// <summary>Captions left of their controls that a group aligns (the same designed width) share the width of the
-        /// longest, at least the designed one, as DevExpress widens the caption area.</summary>
-        int CaptionWidth(LayoutControlItem item)
+        /// longest, at least the designed one, as DevExpress widens the caption area. The designed width gives way where
+        /// it would leave the control less than MinControl, as DevExpress widens such an item for its caption and control.</summary>
+        int CaptionWidth(LayoutControlItem item, int itemWidth)
         {
             var aligned = item.TextSize.Width > 0 && item.Parent is LayoutControlGroup group
                 ? group.Items.OfType<LayoutControlItem>().Where(i => i.Shown && HasCaption(i) && i.TextLocation != DevExpress.Utils.Locations.Top && i.TextSize.Width == item.TextSize.Width)
                 : new[] { item };
-            return Math.Max(item.TextSize.Width, aligned.Max(i => TextRenderer.MeasureText(i.Text, Font).Width + 4));
+            return Math.Max(Math.Min(item.TextSize.Width, itemWidth - Gap - MinControl), aligned.Max(i => TextRenderer.MeasureText(i.Text, Font).Width + 4));
         }
 
         int PlaceChildren(IEnumerable<BaseLayoutItem> items, Rectangle client, bool flow, HashSet<Control> used)
@@ -435,13 +440,14 @@ namespace DevExpress.XtraLayout
             foreach (var button in group.CustomHeaderButtons.OfType<BaseButton>().Where(b => b.Properties.Visible).Reverse())
             {
                 var b = Decoration<Button>(button, used);
+                // On its frame, not beside it, a header button stays above the frame after every layout pass.
+                b.Parent = frame;
                 b.Text = button.Properties.Caption;
                 b.FlatStyle = FlatStyle.Flat;
                 b.Width = TextRenderer.MeasureText(b.Text ?? "", Font).Width + 12;
-                b.Bounds = new Rectangle(right - b.Width, frame.Top, b.Width, Header);
-                button.Bounds = b.Bounds;
+                button.Bounds = new Rectangle(right - b.Width, frame.Top, b.Width, Header);
+                b.Bounds = new Rectangle(button.Bounds.X - frame.Left, 0, b.Width, Header);
                 b.Tag = group;
-                b.BringToFront();
                 right -= b.Width + 2;
             }
         }
@@ -486,6 +492,13 @@ namespace DevExpress.XtraLayout
                 e.Graphics.FillRectangle(SystemBrushes.ControlLight, 0, 0, Width, Header);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
                 if (Group.TextVisible) TextRenderer.DrawText(e.Graphics, Group.Text, new Font(Font, FontStyle.Bold), new Point(4, 4), SystemColors.ControlText);
+                if (Group.ExpandButtonVisible) TextRenderer.DrawText(e.Graphics, Group.Expanded ? "-" : "+", new Font(Font, FontStyle.Bold), new Point(Width - 16, 4), SystemColors.ControlText);
+            }
+
+            protected override void OnMouseClick(MouseEventArgs e)
+            {
+                base.OnMouseClick(e);
+                if (Group.ExpandButtonVisible && e.Y < Header && e.X > Width - 24) Group.Expanded = !Group.Expanded;
             }
         }
     }
