@@ -5,7 +5,7 @@ using k3Projects;
 
 namespace MITETOR
 {
-    /// <summary>The program's main window: the project module's main screen; an entry opened from a list gets a window of its own.</summary>
+    /// <summary>The program's main window: the project module's main screen, which opens the project of an entry chosen in a list.</summary>
     public class MainWindow : XtraForm, Ip3ProjectConnector
     {
         readonly ProjectsMain projectsMain = new ProjectsMain { Dock = DockStyle.Fill };
@@ -19,6 +19,6 @@ namespace MITETOR
             Shown += (s, e) => projectsMain.LoadSpecificProjectsForTeilnehmer(null);
         }
 
-        public void OpenProject(ProjectBaseTemplate basetemplate) => new TemplateWrapper(basetemplate).Show(this);
+        public void OpenProject(ProjectBaseTemplate basetemplate) => projectsMain.OpenProject(basetemplate);
     }
 }

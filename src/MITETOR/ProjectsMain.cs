@@ -77,6 +77,14 @@ namespace MITETOR
             else
                 lookUpProjekte.Properties.DataSource = AuthProvider.AllowedProjects;
         }
+        /// <summary>Shows the entry's project in "Projekte" and focuses the entry in the tree, so the detail pane shows it.</summary>
+        public void OpenProject(K3Daten.ProjectBaseTemplate entry)
+        {
+            lookUpProjekte.EditValue = entry.BaseProject.ProjectID;
+            NavigationTree.FocusedNode = NavigationTree.FindNodeByKeyID(entry.BaseID);
+            NavigationTree_Click(NavigationTree, EventArgs.Empty);
+        }
+
         public void RefreshNavigation()
         {
             XPQuery<K3Daten.ProjectBaseTemplate> _templates = new XPQuery<K3Daten.ProjectBaseTemplate>(AuthProvider.UsedSession);

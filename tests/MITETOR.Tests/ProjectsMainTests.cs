@@ -54,6 +54,14 @@ namespace MITETOR.Tests
         DataGridViewRow RowOf(ProjectBaseTemplate entry) => Tree.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>()
             .Single(r => ((ProjectBaseTemplate)Tree.GetRow(((TreeListNode)r.Tag).Id)).BaseID == entry.BaseID);
 
+        BaseTemplateGridViewer OverviewFocusedOn(ProjectBaseTemplate entry)
+        {
+            var overview = TestStore.Field<BaseTemplateGridViewer>(main, "baseTemplateGridViewer1");
+            var view = TestStore.Field<DevExpress.XtraGrid.Views.Grid.GridView>(overview, "gridViewTemplateViewer");
+            view.FocusedRowHandle = ((IList)view.GridControl.DataSource).Cast<ProjectBaseTemplate>().ToList().FindIndex(t => t.BaseID == entry.BaseID);
+            return overview;
+        }
+
         void Focus(ProjectBaseTemplate entry) => RowOf(entry).DataGridView.CurrentCell = RowOf(entry).Cells[0];
 
         static Action<Form> Entry(string headline) => form =>
@@ -220,7 +228,8 @@ namespace MITETOR.Tests
         public void AnEntryOpenInItsOwnWindowFollowsTheLanguageSwitch()
         {
             var before = Application.OpenForms.OfType<TemplateWrapper>().ToList();
-            window.OpenProject(planning);
+            var overview = OverviewFocusedOn(planning);
+            TestStore.Raise(overview, "gridView1_DoubleClick");
             var entryWindow = Application.OpenForms.OfType<TemplateWrapper>().Except(before).Single();
 
             TestStore.Field<RadioGroup>(main, "radioLanguage").EditValue = "en";
@@ -288,15 +297,19 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void AnEntryOfTheOverviewOpensInAWindowOfItsOwn()
+        public void ProjektOeffnenInTheOverviewShowsTheEntrysProjectWithTheEntryFocused()
         {
-            var overview = TestStore.Field<BaseTemplateGridViewer>(main, "baseTemplateGridViewer1");
-            var view = TestStore.Field<DevExpress.XtraGrid.Views.Grid.GridView>(overview, "gridViewTemplateViewer");
-            view.FocusedRowHandle = ((IList)view.GridControl.DataSource).Cast<ProjectBaseTemplate>().ToList().FindIndex(t => t.BaseID == planning.BaseID);
+            var other = TestStore.Project("Anbau", me);
+            main.LoadSpecificProjectsForTeilnehmer(null);
+            Lookup.EditValue = other.ProjectID;
+            var overview = OverviewFocusedOn(planning);
 
             TestStore.Raise(overview, "projektÖffnenToolStripMenuItem_Click");
 
-            Assert.Equal("Planung", Application.OpenForms.OfType<TemplateWrapper>().Last().Text);
+            Assert.Equal(project.ProjectID, Lookup.EditValue);
+            Assert.Equal(new[] { "Planung" }, TreeHeadlines);
+            Assert.Equal(planning.BaseID, ((ProjectBaseTemplate)Tree.GetFocusedRow()).BaseID);
+            Assert.Equal(planning.BaseID, TestStore.Field<BaseTemplateViewer>(main, "baseTemplateViewer1").SelectedBaseTemplate.BaseID);
         }
 
         [Fact]

@@ -183,7 +183,15 @@ namespace DevExpress.XtraTreeList
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
 
         public object DataSource { get => dataSource; set { dataSource = value; Fill(); } }
-        public TreeListNode FocusedNode => grid.CurrentRow?.Tag as TreeListNode;
+        public TreeListNode FocusedNode
+        {
+            get => grid.CurrentRow?.Tag as TreeListNode;
+            set => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Tag == value)?.Cells[0];
+        }
+
+        public TreeListNode FindNodeByKeyID(object keyID) =>
+            nodes.FirstOrDefault(n => Convert.ToString(RepositoryItemListEdit.Member(n.Row, KeyFieldName)) == Convert.ToString(keyID));
+
         public object GetFocusedRow() => FocusedNode?.Row;
         public object GetRow(int nodeId) => nodeId >= 0 && nodeId < nodes.Count ? nodes[nodeId].Row : null;
         public void BeginUpdate() => updates++;
