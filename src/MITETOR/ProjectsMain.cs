@@ -80,6 +80,7 @@ namespace MITETOR
         /// <summary>Shows the entry's project in "Projekte" and focuses the entry in the tree, so the detail pane shows it.</summary>
         public void OpenProject(K3Daten.ProjectBaseTemplate entry)
         {
+            lookUpProjekte.Properties.DataSource = AuthProvider.AllowedProjects;
             lookUpProjekte.EditValue = entry.BaseProject.ProjectID;
             NavigationTree.FocusedNode = NavigationTree.FindNodeByKeyID(entry.BaseID);
             NavigationTree_Click(NavigationTree, EventArgs.Empty);

@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -110,7 +111,7 @@ namespace DevExpress.Xpo
         public object ParseKey(object key) => key is string s && Key.PropertyType != typeof(string) ? FromStore(s, Key.PropertyType, null) : key;
     }
 
-    public abstract class XPBaseObject
+    public abstract class XPBaseObject : IEditableObject
     {
         readonly Dictionary<string, object> collections = new Dictionary<string, object>();
 
@@ -143,6 +144,10 @@ namespace DevExpress.Xpo
         public void Save() { Session.Save(this); Saved?.Invoke(this); }
         public void Delete() => Session.Delete(this);
         public void Reload() => Session.Reload(this);
+        void IEditableObject.BeginEdit() { }
+        void IEditableObject.CancelEdit() { }
+        /// <summary>As with XPO's AutoSaveOnEndEdit, which is on by default, ending a bound control's edit saves the object.</summary>
+        void IEditableObject.EndEdit() => Save();
     }
 
     public class Session : IDisposable

@@ -141,7 +141,8 @@ namespace DevExpress.XtraEditors
             set => base.EditValue = value is string s ? (DateTime.TryParse(s, out var d) ? d : (object)null) : value;
         }
 
-        protected override void ShowValue(object value) => Inner.Text = value is DateTime d ? d.ToString(d.TimeOfDay == TimeSpan.Zero ? "d" : "g") : "";
+        /// <summary>As in DevExpress, DateTime.MinValue is the null date and shows empty.</summary>
+        protected override void ShowValue(object value) => Inner.Text = value is DateTime d && d != DateTime.MinValue ? d.ToString(d.TimeOfDay == TimeSpan.Zero ? "d" : "g") : "";
 
         protected override void TakeText()
         {

@@ -528,13 +528,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             edit.Bounds = bounds;
-            edit.Validated += (s, e) => Grid.BeginInvoke(new MethodInvoker(CloseEditor));
+            // Only this editor is closed: a click on another cell may already have opened the next one.
+            edit.Validated += (s, e) => Grid.BeginInvoke(new MethodInvoker(() => { if (editor == edit) CloseEditor(); }));
             edit.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Grid.Focus(); };
             Grid.Controls.Add(edit);
             edit.Focus();
         }
 
-        /// <summary>Writes a bound cell's edited value to its row, where its column can take it, and closes the editor.</summary>
+        /// <summary>Writes a bound cell's edited value to its row, where its column can take it, ends the row's edit and closes the editor.</summary>
         void CloseEditor()
         {
             var edit = editor;
@@ -548,6 +549,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     property.SetValue(row, edit.EditValue == null || property.PropertyType.IsInstanceOfType(edit.EditValue) ? edit.EditValue
                         : Convert.ChangeType(edit.EditValue, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
+                    (row as IEditableObject)?.EndEdit();
                 }
                 // As in DevExpress, a value the column cannot take is not written: the cell keeps its old one.
                 catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { }

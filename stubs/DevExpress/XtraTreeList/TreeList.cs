@@ -28,6 +28,7 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Id { get; }
         public int Level { get; }
         internal object Row;
+        internal TreeListNode Parent;
         internal List<TreeListNode> Nodes = new List<TreeListNode>();
         internal bool Expanded = true;
     }
@@ -186,7 +187,14 @@ namespace DevExpress.XtraTreeList
         public TreeListNode FocusedNode
         {
             get => grid.CurrentRow?.Tag as TreeListNode;
-            set => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Tag == value)?.Cells[0];
+            set
+            {
+                // As in DevExpress, focusing a node inside collapsed parents expands them.
+                var collapsed = false;
+                for (var parent = value?.Parent; parent != null; parent = parent.Parent) if (!parent.Expanded) collapsed = parent.Expanded = true;
+                if (collapsed) Fill();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((TreeListNode)r.Tag).Row == value?.Row)?.Cells[0];
+            }
         }
 
         public TreeListNode FindNodeByKeyID(object keyID) =>
@@ -235,7 +243,7 @@ namespace DevExpress.XtraTreeList
             nodes.Clear();
             void Add(object row, int level, TreeListNode parent)
             {
-                var node = new TreeListNode(nodes.Count, row, level) { Expanded = !known.Contains(row) || expanded.Contains(row) };
+                var node = new TreeListNode(nodes.Count, row, level) { Parent = parent, Expanded = !known.Contains(row) || expanded.Contains(row) };
                 nodes.Add(node);
                 parent?.Nodes.Add(node);
                 foreach (var child in children[Convert.ToString(RepositoryItemListEdit.Member(row, KeyFieldName))]) Add(child, level + 1, node);
