@@ -1742,7 +1742,7 @@ namespace MITETOR
             this.colPLZ1.Name = "colPLZ1";
             this.colPLZ1.OptionsColumn.AllowEdit = false;
             this.colPLZ1.OptionsColumn.ReadOnly = true;
-            this.colPLZ1.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
+            this.colPLZ1.UnboundType = DevExpress.Data.UnboundColumnType.String;
             // 
             // colCity1
             // 

@@ -555,16 +555,20 @@ namespace MITETOR
             string result = string.Empty;
             if (publicProperties.Instance().PropertiesClass.BildungProjektKürzel == KursOrganizer.CProperties.ProjektKuerzel.jahrPlusLaufendeNummerProzess)
             {
-                XPQuery<Projects> ProjektXPquer = new XPQuery<Projects>(globaleWerte.Instance().dbConnect.GetNewUnitOfWork());
+                UnitOfWork countWork = globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
+                XPQuery<Projects> ProjektXPquer = new XPQuery<Projects>(countWork);
                 int anzahl = ProjektXPquer.Where(c => c.CreationDate.Year == DateTime.Today.Year).Count();
+                countWork.Dispose();
                 int start = publicProperties.Instance().PropertiesClass.ProjektKuerzelStart;
                 result = DateTime.Today.ToString("yy") + FuehrendeNullen((anzahl + start + 1).ToString());
 
             }
             else if (publicProperties.Instance().PropertiesClass.BildungProjektKürzel == KursOrganizer.CProperties.ProjektKuerzel.jahrPlusLaufendeNummerProzessPlusSeminarkennung)
             {
-                XPQuery<Projects> ProjektXPquer = new XPQuery<Projects>(globaleWerte.Instance().dbConnect.GetNewUnitOfWork());
+                UnitOfWork countWork = globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
+                XPQuery<Projects> ProjektXPquer = new XPQuery<Projects>(countWork);
                 int anzahl = ProjektXPquer.Where(c => c.CreationDate.Year == DateTime.Today.Year).Count();
+                countWork.Dispose();
                 int start = publicProperties.Instance().PropertiesClass.ProjektKuerzelStart;
                 if (xmlbooking != null && xmlbooking.BookingItems[0] != null && xmlbooking.BookingItems[0].SeminarNr != null)
                 {
@@ -587,6 +591,7 @@ namespace MITETOR
             {
                 project = new Projects(uow);
                 project.Creator = frm_login.Instance().User;
+                project.CreationDate = System.DateTime.Today;
                 layoutControlGroupDynamicFields.Enabled = false;
                 layoutControlGroupPersons.Enabled = false;
                 layoutControlGroupProjectDynamicFields.Enabled = false;
@@ -630,7 +635,6 @@ namespace MITETOR
             }
 
 
-            project.CreationDate = System.DateTime.Today;
             tbl_login login = dbLookUp.getLoginDS(login_helper.GetUser);
 
 
@@ -1207,7 +1211,7 @@ namespace MITETOR
             string text = "";
             try
             {
-                tblTeilnehmer test = (tblTeilnehmer)gridViewTeilnehmerListe.GetRow(e.RowHandle);
+                tblTeilnehmer test = (tblTeilnehmer)gridViewTeilnehmerListe.GetRow(view.GetDataRowHandleByGroupRowHandle(e.RowHandle));
                 tblTeilnehmer Firma = null;
                 // GroupIndex 0 marks participants without a company relation. They are gathered
                 // under one "ohne Beziehung" header.
@@ -1458,34 +1462,33 @@ namespace MITETOR
                     // nur kopieren, wenn keine Items, außer der JumpMarke im Ziel vorhanden sind
                     if (this.project.ProjectItems.Where(x => (x.Type != ProjectBaseTemplate.baseTemplateType.JumpMarker)).Count() == 0)
                     {
-                        // This loop does not check whether the project already has dynamic fields.
-                        // The Persons page step fills them only when the project has none, so a
-                        // maintainer changing either copy must keep the two in step, or fields can
-                        // appear twice.
-                        foreach (var field in SelectedMasterTemplate.ProjectsDynamicFieldsMaster)
-                        {
-                            tblDynamicFieldsForProjectsMaster tblDynamicFieldsForProjectsMaster = new tblDynamicFieldsForProjectsMaster(this.uow)
+                        // As on the Persons page step, the fields are copied only into a project
+                        // that has none, so they do not appear twice.
+                        if (this.project.ProjectsDynamicFieldsMaster.Count == 0)
+                            foreach (var field in SelectedMasterTemplate.ProjectsDynamicFieldsMaster)
                             {
-                                Description = field.Description,
-                                DescriptionEN = field.DescriptionEN,
-                                DescriptionFR = field.DescriptionFR,
-                                DescriptionIT = field.DescriptionIT,
-                                isMutliSelectable = field.isMutliSelectable,
-                                isRequired = field.isRequired,
-                                listItems = field.listItems,
-                                listItemsEN = field.listItemsEN,
-                                listItemsFR = field.listItemsFR,
-                                listItemsIT = field.listItemsIT,
-                                valueType = field.valueType,
-                                ProjectsReference = this.project,
-                                ResolvedTerm = field.ResolvedTerm,
-                                WorkInProgressTerm = field.WorkInProgressTerm
-                            };
+                                tblDynamicFieldsForProjectsMaster tblDynamicFieldsForProjectsMaster = new tblDynamicFieldsForProjectsMaster(this.uow)
+                                {
+                                    Description = field.Description,
+                                    DescriptionEN = field.DescriptionEN,
+                                    DescriptionFR = field.DescriptionFR,
+                                    DescriptionIT = field.DescriptionIT,
+                                    isMutliSelectable = field.isMutliSelectable,
+                                    isRequired = field.isRequired,
+                                    listItems = field.listItems,
+                                    listItemsEN = field.listItemsEN,
+                                    listItemsFR = field.listItemsFR,
+                                    listItemsIT = field.listItemsIT,
+                                    valueType = field.valueType,
+                                    ProjectsReference = this.project,
+                                    ResolvedTerm = field.ResolvedTerm,
+                                    WorkInProgressTerm = field.WorkInProgressTerm
+                                };
 
-                            tblDynamicFieldsForProjectsMaster.Save();
-                            this.project.ProjectsDynamicFieldsMaster.Add(tblDynamicFieldsForProjectsMaster);
-                            this.project.Save();
-                        }
+                                tblDynamicFieldsForProjectsMaster.Save();
+                                this.project.ProjectsDynamicFieldsMaster.Add(tblDynamicFieldsForProjectsMaster);
+                                this.project.Save();
+                            }
 
                         // Only top-level template items are passed on, in running-number order,
                         // and milestones are skipped. Child items are not selected here and are
@@ -1602,11 +1605,11 @@ namespace MITETOR
             {
                 case "save":
                     saveProjectInformation();
-                    // The commit runs even when the required-field check failed, and the dialog
-                    // stays open in that case.
-                    uow.CommitChanges();
+                    // Only a save that passed the required-field check is committed; otherwise
+                    // the dialog stays open and the later discard prompt can still discard it.
                     if (!hasbeensaved)
                         return;
+                    uow.CommitChanges();
 
                     this.DialogResult = DialogResult.OK;
                     break;
@@ -1852,12 +1855,14 @@ namespace MITETOR
             }
             else if (tabbedControlGroupAllSide.SelectedTabPage == layoutControlGroupProjectDynamicFields)
             {
-                // The last page saves and commits. The dialog closes with OK only when the
-                // required entries passed, but the commit runs either way.
+                // The last page saves, and commits and closes with OK only when the required
+                // entries passed.
                 saveProjectInformation();
-                uow.CommitChanges();
                 if (hasbeensaved)
+                {
+                    uow.CommitChanges();
                     this.DialogResult = DialogResult.OK;
+                }
             }
         }
         #endregion

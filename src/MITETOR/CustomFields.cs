@@ -7,6 +7,7 @@ using DevExpress.XtraLayout.Utils;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
+using System.Globalization;
 using System;
 using System.Windows.Forms;
 
@@ -28,9 +29,9 @@ namespace MITETOR
             get { return FormShowMode.AfterInitialization; }
         }
         /// <summary>
-        /// Kept true until LoadData has built every editor, so that filling them in with stored
-        /// values does not write those values back; only ComboBox_EditValueChanged still assigns a
-        /// value while this is set, and even that one stops before any save.
+        /// True while LoadData builds the editors, so that filling them in with stored values does
+        /// not write those values back; only ComboBox_EditValueChanged still assigns a value while
+        /// this is set, and even that one stops before any save.
         /// </summary>
         bool loadEvent = true;
 
@@ -49,6 +50,7 @@ namespace MITETOR
         /// </summary>
         public void LoadData()
         {
+            loadEvent = true;
             layoutControl1.BeginUpdate();
             var groupsToRemove = new List<LayoutControlGroup>();
             var itemToRemove = new List<LayoutControlItem>();
@@ -118,23 +120,25 @@ namespace MITETOR
                         _dE.EditValueChanged += DateEdit_EditValueChanged;
                         _dE.KeyPress += DateEdit_KeyPress;
                         _addG.AddItem(field_.Description.TranslateSingleText(), _dE);
-                        // If the text does not parse, TryParse leaves time at DateTime.MinValue
-                        // and the editor shows that date.
+                        // Read in the day.month.year form the handlers store, else in the culture's
+                        // form. If neither parses, time is left at DateTime.MinValue and the editor
+                        // shows that date.
                         if (!string.IsNullOrEmpty(field_.Value))
                         {
                             DateTime time = DateTime.MinValue;
-                            DateTime.TryParse(field_.Value, out time);
+                            if (!DateTime.TryParseExact(field_.Value, "dd.MM.yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
+                                DateTime.TryParse(field_.Value, out time);
                             _dE.DateTime = time;
                         }
                         break;
                     case CustomDataExtensions.datatypes.mehrfachliste:
-                        // This repository item is filled but never attached to an editor or to the
-                        // layout, so this kind of field adds no visible control.
-                        RepositoryItemCheckedComboBoxEdit _comboEdit_Multi_Repo = new RepositoryItemCheckedComboBoxEdit();
+                        CheckedComboBoxEdit _comboEdit_Multi_List = new CheckedComboBoxEdit() { Name = field_.Description, Tag = field_.ID };
                         foreach (string item_ in field_.getListValues)
                         {
-                            _comboEdit_Multi_Repo.Items.Add(item_);
+                            _comboEdit_Multi_List.Properties.Items.Add(item_, (field_.Value ?? "").Contains(item_));
                         }
+                        _comboEdit_Multi_List.EditValueChanged += CheckedComboBox_EditValueChanged;
+                        _addG.AddItem(field_.Description.TranslateSingleText(), _comboEdit_Multi_List);
                         break;
                     case CustomDataExtensions.datatypes.liste:
                         if (field_.isMutliSelectable)
@@ -146,9 +150,8 @@ namespace MITETOR
                                 devExProperty_New.Description = item_.ToString();
                                 // A substring test on the stored value, so an item also appears
                                 // checked when its text occurs inside another stored item, e.g.
-                                // "A" inside "AB". Changes made in this editor have no handler and
-                                // are not saved.
-                                if (field_.Value.Contains(item_))
+                                // "A" inside "AB".
+                                if ((field_.Value ?? "").Contains(item_))
                                     _comboEdit_Multi.Properties.Items.Add(devExProperty_New, true);
                                 else
                                     _comboEdit_Multi.Properties.Items.Add(devExProperty_New, false);
@@ -156,6 +159,7 @@ namespace MITETOR
 
                             _comboEdit_Multi.Name = field_.Description;
                             _comboEdit_Multi.Tag = field_.ID;
+                            _comboEdit_Multi.EditValueChanged += CheckedComboBox_EditValueChanged;
                             _addG.AddItem(field_.Description.TranslateSingleText(), _comboEdit_Multi);
                         }
                         else
@@ -174,17 +178,17 @@ namespace MITETOR
 
                         break;
                     case CustomDataExtensions.datatypes.number:
-                        // No stored value is loaded into the editor, so it starts at its default
-                        // on every load.
                         SpinEdit spinEdit = new SpinEdit() { Name = field_.Description, Tag = field_.ID };
+                        if (decimal.TryParse(field_.Value, out decimal number))
+                            spinEdit.Value = number;
                         spinEdit.EditValueChanged += SpinEdit_EditValueChanged;
                         _addG.AddItem(field_.Description.TranslateSingleText(), spinEdit);
                         break;
                     case CustomDataExtensions.datatypes.sternchen:
-                        // The rating is read from listItems, not from Value, and Convert.ToInt32
-                        // throws on text that is not a number. No change handler is attached, so a
-                        // new rating is not saved.
-                        _addG.AddItem(field_.Description, new RatingControl() { Name = field_.Description, Rating = Convert.ToInt32(field_.listItems), Tag = field_.ID });
+                        // Convert.ToInt32 throws on a stored text that is not a number.
+                        RatingControl ratingControl = new RatingControl() { Name = field_.Description, Rating = Convert.ToInt32(field_.Value), Tag = field_.ID };
+                        ratingControl.EditValueChanged += RatingControl_EditValueChanged;
+                        _addG.AddItem(field_.Description, ratingControl);
                         break;
                     case CustomDataExtensions.datatypes.label:
                         var _label = new MemoEdit();
@@ -249,7 +253,7 @@ namespace MITETOR
                     return;
 
                 // A fixed day.month.year format, e.g. 5 March 2024 is stored as "05.03.2024"; the
-                // loader reads it back through DateTime.TryParse with the current culture.
+                // loader reads it back in the same format.
                 _customField.Value = _dateEdit.DateTime.ToString("dd.MM.yyyy");
                 _customField.ProjectsReference.Save();
                 _customField.Save();
@@ -298,6 +302,36 @@ namespace MITETOR
                 return;
 
             _customField.Value = _spinEdit.Value.ToString();
+
+            _customField.Save();
+        }
+
+        private void CheckedComboBox_EditValueChanged(object sender, EventArgs e)
+        {
+            if (loadEvent) return;
+
+            var _checkedComboBoxEdit = sender as CheckedComboBoxEdit;
+
+            var _customField = BaseTemplate.ProjectsDynamicFields.Where(c => c.ID.ToString() == _checkedComboBoxEdit.Tag.ToString()).FirstOrDefault();
+            if (_customField == null)
+                return;
+
+            _customField.Value = _checkedComboBoxEdit.Text;
+
+            _customField.Save();
+        }
+
+        private void RatingControl_EditValueChanged(object sender, EventArgs e)
+        {
+            if (loadEvent) return;
+
+            var _ratingControl = sender as RatingControl;
+
+            var _customField = BaseTemplate.ProjectsDynamicFields.Where(c => c.ID.ToString() == _ratingControl.Tag.ToString()).FirstOrDefault();
+            if (_customField == null)
+                return;
+
+            _customField.Value = _ratingControl.Rating.ToString();
 
             _customField.Save();
         }

@@ -1,5 +1,6 @@
 using K3Daten;
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,8 +25,8 @@ namespace MITETOR
 
         DevExpress.XtraLayout.LayoutControl layoutControl1;
         /// <summary>
-        /// Suppresses saving while LoadData fills editors with stored values; stays true until the
-        /// first LoadData has built the group, so earlier edits are ignored.
+        /// Suppresses saving while LoadData fills editors with stored values; true until LoadData
+        /// has built the group, so earlier edits are ignored.
         /// </summary>
         private bool loadEvent = true;
         public CustomFieldsProjectsMaster()
@@ -39,6 +40,7 @@ namespace MITETOR
 
         public void LoadData()
         {
+            loadEvent = true;
 
             // Removes every group and its editors built by a previous call, so LoadData can run
             // again without stacking duplicate groups.
@@ -110,10 +112,12 @@ namespace MITETOR
 
                             if (!string.IsNullOrEmpty(current.Value))
                             {
-                                // An unparsable stored date leaves MinValue, which is then shown
-                                // in the editor.
+                                // Read in the day.month.year form the handlers store, else in the
+                                // culture's form. An unparsable stored date leaves MinValue, which
+                                // is then shown in the editor.
                                 DateTime tmpDate = DateTime.MinValue;
-                                DateTime.TryParse(current.Value, out tmpDate);
+                                if (!DateTime.TryParseExact(current.Value, "dd.MM.yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out tmpDate))
+                                    DateTime.TryParse(current.Value, out tmpDate);
 
                                 newDate.DateTime = tmpDate;
                             }
@@ -121,11 +125,13 @@ namespace MITETOR
                         }
                     case CustomDataExtensions.datatypes.boolean2:
                         {
-                            RepositoryItemCheckedComboBoxEdit tmpMulticombo = new RepositoryItemCheckedComboBoxEdit();
+                            CheckedComboBoxEdit tmpMulticombo = new CheckedComboBoxEdit() { Name = current.Description, Tag = current.ID };
                             foreach (string langTyp in current.getListValues)
                             {
-                                tmpMulticombo.Items.Add(langTyp);
+                                tmpMulticombo.Properties.Items.Add(langTyp, (current.Value ?? "").Contains(langTyp));
                             }
+                            tmpMulticombo.EditValueChanged += CheckedComboBox_EditValueChanged;
+                            newGroup.AddItem(current.Description.TranslateSingleText(), tmpMulticombo);
                             break;
                         }
                     case CustomDataExtensions.datatypes.parent:
@@ -139,13 +145,14 @@ namespace MITETOR
                                     tmpItemInCheckedlist.Description = langTyp.ToString();
                                     // Substring test against the stored value: an entry whose text
                                     // is contained in another stored entry also shows as checked.
-                                    if (current.Value.Contains(langTyp))
+                                    if ((current.Value ?? "").Contains(langTyp))
                                         tmpMulticombo.Properties.Items.Add(tmpItemInCheckedlist, true);
                                     else
                                         tmpMulticombo.Properties.Items.Add(tmpItemInCheckedlist, false);
                                 }
                                 tmpMulticombo.Name = current.Description;
                                 tmpMulticombo.Tag = current.ID;
+                                tmpMulticombo.EditValueChanged += CheckedComboBox_EditValueChanged;
                                 newGroup.AddItem(current.Description.TranslateSingleText(), tmpMulticombo);
                             }
                             else
@@ -171,18 +178,22 @@ namespace MITETOR
                                 Name = current.Description,
                                 Tag = current.ID,
                             };
+                            if (decimal.TryParse(current.Value, out decimal number))
+                                newSpinEdit.Value = number;
                             newSpinEdit.EditValueChanged += SpinEdit_EditValueChanged;
                             newGroup.AddItem(current.Description.TranslateSingleText(), newSpinEdit);
                             break;
                         }
                     case CustomDataExtensions.datatypes.rating:
                         {
-                            newGroup.AddItem(current.Description, new RatingControl()
+                            RatingControl newRating = new RatingControl()
                             {
                                 Name = current.Description,
-                                Rating = Convert.ToInt32(current.listItems),
+                                Rating = Convert.ToInt32(current.Value),
                                 Tag = current.ID
-                            });
+                            };
+                            newRating.EditValueChanged += RatingControl_EditValueChanged;
+                            newGroup.AddItem(current.Description, newRating);
                             break;
                         }
                     case CustomDataExtensions.datatypes.string_longtext:
@@ -252,7 +263,7 @@ namespace MITETOR
                 if (item == null) return;
 
                 // Stored as day.month.year, e.g. 5 March 2024 becomes "05.03.2024"; the loader
-                // reads it back with DateTime.TryParse under the current culture.
+                // reads it back in the same format.
                 item.Value = current.DateTime.ToString("dd.MM.yyyy");
                 item.ProjectsReference.Save();
                 item.Save();
@@ -292,6 +303,44 @@ namespace MITETOR
         }
         private void SpinEdit_EditValueChanged(object sender, EventArgs e)
         {
+            if (loadEvent == true) return;
+
+            SpinEdit current = (SpinEdit)sender;
+
+            var item = BaseTemplate.ProjectsDynamicFieldsMasterSingleConfig.Where(c => c.ID.ToString() == current.Tag.ToString()).FirstOrDefault();
+
+            if (item == null) return;
+
+            item.Value = current.Value.ToString();
+            item.Save();
+        }
+
+        private void CheckedComboBox_EditValueChanged(object sender, EventArgs e)
+        {
+            if (loadEvent == true) return;
+
+            CheckedComboBoxEdit current = (CheckedComboBoxEdit)sender;
+
+            var item = BaseTemplate.ProjectsDynamicFieldsMasterSingleConfig.Where(c => c.ID.ToString() == current.Tag.ToString()).FirstOrDefault();
+
+            if (item == null) return;
+
+            item.Value = current.Text;
+            item.Save();
+        }
+
+        private void RatingControl_EditValueChanged(object sender, EventArgs e)
+        {
+            if (loadEvent == true) return;
+
+            RatingControl current = (RatingControl)sender;
+
+            var item = BaseTemplate.ProjectsDynamicFieldsMasterSingleConfig.Where(c => c.ID.ToString() == current.Tag.ToString()).FirstOrDefault();
+
+            if (item == null) return;
+
+            item.Value = current.Rating.ToString();
+            item.Save();
         }
 
         private void ComboBox_EditValueChanged(object sender, EventArgs e)

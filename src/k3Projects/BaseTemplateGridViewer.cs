@@ -823,7 +823,7 @@ namespace k3Projects
             string text = string.Empty;
             try
             {
-                ProjectBaseTemplate pbt = (ProjectBaseTemplate)view.GetRow(e.RowHandle);
+                ProjectBaseTemplate pbt = (ProjectBaseTemplate)view.GetRow(view.GetDataRowHandleByGroupRowHandle(e.RowHandle));
                 if (pbt != null && pbt.BaseProject != null)
                 {
                     text = pbt.BaseProject.ShortCode + " - ";

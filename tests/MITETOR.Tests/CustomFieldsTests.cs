@@ -29,13 +29,17 @@ namespace MITETOR.Tests
         public void EveryFieldGetsAnEditorWithItsValueAndChangesAreSaved()
         {
             TestStore.Open();
+            // A month-first culture still reads the stored day.month.year dates.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
             task = new ProjectsTask(XpoDefault.Session) { Headline = "Aufgabe" };
             task.Save();
             var date = Field(datatypes.data, "05.03.2024");
             var single = Field(datatypes.liste, "B", "A;B;C");
             var multi = Field(datatypes.liste, "A, C", "A;B;C", multi: true);
-            var number = Field(datatypes.number, null);
-            var stars = Field(datatypes.sternchen, null, "3");
+            var emptyMulti = Field(datatypes.liste, null, "A;B;C", multi: true);
+            var multiList = Field(datatypes.mehrfachliste, "B", "A;B;C");
+            var number = Field(datatypes.number, "7");
+            var stars = Field(datatypes.sternchen, "3", "5");
             var memo = Field(datatypes.label, "Notiz");
             var check = Field(datatypes.boolean, "True");
 
@@ -45,7 +49,9 @@ namespace MITETOR.Tests
             Assert.Equal(new DateTime(2024, 3, 5), TestStore.Editor<DateEdit>(panel, date).DateTime);
             Assert.Equal("B", TestStore.Editor<ComboBoxEdit>(panel, single).Text);
             Assert.Equal("A, C", TestStore.Editor<CheckedComboBoxEdit>(panel, multi).Text);
-            Assert.NotNull(TestStore.Editor<SpinEdit>(panel, number));
+            Assert.Equal("", TestStore.Editor<CheckedComboBoxEdit>(panel, emptyMulti).Text);
+            Assert.Equal("B", TestStore.Editor<CheckedComboBoxEdit>(panel, multiList).Text);
+            Assert.Equal(7m, TestStore.Editor<SpinEdit>(panel, number).Value);
             Assert.Equal(3m, TestStore.Editor<RatingControl>(panel, stars).Rating);
             Assert.Equal("Notiz", TestStore.Editor<MemoEdit>(panel, memo).Text);
             Assert.True(TestStore.Editor<CheckEdit>(panel, check).Checked);
@@ -59,6 +65,29 @@ namespace MITETOR.Tests
             Assert.Equal("Notiz", Stored(memo.ID));
             Leave(memoEdit);
             Assert.Equal("neu", Stored(memo.ID));
+            TestStore.Editor<CheckedComboBoxEdit>(panel, multi).EditValue = "A, B";
+            Assert.Equal("A, B", Stored(multi.ID));
+            TestStore.Editor<CheckedComboBoxEdit>(panel, multiList).EditValue = "C";
+            Assert.Equal("C", Stored(multiList.ID));
+            TestStore.Editor<SpinEdit>(panel, number).Value = 8m;
+            Assert.Equal("8", Stored(number.ID));
+            TestStore.Editor<RatingControl>(panel, stars).Rating = 4m;
+            Assert.Equal("4", Stored(stars.ID));
+        }
+
+        [Fact]
+        public void LoadingThePanelAgainWritesNoStoredValueBack()
+        {
+            TestStore.Open();
+            task = new ProjectsTask(XpoDefault.Session) { Headline = "Aufgabe", IsResolved = true };
+            task.Save();
+            Field(datatypes.liste, "offen", "offen;in Arbeit;fertig");
+            var panel = new CustomFields { BaseTemplate = task };
+
+            panel.LoadData();
+            panel.LoadData();
+
+            Assert.True(new Session(XpoDefault.DataLayer).GetObjectByKey<ProjectsTask>(task.BaseID).IsResolved);
         }
 
         [Theory]

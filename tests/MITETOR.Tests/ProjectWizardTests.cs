@@ -110,6 +110,44 @@ namespace MITETOR.Tests
             Assert.Single(TestStore.Dialogs(() => Press(form, "save")));
 
             Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            Assert.Empty(new XPQuery<Projects>(Store));
+        }
+
+        [Fact]
+        public void FinishingTheWizardWithoutANameStoresNothing()
+        {
+            var form = NewProject("", "NB", customer);
+            for (var page = 0; page < 3; page++)
+                TestStore.Raise(form, "simpleButton1_Click");
+
+            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(form, "simpleButton1_Click")));
+
+            Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            Assert.Empty(new XPQuery<Projects>(Store));
+        }
+
+        [Fact]
+        public void EachCompanysGroupInTheParticipantListIsHeadedWithItsOwnName()
+        {
+            foreach (var company in new[] { customer, otherCustomer })
+            {
+                company.GroupIndex = company.TNID;
+                company.Save();
+            }
+            var form = NewProject("Neubau", "NB", customer);
+            form.Show();
+            var table = TestStore.All(TestStore.Field<GridControl>(form, "dGVTeilnehmerliste")).OfType<DataGridView>().Single();
+            table.Height = 400;
+            var headers = table.Rows.Cast<DataGridViewRow>().Where(r => r.Tag?.GetType().Name == "GroupRow").Select(r => table.GetRowDisplayRectangle(r.Index, false)).ToList();
+
+            using (var shot = new System.Drawing.Bitmap(table.Width, table.Height))
+            {
+                table.DrawToBitmap(shot, new System.Drawing.Rectangle(System.Drawing.Point.Empty, table.Size));
+                string Pixels(System.Drawing.Rectangle row) => string.Join(",", Enumerable.Range(0, row.Width * row.Height).Select(i => shot.GetPixel(row.X + i % row.Width, row.Y + i / row.Width).ToArgb()));
+                // "ohne Beziehung", then the two companies' names.
+                Assert.Equal(3, headers.Select(Pixels).Distinct().Count());
+            }
+            form.Dispose();
         }
 
         [Fact]
@@ -170,10 +208,29 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ATemplatesFieldsAreCopiedOnceWhenTheWizardsPagesAreWalked()
+        {
+            Master(out _);
+            var master = new XPQuery<Projects>(XpoDefault.Session).Single(p => p.MasterTemplate);
+            var field = new tblDynamicFieldsForProjectsMaster(XpoDefault.Session) { Description = "Phase", valueType = CustomDataExtensions.datatypes.liste };
+            master.ProjectsDynamicFieldsMaster.Add(field);
+            field.Save();
+            var form = NewProject("", "", customer);
+            TestStore.Field<LookUpEdit>(form, "leMasterTemplate").EditValue = master.ProjectID;
+
+            TestStore.Raise(form, "simpleButton1_Click");
+            TestStore.Raise(form, "simpleButton1_Click");
+            Press(form, "save");
+
+            Assert.Equal("Phase", new XPQuery<Projects>(Store).Single(p => !p.MasterTemplate).ProjectsDynamicFieldsMaster.Single().Description);
+        }
+
+        [Fact]
         public void AnEditedProjectsCustomerIsReplacedAfterConfirmation()
         {
             var project = TestStore.Project("Bestand", me);
             project.ShortCode = "BS";
+            project.CreationDate = new DateTime(2020, 1, 2);
             project.AttachedTeilnehmerForProjectReference.Add(customer);
             project.Save();
             var form = new CreateAndEditProject(project, "", "");
@@ -184,6 +241,7 @@ namespace MITETOR.Tests
             Press(form, "save");
 
             Assert.Equal(otherCustomer.TNID, Store.GetObjectByKey<Projects>(project.ProjectID).AttachedTeilnehmerForProjectReference.Single().TNID);
+            Assert.Equal(new DateTime(2020, 1, 2), Store.GetObjectByKey<Projects>(project.ProjectID).CreationDate);
         }
 
         [Fact]

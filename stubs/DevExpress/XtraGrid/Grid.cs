@@ -343,13 +343,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
 
-        /// <summary>The data row of a handle; for a group row, its first data row.</summary>
-        public object GetRow(int rowHandle)
-        {
-            var group = GroupOf(rowHandle);
-            if (group != null) rowHandle = group.DataRows.First();
-            return rowHandle >= 0 && rowHandle < Rows.Count ? Rows[rowHandle] : null;
-        }
+        /// <summary>The data row of a handle; null for a group row.</summary>
+        public object GetRow(int rowHandle) => rowHandle >= 0 && rowHandle < Rows.Count ? Rows[rowHandle] : null;
+
+        /// <summary>The first data row of a group row; a data row's own handle.</summary>
+        public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) => GroupOf(groupRowHandle)?.DataRows.First() ?? groupRowHandle;
 
         public bool GetRowExpanded(int rowHandle) { var g = GroupOf(rowHandle); return g != null && !collapsed.Contains(g.Key); }
         public void ExpandAllGroups() { collapsed.Clear(); Fill(); }
