@@ -211,10 +211,10 @@ namespace k3Projects
                             if (vvv.Count() > 0)
                                 spendings.SalaryAmountPerHour = vvv.FirstOrDefault().SalaryPerHour;
                             else
-                                spendings.SalaryAmountPerHour = ggg.Where(x => x.SpecificCustomer == 0).FirstOrDefault().SalaryPerHour;
+                                spendings.SalaryAmountPerHour = ggg.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
                         }
                         else
-                            spendings.SalaryAmountPerHour = ggg.FirstOrDefault().SalaryPerHour;
+                            spendings.SalaryAmountPerHour = ggg.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
                     }
                     // Saves the record before adding it to the template's collection. The
                     // collection feeds the time grid, so the new row shows up there after this
@@ -308,17 +308,16 @@ namespace k3Projects
                 var customerid = template.BaseProject.AttachedTeilnehmerForProjectReference.FirstOrDefault();
                 if (customerid != null)
                 {
-                    // Unlike the Save path, this falls back to the first match for the work type
-                    // and does not look for the entry with SpecificCustomer 0. The two paths can
-                    // therefore pick different rates for the same input.
+                    // As in the Save path, the customer's own rate is preferred, then the entry with
+                    // SpecificCustomer 0.
                     var vvv = ggg.Where(c => c.SpecificCustomer == customerid.TNID);
                     if (vvv.Count() > 0)
                         spendings.SalaryAmountPerHour = vvv.FirstOrDefault().SalaryPerHour;
                     else
-                        spendings.SalaryAmountPerHour = ggg.FirstOrDefault().SalaryPerHour;
+                        spendings.SalaryAmountPerHour = ggg.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
                 }
                 else
-                    spendings.SalaryAmountPerHour = ggg.FirstOrDefault().SalaryPerHour;
+                    spendings.SalaryAmountPerHour = ggg.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
             }
             spendings.Save();
             //Zeiterfassung Daten in Grid schreiben
@@ -525,7 +524,7 @@ namespace k3Projects
             // 
             // btnSave
             // 
-            this.btnSave.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnSave.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnSave.Location = new System.Drawing.Point(206, 228);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(456, 22);

@@ -194,6 +194,7 @@ namespace k3Projects
                         var dateItem = new RepositoryItemDateEdit();
 
                         dateItem.Name = enu.Description;
+                        dateItem.Tag = enu;
                         // The mask is also used for display, so dates show as day.month.year
                         // whatever the culture.
                         dateItem.Mask.EditMask = "dd.MM.yyyy";
@@ -232,10 +233,10 @@ namespace k3Projects
                     tblPublicEnums fName;
                     fName = ((RepositoryItem)deAct.Properties).Tag.CastTo<tblPublicEnums>();
 
-                    // When the editor carries no enum in its Tag, the focused column's Tag is
-                    // used, and a matching dynamic field record is created and saved on the row
-                    // before the value is written.
-                    if (fName == null)
+                    // When the editor carries no enum in its Tag, or the row has no field record
+                    // for it yet, the focused column's Tag is used, and a matching dynamic field
+                    // record is created and saved on the row before the value is written.
+                    if (fName == null || !currentBaseTemplate.ProjectsDynamicFields.Any(c => c.Description == fName.Description))
                     {
                         var column = this.gridViewTemplateViewer.FocusedColumn;
                         tblPublicEnums fName1;
@@ -280,12 +281,14 @@ namespace k3Projects
                     relfName.Save();
                     // The wrapper reload is started without awaiting it, so the handler returns
                     // before the cached field list is refreshed.
-                    var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ID && x.Description == fName.Description).FirstOrDefault();
+                    var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ProjectsReference.BaseID && x.Description == fName.Description).FirstOrDefault();
                     dynamicFieldsWrapper.SelectedDynamicField=fld;
                     dynamicFieldsWrapper.ReloadAsync();
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(this, ex.Message);
+                }
             }
         }
 
@@ -394,12 +397,14 @@ namespace k3Projects
 
                     relfName.ProjectsReference.Save();
                     relfName.Save();
-                    var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ID && x.Description == fName.Description).FirstOrDefault();
+                    var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ProjectsReference.BaseID && x.Description == fName.Description).FirstOrDefault();
                     dynamicFieldsWrapper.SelectedDynamicField = fld;
                     dynamicFieldsWrapper.ReloadAsync();
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(this, ex.Message);
+                }
             }
         }
 
@@ -501,12 +506,14 @@ namespace k3Projects
 
                 relfName.ProjectsReference.Save();
                 relfName.Save();
-                var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ID && x.Description == fName.Description).FirstOrDefault();
+                var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ProjectsReference.BaseID && x.Description == fName.Description).FirstOrDefault();
                 dynamicFieldsWrapper.SelectedDynamicField = fld;
                 dynamicFieldsWrapper.ReloadAsync();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, ex.Message);
+            }
         }
 
         private void repositoryDate_Validating(object sender, CancelEventArgs e)
@@ -521,7 +528,8 @@ namespace k3Projects
                 tblPublicEnums fName;
                 fName = ((RepositoryItem)deAct.Properties).Tag.CastTo<tblPublicEnums>();
 
-                if (fName == null)
+                // As on Enter, a record is created only when the row has none for this field.
+                if (fName == null || !currentBaseTemplate.ProjectsDynamicFields.Any(c => c.Description == fName.Description))
                 {
                     var column = this.gridViewTemplateViewer.FocusedColumn;
                     tblPublicEnums fName1;
@@ -562,11 +570,13 @@ namespace k3Projects
                 // Here the reload is started before the lookup and is not awaited, so the lookup
                 // reads the list as it stands at that moment.
                 dynamicFieldsWrapper.ReloadAsync();
-                var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ID && x.Description == fName.Description).FirstOrDefault();
+                var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ProjectsReference.BaseID && x.Description == fName.Description).FirstOrDefault();
                 dynamicFieldsWrapper.SelectedDynamicField = fld;
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, ex.Message);
+            }
         }
 
         /// <summary>
@@ -608,8 +618,10 @@ namespace k3Projects
                 dynamicFieldsWrapper.ReloadAsync();
                 dynamicFieldsWrapper.SelectedDynamicField = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ID == relfName.ID).FirstOrDefault();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, ex.Message);
+            }
         }
 
         /// <summary>
@@ -953,8 +965,8 @@ namespace k3Projects
                     break;
 
                 case "time":
-                    AddTime atime = new AddTime(currentBaseTemplate);
-                    atime.ShowDialog(this);
+                    using (AddTime atime = new AddTime(currentBaseTemplate))
+                        atime.ShowDialog(this);
                     // The focused row is read again after the modal dialog and reloaded from its
                     // session, so newly added time shows in the refreshed row.
                     ProjectBaseTemplate currentBaseTemplate1 = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
@@ -1001,8 +1013,11 @@ namespace k3Projects
                     // objects keep their cached values, as the tooltip states.
                     xpCollectionBaseTemplates.Reload();
                     xpCollectionBaseTemplates.ResumeChangedEvents();
-                    this.filterData(this.radioGroupProjekte.EditValue.ToString(), this.radioGroupStatus.EditValue.ToString());
-                    gridTemplateViewer.DataSource = xpCollectionBaseTemplates;
+                    // A list narrowed by the project or status filter is narrowed again.
+                    if (gridTemplateViewer.DataSource == (object)this.InternalList)
+                        this.filterData(this.radioGroupProjekte.EditValue.ToString(), this.radioGroupStatus.EditValue.ToString());
+                    else
+                        gridTemplateViewer.DataSource = xpCollectionBaseTemplates;
                     gridTemplateViewer.EndUpdate();
                     splashScreenManager1.CloseWaitForm();
                     break;
@@ -1088,9 +1103,8 @@ namespace k3Projects
             string ansicht = e.Item.Tag.ToString();
             foreach (centralStorageEngine csto in this.cent)
             {
-                // The first stored document whose name contains the tag is restored; a name that
-                // is part of another name can match the wrong layout.
-                if (csto.DocName.Contains(ansicht))
+                // The stored document whose name without its extension is the tag is restored.
+                if (csto.DocName.Replace(csto.docExt, "") == ansicht)
                 {
                     using (System.IO.MemoryStream ms = new System.IO.MemoryStream(csto.doc))
                     {
@@ -1124,14 +1138,14 @@ namespace k3Projects
         }
         private void barButtonItemProjekte_ItemClick(object sender, ItemClickEventArgs e)
         {
-            reportViewerProjects rvp = new reportViewerProjects(reportViewerProjects.reportTypes.Projekte);
-            rvp.ShowDialog();
+            using (reportViewerProjects rvp = new reportViewerProjects(reportViewerProjects.reportTypes.Projekte))
+                rvp.ShowDialog();
         }
 
         private void barButtonItemKunden_ItemClick(object sender, ItemClickEventArgs e)
         {
-            reportViewerProjects rvp = new reportViewerProjects(reportViewerProjects.reportTypes.Kunden);
-            rvp.ShowDialog();
+            using (reportViewerProjects rvp = new reportViewerProjects(reportViewerProjects.reportTypes.Kunden))
+                rvp.ShowDialog();
         }
 
         public ProjectsSprints SelectedSprint

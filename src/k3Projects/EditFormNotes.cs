@@ -106,6 +106,8 @@ namespace k3Projects
 
         private bool IsEmail = false;
 
+        static string TLS_KeineAufgabe = "Die Betreffzeile der E-Mail nennt keine Aufgabe; die Notiz kann nicht gespeichert werden.";
+
         private bool IsHtml = false;
 
         private ProjectsTask task;
@@ -126,16 +128,16 @@ namespace k3Projects
             // Verweis zur referenzierten Aufgabe, anhand der Subject Zeile der E-Mail ermitteln
             string search = mail.mailMessage.Subject;
 
-            // Only templates of type Aufgabe are searched; the first whose TemplateNumber occurs
-            // anywhere in the mail subject wins, so when one number is a substring of another
-            // (e.g. "12" inside "112"), the match depends on query order.
+            // Only templates of type Aufgabe with a TemplateNumber are searched; the first whose
+            // TemplateNumber occurs anywhere in the mail subject wins, so when one number is a
+            // substring of another (e.g. "12" inside "112"), the match depends on query order.
             var projekttasks = new DevExpress.Xpo.XPQuery<ProjectBaseTemplate>(DevExpress.Xpo.XpoDefault.Session).Where(x => x.Type == ProjectBaseTemplate.baseTemplateType.Aufgabe);
 
             ProjectBaseTemplate handifindTask = null;
 
             foreach (ProjectBaseTemplate template in projekttasks)
             {
-                if (search.Contains(template.TemplateNumber))
+                if (!string.IsNullOrEmpty(template.TemplateNumber) && search.Contains(template.TemplateNumber))
                 {
                     handifindTask = template;
                     break;
@@ -283,6 +285,12 @@ namespace k3Projects
         {
             if(IsEmail)
             {
+                // A mail whose subject names no task has nothing to be stored under.
+                if (task == null)
+                {
+                    XtraMessageBox.Show(this, TLS_KeineAufgabe);
+                    return;
+                }
                 this.SaveEmailAsNote();
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 return;

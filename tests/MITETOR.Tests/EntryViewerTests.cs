@@ -158,6 +158,7 @@ namespace MITETOR.Tests
         [InlineData(new[] { 0 }, 80)]        // one rate for the work type
         [InlineData(new[] { 0, 1 }, 120)]    // the customer's own rate among several
         [InlineData(new[] { 0, 99 }, 80)]    // else the rate for every customer (SpecificCustomer 0)
+        [InlineData(new[] { 99, 98 }, 0)]    // neither: no rate
         public void TimeByHandIsSavedInMinutesWithTheRateOfItsWorkType(int[] customers, decimal rate)
         {
             foreach (var c in customers)
@@ -180,18 +181,25 @@ namespace MITETOR.Tests
         public void TimeByHandIsRefusedWithoutDescriptionOrWhileTheTimerRuns()
         {
             var dialog = TimeDialog("2h", "");
-            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(dialog, "btnSave_Click")));
+            dialog.Show();
+            var save = TestStore.Field<SimpleButton>(dialog, "btnSave");
+            Assert.Single(TestStore.Dialogs(save.PerformClick));
 
             TestStore.Field<MemoEdit>(dialog, "memoEdit1").Text = "Umsetzung";
             TestStore.Raise(dialog, "btnStartTimer_Click");
-            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(dialog, "btnSave_Click")));
+            Assert.Single(TestStore.Dialogs(save.PerformClick));
 
+            Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
             Assert.Empty(new XPQuery<ProjectsTimeSpendings>(new Session(XpoDefault.DataLayer)));
+            dialog.Dispose();
         }
 
         [Fact]
         public void TheTimerRecordsTheElapsedMinutesLessThePauses()
         {
+            // The customer has no rate of its own, so the rate for every customer applies.
+            foreach (var c in new[] { 99, 0 })
+                new ProjectsSalaryItems(XpoDefault.Session) { WorkTypeItem = "Entwicklung", SpecificCustomer = c, SalaryPerHour = c == 0 ? 80 : 99 }.Save();
             var dialog = TimeDialog("", "Besprechung");
             TestStore.Raise(dialog, "btnStartTimer_Click");
             TestStore.Raise(dialog, "btnPauseTimer_Click");
@@ -204,6 +212,7 @@ namespace MITETOR.Tests
             var spent = new XPQuery<ProjectsTimeSpendings>(new Session(XpoDefault.DataLayer)).Single();
             Assert.Equal(45, Math.Round(spent.SpentTime));
             Assert.Equal("Besprechung", spent.Note);
+            Assert.Equal(80, spent.SalaryAmountPerHour);
         }
 
         const string Mail = "From: kunde@example.com\r\nSubject: Rückfrage zu T-17\r\nMIME-Version: 1.0\r\n" +
@@ -235,6 +244,19 @@ namespace MITETOR.Tests
             var document = stored.AttachedDocs.Single();
             Assert.Equal("plan.txt", document.DocName);
             Assert.Equal("Plan A und B", File.ReadAllText(document.GetFilePath()));
+        }
+
+        [Fact]
+        public void AnEMailWhoseSubjectNamesNoTaskIsNotStored()
+        {
+            new ProjectsTask(XpoDefault.Session) { Headline = "ohne Nummer", BaseProject = project }.Save();
+            var mail = new tblEMails(XpoDefault.Session) { RawMessage = Encoding.UTF8.GetBytes(Mail.Replace("T-17", "Angebot")) };
+            mail.Save();
+
+            using (var notes = new EditFormNotes(mail))
+                Assert.Single(TestStore.Dialogs(() => TestStore.Raise(notes, "btnStore_Click")));
+
+            Assert.Empty(new XPQuery<ProjectsNote>(new Session(XpoDefault.DataLayer)));
         }
 
         [Fact]

@@ -112,6 +112,12 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { "in Arbeit", "meins", "offen" }, Listed(viewer));
         }
 
+        static void Press(BaseTemplateGridViewer viewer, string tag)
+        {
+            var button = TestStore.Field<DevExpress.XtraLayout.LayoutControlGroup>(viewer, "layoutControlGroupBasetemplateViewer").CustomHeaderButtons.Cast<DevExpress.XtraEditors.ButtonPanel.BaseButton>().Single(b => (string)b.Properties.Tag == tag);
+            TestStore.Raise(viewer, "layoutControlGroup2_CustomButtonClick", new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(button));
+        }
+
         [Fact]
         public void TheProjectAndStatusFiltersNarrowTheList()
         {
@@ -123,6 +129,9 @@ namespace MITETOR.Tests
             projects.EditValue = "SelectedProject";
             Assert.Equal(new[] { "erledigt", "in Arbeit" }, Listed(viewer));
             status.EditValue = "Finished";
+            Assert.Equal(new[] { "erledigt" }, Listed(viewer));
+            View(viewer).FocusedRowHandle = 0;
+            Press(viewer, "RefreshQuick");
             Assert.Equal(new[] { "erledigt" }, Listed(viewer));
 
             ProjectTransferInformations.SelectedTeilnehmerForProjectCreation = customer;
@@ -139,8 +148,9 @@ namespace MITETOR.Tests
         {
             new tblPublicEnums(XpoDefault.Session) { UsageContext = 1, visible = true, Description = "Phase", valueType = tblPublicEnums.datatypes.srlist, listItems = "neu;läuft;fertig", WorkInProgressTerm = "läuft", ResolvedTerm = "fertig" }.Save();
             new tblPublicEnums(XpoDefault.Session) { UsageContext = 1, visible = true, Description = "Wichtig", valueType = tblPublicEnums.datatypes.checkbox }.Save();
+            new tblPublicEnums(XpoDefault.Session) { UsageContext = 1, visible = true, Description = "Termin", valueType = tblPublicEnums.datatypes.datetime }.Save();
             var viewer = Shown();
-            foreach (var column in View(viewer).Columns.Where(c => c.Caption == "Phase" || c.Caption == "Wichtig")) column.Visible = true;
+            foreach (var column in View(viewer).Columns.Where(c => c.Caption == "Phase" || c.Caption == "Wichtig" || c.Caption == "Termin")) column.Visible = true;
             View(viewer).LayoutChanged();
             Func<string, tblDynamicFieldsForProjects[]> stored = name => new XPQuery<tblDynamicFieldsForProjects>(new Session(XpoDefault.DataLayer)).Where(f => f.Description == name).ToArray();
 
@@ -157,6 +167,16 @@ namespace MITETOR.Tests
             Assert.Equal("fertig", stored("Phase").Single().Value);
             Assert.True(task.IsResolved);
             Assert.False(task.IsWorkInProgress);
+            Assert.Equal(stored("Phase").Single().ID, TestStore.Field<DynamicFieldsWrapper>(viewer, "dynamicFieldsWrapper").SelectedDynamicField.ID);
+
+            // A date edited twice keeps one field record, holding the last date.
+            foreach (var day in new[] { new DateTime(2026, 5, 4), new DateTime(2026, 6, 7) })
+            {
+                ClickCell(viewer, mine, "Termin");
+                Table(Grid(viewer)).Controls.OfType<DateEdit>().Single().DateTime = day;
+                LeaveEditor(viewer);
+            }
+            Assert.Equal(new DateTime(2026, 6, 7).ToShortDateString(), stored("Termin").Single().Value);
 
             ClickCell(viewer, mine, "Wichtig");
             Assert.Equal("True", stored("Wichtig").Single().Value);
