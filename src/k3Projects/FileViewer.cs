@@ -44,6 +44,7 @@ namespace k3Projects
             FilterData("Project");
         }
         K3Daten.Projects selectedProjectInternal;
+        static string TLS_DokumentNichtGeoeffnet = "Das Dokument konnte nicht geöffnet werden.";
 
         public K3Daten.Projects SelectedProjectInternal
         {
@@ -147,9 +148,9 @@ namespace k3Projects
             K3Daten.centralGeneratedDocuments tCheck = null;
 
             string ext = doc.docExt;
-            // Any extension containing "doc" (".doc", ".docx", ".docm") opens in the Word editor;
-            // all others go to the switch on the lower-cased extension.
-            if (doc.docExt.Contains("doc"))
+            // Any extension containing "doc" in any case (".doc", ".DOCX", ".docm") opens in the
+            // Word editor; all others go to the switch on the lower-cased extension.
+            if (doc.docExt.ToLower().Contains("doc"))
             {
                 using (MITETOR.Word.K3WordEdit edit = new MITETOR.Word.K3WordEdit())
                 {
@@ -195,13 +196,13 @@ namespace k3Projects
                         {
                             try
                             {
-                                using (k3PFDFViever.frmPDFViewer viewer = new k3PFDFViever.frmPDFViewer(folder, tCheck, false))
-                                {
-                                    viewer.Show(this);
-                                }
+                                // The fallback opens the document's file; it is modeless too.
+                                k3PFDFViever.frmPDFViewer viewer = new k3PFDFViever.frmPDFViewer(tCheck.GetFilePath(), tCheck, false);
+                                viewer.Show(this);
                             }
                             catch
                             {
+                                XtraMessageBox.Show(this, TLS_DokumentNichtGeoeffnet);
                             }
 
                         }
@@ -222,10 +223,10 @@ namespace k3Projects
                             // path returned by GetFilePath.
                             p.StartInfo.FileName = tCheck.GetFilePath();
                             p.Start();
-                            // folder is always empty here, so this records an empty string, not
-                            // the opened file's path.
-                            if (!K3Daten.globaleWerte.Instance().tempSavedFiles.Contains(folder.ToString()))
-                                K3Daten.globaleWerte.Instance().tempSavedFiles.Add(folder.ToString());
+                            // The opened file is recorded for cleanup.
+                            if (!K3Daten.globaleWerte.Instance().tempSavedFiles.Contains(p.StartInfo.FileName))
+                                K3Daten.globaleWerte.Instance().tempSavedFiles.Add(p.StartInfo.FileName);
+                            p.Dispose();
 
                         }
                         catch
@@ -245,11 +246,16 @@ namespace k3Projects
                         }
                         catch
                         {
-                            // The fallback runs when the first viewer failed; if tCheck is still
-                            // null from a failed lookup, this throws out of the handler.
-                            using (K3Excel.ExcelViewer ev = new K3Excel.ExcelViewer(tCheck.GetMemoryStream(), tCheck, false, tCheck.isEditable))
+                            // The fallback runs when the first viewer failed; it is modeless too.
+                            // When it fails as well, the user is told.
+                            try
                             {
+                                K3Excel.ExcelViewer ev = new K3Excel.ExcelViewer(tCheck.GetMemoryStream(), tCheck, false, tCheck.isEditable);
                                 ev.Show(this);
+                            }
+                            catch
+                            {
+                                XtraMessageBox.Show(this, TLS_DokumentNichtGeoeffnet);
                             }
 
                         }
@@ -365,9 +371,8 @@ namespace k3Projects
 
             foreach (K3Daten.centralStorageEngine template in cent)
             {
-                // Substring match: a tag "Std" also matches "Std2.DocAnsichten", so whichever
-                // record comes first in the collection wins.
-                if (template.DocName.Contains(assemblyName))
+                // The layout whose name without its extension is the tag, as the menu lists it.
+                if (template.DocName.Replace(template.docExt, "") == assemblyName)
                 {
                     using (System.IO.MemoryStream ms = new System.IO.MemoryStream(template.doc))
                     {
@@ -528,6 +533,7 @@ namespace k3Projects
                 }
 
             }
+            sfd.Dispose();
         }
 
         /// <summary>

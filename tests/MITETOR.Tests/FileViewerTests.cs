@@ -173,6 +173,17 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ASpreadsheetThatCannotBeReadIsReported()
+        {
+            var viewer = Shown(project);
+            Drop(viewer, File("Kaputt.xlsx", Encoding.UTF8.GetBytes("kein Arbeitsblatt")));
+            TestStore.Field<RadioGroup>(viewer, "radioGroupFilter").EditValue = "Customer";
+            Focus(viewer, "Kaputt.xlsx");
+
+            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(viewer, "gridDocs_DoubleClick")));
+        }
+
+        [Fact]
         public void ASavedLayoutIsListedUnderViewsAndRestoresTheColumns()
         {
             var viewer = Shown(project);
