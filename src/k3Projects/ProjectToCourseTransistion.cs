@@ -120,20 +120,24 @@ namespace k3Projects
 
 
             // When the project came from a booking file, the first booking item's course type is
-            // preselected. This assumes that item's Guid matches an existing course-pool entry.
+            // preselected when that item's Guid matches a course-pool entry.
             if (!string.IsNullOrWhiteSpace(DataHelper.SelectedProject.originalXMLstring))
             {
                 MITETOR.BookingFormatHelpers.loadFile(DataHelper.SelectedProject.originalXMLstring, true);
                 var bf = MITETOR.BookingFormatHelpers.LoadedBookingFile;
                 var kp = uow.FindObject<tblKursPool>(new BinaryOperator("repGuid", bf.BookingItems[0].Guid));
-                this.leCourseType.EditValue = kp.IDKursPool;
+                // A course type that is not in the course pool is not preselected.
+                if (kp != null)
+                {
+                    this.leCourseType.EditValue = kp.IDKursPool;
 
-                mainEntry.KursIDReftblKursPool = dbLookUp.getKursPoolByID(kp.IDKursPool, uow);
-                mainEntry.Kursname = mainEntry.KursIDReftblKursPool.KursBezeichung;
-                mainEntry.DisplayedKursName = mainEntry.KursIDReftblKursPool.KursBezeichung;
-                // KursRaumID is still unset at this point, so this call returns an empty number.
-                // The location step below recomputes it.
-                mainEntry.Kursnummer = kursShortID(mainEntry.KursRaumID, mainEntry.KursIDReftblKursPool, mainEntry.StartTime);
+                    mainEntry.KursIDReftblKursPool = dbLookUp.getKursPoolByID(kp.IDKursPool, uow);
+                    mainEntry.Kursname = mainEntry.KursIDReftblKursPool.KursBezeichung;
+                    mainEntry.DisplayedKursName = mainEntry.KursIDReftblKursPool.KursBezeichung;
+                    // KursRaumID is still unset at this point, so this call returns an empty number.
+                    // The location step below recomputes it.
+                    mainEntry.Kursnummer = kursShortID(mainEntry.KursRaumID, mainEntry.KursIDReftblKursPool, mainEntry.StartTime);
+                }
 
             }
             mainEntry.Save();
@@ -233,7 +237,7 @@ namespace k3Projects
         /// </summary>
         DevExpress.Xpo.XPCollection<tblKursortDetails> FirmenStandortSuchen()
         {
-             firma = DataHelper.SelectedProject.AttachedTeilnehmerForProjectReference[0];
+             firma = DataHelper.SelectedProject.AttachedTeilnehmerForProjectReference.FirstOrDefault();
             if (firma == null)
             {
                 return null;
@@ -279,7 +283,7 @@ namespace k3Projects
             tblAdresse firmenAdresse = lfirma.GetAdressOfCompany();
             // Without a company address no location is created, and the caller's second lookup
             // returns null.
-            if (firmenAdresse == null) { return; }
+            if (firmenAdresse == null) { uow.Dispose(); return; }
 
             tblKursstandorte standort = new tblKursstandorte(uow);
             standort.Aktiv = true;
@@ -323,6 +327,7 @@ namespace k3Projects
             NMOrigPartner.Save();
 
             uow.CommitChanges();
+            uow.Dispose();
         }
 
         #endregion
@@ -343,7 +348,8 @@ namespace k3Projects
             List<tblKursRequest> KursRequests = new List<tblKursRequest>();
             //set checked item to kursleiter
             List<courseLeader> itemsToCheck = dtKursleiterDetails.Where(x => x.Selected == true).ToList();
-            XPQuery<tblNMKurseTeilnehmer> xpq = new XPQuery<tblNMKurseTeilnehmer>(this.uow);
+            // In transaction, so the bookings made in this dialog and not yet committed are seen.
+            XPQuery<tblNMKurseTeilnehmer> xpq = new XPQuery<tblNMKurseTeilnehmer>(this.uow, true);
             foreach (var item in itemsToCheck)
             {
                 //teilnehmer wurde zuvor bereits als teamleiter importiert
@@ -624,7 +630,8 @@ namespace k3Projects
                         }
                     }
 
-                    if (item.KursIDReftblKursPool.MaxCourseLeaderPerLesson > 0)
+                    // Without a course type yet, only the global maximum applies.
+                    if (item.KursIDReftblKursPool?.MaxCourseLeaderPerLesson > 0)
                     {
                         int CourseleadersInKursEntry = item.TeilnehmerDesKurses.Where(c => c.Teamleiter == true).Count();
                         if (CourseleadersInKursEntry >= item.KursIDReftblKursPool.MaxCourseLeaderPerLesson)
@@ -775,8 +782,8 @@ namespace k3Projects
         /// </summary>
         private void btnKursPoolAttach_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt32 on an empty selection yields 0 for null, and the lookup result is
-            // used without a null check.
+            // Without a chosen course type there is nothing to apply.
+            if (this.leCourseType.EditValue == null) return;
             mainEntry.KursIDReftblKursPool = dbLookUp.getKursPoolByID(Convert.ToInt32(this.leCourseType.EditValue), uow);
             mainEntry.Kursname = mainEntry.KursIDReftblKursPool.KursBezeichung;
             mainEntry.DisplayedKursName = mainEntry.KursIDReftblKursPool.KursBezeichung;
@@ -874,6 +881,7 @@ namespace k3Projects
 
                         count++;
                     } while (true);
+                    local_uow.Dispose();
 
                     return test;
                 }
@@ -910,6 +918,7 @@ namespace k3Projects
 
                             KursanzahlDesKuerzelkreises++;
                         } while (true);
+                        local_uow.Dispose();
 
                         return Kursnummer;
                     }
@@ -956,6 +965,7 @@ namespace k3Projects
 
                         strOrtskennungspartnummerHoch++;
                     } while (true);
+                    local_uow.Dispose();
 
                     return KursnummerOrt;
                 }
@@ -1012,6 +1022,7 @@ namespace k3Projects
                 if (mainTimeline == null) { break; }
                 count++;
             } while (true);
+            l_uow.Dispose();
             return kursnummer;
         }
         /// <summary>

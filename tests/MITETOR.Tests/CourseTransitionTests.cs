@@ -130,6 +130,32 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ACourseOpensWithoutACustomerAndWithoutAKnownBookedCourseType()
+        {
+            project.AttachedTeilnehmerForProjectReference.Remove(customer);
+            project.originalXMLstring = "<bookings><BookingItems><Guid>" + Guid.NewGuid() + "</Guid></BookingItems></bookings>";
+            project.Save();
+
+            var form = Open();
+
+            Assert.Null(Course(form).AttachedCustomer);
+            Assert.Null(Course(form).KursIDReftblKursPool);
+        }
+
+        [Fact]
+        public void ALeaderCanBeCheckedBeforeACourseTypeAndAttachingNoTypeChangesNothing()
+        {
+            var form = Open();
+            SelectDate(form, 0);
+
+            Assert.Empty(ClickLeader(form, anna));
+            Assert.Contains(anna.TNID, Leaders(Dates(form)[0]));
+
+            TestStore.Raise(form, "btnKursPoolAttach_Click");
+            Assert.Null(Course(form).KursIDReftblKursPool);
+        }
+
+        [Fact]
         public void RequestsAlreadyMadeIntoACourseOrNoneCancelTheDialog()
         {
             foreach (var resolved in new[] { project.ProjectItems.OfType<ProjectsAppointment>().Where(a => a.IsResolved), Enumerable.Empty<ProjectsAppointment>() })

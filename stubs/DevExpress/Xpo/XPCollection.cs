@@ -241,6 +241,9 @@ namespace DevExpress.Xpo
             expression = ((IQueryable)inner).Expression;
         }
 
+        /// <summary>In transaction: a unit of work's uncommitted objects are seen, as this stand-in's queries always do.</summary>
+        public XPQuery(Session session, bool inTransaction) : this(session) { }
+
         static IEnumerable<T> Load(Session session)
         {
             foreach (var o in session.GetObjects<T>()) yield return o;
