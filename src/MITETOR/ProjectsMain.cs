@@ -466,13 +466,13 @@ namespace MITETOR
 
                     try
                     {
-                        // A failing Add is swallowed, and the row is still saved and reloaded
+                        // A failing Add is reported; the row is still saved and reloaded
                         // afterwards.
                         _focusedRow.AttachedEMail.Add(_newEmail);
                     }
                     catch (Exception ex)
                     {
-                        string x = ex.Message;
+                        DevExpress.XtraEditors.XtraMessageBox.Show(this, ex.Message);
                     }
                     _focusedRow.Save();
                     _focusedRow.Reload();
@@ -624,12 +624,13 @@ namespace MITETOR
 
                     K3Daten.DataHelper.SelectedBaseTemplate = _selectedBaseTemplate;
                     // With this flag the new appointment is created under the focused entry.
-                    // SelectedBaseTemplate is cleared afterwards so later creations do not inherit
-                    // that parent.
+                    // SelectedBaseTemplate and the flag are cleared afterwards so later creations
+                    // do not inherit that parent.
                     K3Daten.DataHelper.UseSelecteBaseTemplateAsParent = true;
                     calendar1.schedulerControl1.CreateNewAppointment();
                     RefreshNavigation();
                     K3Daten.DataHelper.SelectedBaseTemplate = null;
+                    K3Daten.DataHelper.UseSelecteBaseTemplateAsParent = false;
                 }
 
             }
@@ -862,9 +863,8 @@ namespace MITETOR
             foreach (K3Daten.centralStorageEngine _element in cent)
             {
 
-                // The match uses Contains, so the first stored view whose name contains the tag
-                // wins; "Sprint" also matches "Sprint2.ProjectsList" if that comes first.
-                if (_element.DocName.Contains(_itemTag))
+                // The stored view whose name without its extension is the tag, as the menu lists it.
+                if (_element.DocName.Replace(_element.docExt, "") == _itemTag)
                 {
                         using (System.IO.MemoryStream _MemoryStream = new System.IO.MemoryStream(_element.doc))
                         {

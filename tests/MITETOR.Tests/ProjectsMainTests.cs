@@ -164,18 +164,25 @@ namespace MITETOR.Tests
             Assert.True(ProjectTransferInformations.CalenderModuleIsLoaded);
             Focus(planning);
 
-            TestStore.Dialogs(() => TestStore.Raise(main, "neuerTerminToolStripMenuItem_Click"), form =>
+            Action<Form> Appointment(string headline) => form =>
             {
-                TestStore.All(form).OfType<TextBox>().Single().Text = "Begehung";
+                TestStore.All(form).OfType<TextBox>().Single().Text = headline;
                 TestStore.All(form).OfType<DateTimePicker>().First().Value = new DateTime(2027, 2, 1, 10, 0, 0);
                 TestStore.All(form).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-            });
+            };
+            TestStore.Dialogs(() => TestStore.Raise(main, "neuerTerminToolStripMenuItem_Click"), Appointment("Begehung"));
 
             var appointment = new XPQuery<ProjectsAppointment>(Store).Single();
             Assert.Equal("Begehung", appointment.Headline);
             Assert.Equal(project.ProjectID, appointment.BaseProject.ProjectID);
             Assert.Equal(planning.BaseID, appointment.ReferenceToParent.BaseID);
             Assert.Contains("Begehung", TreeHeadlines);
+
+            // A row click and then the toolbar make an appointment at the top level.
+            Focus(planning);
+            TestStore.Raise(main, "NavigationTree_Click");
+            TestStore.Dialogs(() => TestStore.Raise(main, "createAppointment_ItemClick", new ItemClickEventArgs(null)), Appointment("Abnahme"));
+            Assert.Null(new XPQuery<ProjectsAppointment>(Store).Single(a => a.Headline == "Abnahme").ReferenceToParent);
         }
 
         [Fact]
