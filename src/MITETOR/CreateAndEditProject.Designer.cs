@@ -18,7 +18,7 @@ namespace MITETOR
             this.colEndTime = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colKursnummer = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBaseID = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.simpleButton3 = new DevExpress.XtraEditors.SimpleButton();
+            this.btnChangeCustomer = new DevExpress.XtraEditors.SimpleButton();
             this.btnZurück = new DevExpress.XtraEditors.SimpleButton();
             this.btnWeiter = new DevExpress.XtraEditors.SimpleButton();
             this.gridControlConfiguredProjectDynamicFields = new DevExpress.XtraGrid.GridControl();
@@ -353,7 +353,7 @@ namespace MITETOR
             // 
             this.layoutControl1.Controls.Add(this.dateEditStartDate);
             this.layoutControl1.Controls.Add(this.gridControlAppointments);
-            this.layoutControl1.Controls.Add(this.simpleButton3);
+            this.layoutControl1.Controls.Add(this.btnChangeCustomer);
             this.layoutControl1.Controls.Add(this.btnZurück);
             this.layoutControl1.Controls.Add(this.btnWeiter);
             this.layoutControl1.Controls.Add(this.gridControlConfiguredProjectDynamicFields);
@@ -449,15 +449,15 @@ namespace MITETOR
             this.colBaseID.Visible = true;
             this.colBaseID.VisibleIndex = 0;
             // 
-            // simpleButton3
+            // btnChangeCustomer
             // 
-            this.simpleButton3.Location = new System.Drawing.Point(492, 95);
-            this.simpleButton3.Name = "simpleButton3";
-            this.simpleButton3.Size = new System.Drawing.Size(725, 22);
-            this.simpleButton3.StyleController = this.layoutControl1;
-            this.simpleButton3.TabIndex = 46;
-            this.simpleButton3.Text = "Ändern";
-            this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
+            this.btnChangeCustomer.Location = new System.Drawing.Point(492, 95);
+            this.btnChangeCustomer.Name = "btnChangeCustomer";
+            this.btnChangeCustomer.Size = new System.Drawing.Size(725, 22);
+            this.btnChangeCustomer.StyleController = this.layoutControl1;
+            this.btnChangeCustomer.TabIndex = 46;
+            this.btnChangeCustomer.Text = "Ändern";
+            this.btnChangeCustomer.Click += new System.EventHandler(this.btnChangeCustomer_Click);
             // 
             // btnZurück
             // 
@@ -470,7 +470,7 @@ namespace MITETOR
             this.btnZurück.TabIndex = 45;
             this.btnZurück.Text = "Zurück";
             this.btnZurück.Visible = false;
-            this.btnZurück.Click += new System.EventHandler(this.simpleButton2_Click);
+            this.btnZurück.Click += new System.EventHandler(this.btnZurück_Click);
             // 
             // btnWeiter
             // 
@@ -482,7 +482,7 @@ namespace MITETOR
             this.btnWeiter.StyleController = this.layoutControl1;
             this.btnWeiter.TabIndex = 44;
             this.btnWeiter.Text = "Weiter";
-            this.btnWeiter.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btnWeiter.Click += new System.EventHandler(this.btnWeiter_Click);
             // 
             // gridControlConfiguredProjectDynamicFields
             // 
@@ -2209,7 +2209,7 @@ namespace MITETOR
             // 
             // layoutControlItem5
             // 
-            this.layoutControlItem5.Control = this.simpleButton3;
+            this.layoutControlItem5.Control = this.btnChangeCustomer;
             this.layoutControlItem5.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem5.Name = "layoutControlItem5";
             this.layoutControlItem5.Size = new System.Drawing.Size(729, 26);

@@ -122,7 +122,7 @@ namespace MITETOR
 
             String FilePath = System.IO.Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "documents");
             attachment.SaveToFolder(FilePath, true);
-            String targetFileName = System.IO.Path.Combine(System.IO.Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "documents"), System.IO.Path.GetFileName(attachment.Filename));
+            String targetFileName = System.IO.Path.Combine(FilePath, System.IO.Path.GetFileName(attachment.Filename));
             BookingFormatHelpers.loadFile(targetFileName);
 
             xmlbooking = BookingFormatHelpers.LoadedBookingFile;
@@ -138,7 +138,7 @@ namespace MITETOR
             txtDescription.Text = "Kurs: " + xmlbooking.BookingItems[0].Beschreibung + Environment.NewLine;
             txtDescription.Text += Environment.NewLine + xmlbooking.BookingItems[0].Mitteilung;
 
-            String wTage = ((BookingFormatXML.bookingsBookingItemsExtendedInquiryDates)xmlbooking.BookingItems[0].ExtendedInquiryDates).ExtendedWeekDays;
+            String wTage = xmlbooking.BookingItems[0].ExtendedInquiryDates.ExtendedWeekDays;
             if (!string.IsNullOrWhiteSpace(wTage))
             {
                 txtDescription.Text += Environment.NewLine + Environment.NewLine + "------------------------------";
@@ -148,12 +148,12 @@ namespace MITETOR
             headline = txtProjectName.Text;
             description = txtDescription.Text;
 
-            tblTeilnehmer TN_CustomerName = K3Daten.dbLookUp.getTeilnehmerByRepID(xmlbooking.InvoiceReceiverData.Tnid);
-            if (TN_CustomerName != null)
+            tblTeilnehmer customer = K3Daten.dbLookUp.getTeilnehmerByRepID(xmlbooking.InvoiceReceiverData.Tnid);
+            if (customer != null)
             {
-                lePaymentReference.EditValue = TN_CustomerName.TNID;
-                TN_CustomerName = ((Session)uow).GetObjectByKey<tblTeilnehmer>(TN_CustomerName.TNID);
-                project.AttachedTeilnehmerForProjectReference.Add(TN_CustomerName);
+                lePaymentReference.EditValue = customer.TNID;
+                customer = uow.GetObjectByKey<tblTeilnehmer>(customer.TNID);
+                project.AttachedTeilnehmerForProjectReference.Add(customer);
             }
 
             if (xmlbooking.BookingItems != null)
@@ -162,17 +162,17 @@ namespace MITETOR
                 {
                     if (xmlbooking.BookingItems[0].Participants[0] != null)
                     {
-                        String tnid = (String)xmlbooking.BookingItems[0].Participants[0].Tnid;
+                        String tnid = xmlbooking.BookingItems[0].Participants[0].Tnid;
 
-                        tblTeilnehmer TN = ((Session)uow).FindObject<tblTeilnehmer>(DevExpress.Data.Filtering.CriteriaOperator.Parse("repGuid=?", tnid));
+                        tblTeilnehmer participant = uow.FindObject<tblTeilnehmer>(DevExpress.Data.Filtering.CriteriaOperator.Parse("repGuid=?", tnid));
 
-                        if (TN != null)
+                        if (participant != null)
                         {
-                            if (!project.AttachedProjects.Where(x => x.LinkUser.repGuid.Equals((Guid)TN.repGuid)).Any())
+                            if (!project.AttachedProjects.Where(x => x.LinkUser.repGuid.Equals(participant.repGuid)).Any())
                             {
-                                AttachedMembersToProject ATI = new AttachedMembersToProject((Session)uow) { LinkProjects = project, LinkUser = TN, DisableEdit = false, DisableNew = false };
-                                ATI.Save();
-                                project.AttachedProjects.Add(ATI);
+                                AttachedMembersToProject member = new AttachedMembersToProject(uow) { LinkProjects = project, LinkUser = participant, DisableEdit = false, DisableNew = false };
+                                member.Save();
+                                project.AttachedProjects.Add(member);
                                 dgvAttachedUsers.BeginUpdate();
                                 dgvAttachedUsers.DataSource = project.AttachedProjects;
                                 dgvAttachedUsers.EndUpdate();
@@ -187,7 +187,7 @@ namespace MITETOR
             String ExtendedDates = xmlbooking.BookingItems[0].ExtendedInquiryDates.ExtendedDates;
 
             List<string> TerminList = null;
-            List<ProjectsAppointment> appintmentsLinks = new List<ProjectsAppointment>();
+            List<ProjectsAppointment> appointmentLinks = new List<ProjectsAppointment>();
 
             if (ExtendedDateType == "Terminanfrage Zeitraum von - bis")
             {
@@ -200,8 +200,8 @@ namespace MITETOR
                     double days = (bis - von).TotalDays;
                     for (double i = 0; i <= days; i++)
                     {
-                        DateTime currentDAy = von.AddDays(i);
-                        String dayString = currentDAy.ToShortDateString();
+                        DateTime currentDay = von.AddDays(i);
+                        String dayString = currentDay.ToShortDateString();
 
                         TerminList.Add(dayString);
                     }
@@ -232,27 +232,27 @@ namespace MITETOR
 
                         var StandardStartzeitKursTerminierung = MITETOR.classes.publicProperties.Instance().PropertiesClass.StandardStartzeitKursTerminierung;
 
-                        String StandartStartZeit = null;
+                        String StandardStartZeit = null;
 
                         if (StandardStartzeitKursTerminierung == DateTime.MinValue)
                         {
-                            StandartStartZeit = "09:00";
+                            StandardStartZeit = "09:00";
                         }
                         else
                         {
-                            StandartStartZeit = StandardStartzeitKursTerminierung.ToShortTimeString();
+                            StandardStartZeit = StandardStartzeitKursTerminierung.ToShortTimeString();
                         }
 
-                        ProjectsAppointment projectsAppointment = new ProjectsAppointment((Session)uow)
+                        ProjectsAppointment projectsAppointment = new ProjectsAppointment(uow)
                         {
                             CreationDate = DateTime.Now,
                             Creator = login_helper.GetUser,
                             BaseProject = project,
-                            StartTime = DateTime.Parse(singleTermin + " " + (StandartStartZeit)),
-                            EndTime = DateTime.Parse(singleTermin + " " + (StandartStartZeit)).AddMinutes(kursPool.DauerDerEinheit)
+                            StartTime = DateTime.Parse(singleTermin + " " + StandardStartZeit),
+                            EndTime = DateTime.Parse(singleTermin + " " + StandardStartZeit).AddMinutes(kursPool.DauerDerEinheit)
                         };
 
-                        tblKursTimelineMainEntry entry = ((Session)uow).FindObject<tblKursTimelineMainEntry>(DevExpress.Data.Filtering.CriteriaOperator.Parse("repGuid=?", MITETOR.classes.publicProperties.Instance().PropertiesClass.GuidInternalCourses));
+                        tblKursTimelineMainEntry entry = uow.FindObject<tblKursTimelineMainEntry>(DevExpress.Data.Filtering.CriteriaOperator.Parse("repGuid=?", MITETOR.classes.publicProperties.Instance().PropertiesClass.GuidInternalCourses));
 
                         projectsAppointment.GuidKursID = entry;
 
@@ -265,16 +265,16 @@ namespace MITETOR
 
                         projectsAppointment.Save();
 
-                        appintmentsLinks.Add(projectsAppointment);
+                        appointmentLinks.Add(projectsAppointment);
                     }
                 }
             }
 
             project.Save();
 
-            xpCollection1.Session = (Session)uow;
+            xpCollection1.Session = uow;
             xpCollection1.Load();
-            XPCollection<Projects> projs = new XPCollection<Projects>((Session)uow);
+            XPCollection<Projects> projs = new XPCollection<Projects>(uow);
             var masterTemplate = projs.Where(x => x.MasterTemplate).FirstOrDefault();
             if (masterTemplate != null)
             {
@@ -287,7 +287,7 @@ namespace MITETOR
                 leMasterTemplate.Properties.EndUpdate();
             }
 
-            gridControlAppointments.DataSource = appintmentsLinks;
+            gridControlAppointments.DataSource = appointmentLinks;
         }
 
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
@@ -506,7 +506,7 @@ namespace MITETOR
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private DevExpress.XtraEditors.SimpleButton simpleButton3;
+        private DevExpress.XtraEditors.SimpleButton btnChangeCustomer;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupAppointments;
         private DevExpress.XtraGrid.GridControl gridControlAppointments;
@@ -556,8 +556,8 @@ namespace MITETOR
             if (publicProperties.Instance().PropertiesClass.BildungProjektKürzel == KursOrganizer.CProperties.ProjektKuerzel.jahrPlusLaufendeNummerProzess)
             {
                 UnitOfWork countWork = globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
-                XPQuery<Projects> ProjektXPquer = new XPQuery<Projects>(countWork);
-                int anzahl = ProjektXPquer.Where(c => c.CreationDate.Year == DateTime.Today.Year).Count();
+                XPQuery<Projects> projectQuery = new XPQuery<Projects>(countWork);
+                int anzahl = projectQuery.Where(c => c.CreationDate.Year == DateTime.Today.Year).Count();
                 countWork.Dispose();
                 int start = publicProperties.Instance().PropertiesClass.ProjektKuerzelStart;
                 result = DateTime.Today.ToString("yy") + FuehrendeNullen((anzahl + start + 1).ToString());
@@ -566,8 +566,8 @@ namespace MITETOR
             else if (publicProperties.Instance().PropertiesClass.BildungProjektKürzel == KursOrganizer.CProperties.ProjektKuerzel.jahrPlusLaufendeNummerProzessPlusSeminarkennung)
             {
                 UnitOfWork countWork = globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
-                XPQuery<Projects> ProjektXPquer = new XPQuery<Projects>(countWork);
-                int anzahl = ProjektXPquer.Where(c => c.CreationDate.Year == DateTime.Today.Year).Count();
+                XPQuery<Projects> projectQuery = new XPQuery<Projects>(countWork);
+                int anzahl = projectQuery.Where(c => c.CreationDate.Year == DateTime.Today.Year).Count();
                 countWork.Dispose();
                 int start = publicProperties.Instance().PropertiesClass.ProjektKuerzelStart;
                 if (xmlbooking != null && xmlbooking.BookingItems[0] != null && xmlbooking.BookingItems[0].SeminarNr != null)
@@ -645,8 +645,6 @@ namespace MITETOR
 
                 BinaryFormatter formatter = new BinaryFormatter();
                 KursOrganizer.UserProperties myProperties = (KursOrganizer.UserProperties)formatter.Deserialize(s);
-                s.Close();
-                s.Dispose();
 
                 teilnehmer = uow.GetObjectByKey<tblTeilnehmer>(myProperties.UserIDAdressbuch);
             }
@@ -790,11 +788,11 @@ namespace MITETOR
                                 // the central field list. Plain keys are left out, but GUID keys
                                 // are included. BaseID is skipped so the new object keeps its own
                                 // key. Fields set after this loop overwrite what it copied.
-                                foreach (var persitennzFields in K3Daten.Data.centralTempDataStore.fieldsList.Where(x => x.ClassName == replikationsStatus.propClass.appointment && (!x.isKey || x.isGuidKey) ))
+                                foreach (var persistentField in K3Daten.Data.centralTempDataStore.fieldsList.Where(x => x.ClassName == replikationsStatus.propClass.appointment && (!x.isKey || x.isGuidKey) ))
                                 {
-                                    if (tmpApp[persitennzFields.PropertyName] != null && persitennzFields.isPrimitive)
-                                        if(persitennzFields.PropertyName != "BaseID")
-                                            dbApp[persitennzFields.PropertyName] = tmpApp[persitennzFields.PropertyName];
+                                    if (tmpApp[persistentField.PropertyName] != null && persistentField.isPrimitive)
+                                        if(persistentField.PropertyName != "BaseID")
+                                            dbApp[persistentField.PropertyName] = tmpApp[persistentField.PropertyName];
                                 }
                                 if (dateEditStartDate.EditValue != null)
                                 {
@@ -1148,31 +1146,29 @@ namespace MITETOR
         }
         
 
-        #region gridview element methodenO
+        #region gridview element methoden
         private void gridViewCustomFields_DoubleClick(object sender, EventArgs e)
         {
-            var temp = (tblPublicEnums)gridViewCustomFields.GetFocusedRow();
-            if (temp == null) return;
-            // The value type is carried across by its numeric value, so both enums must keep
-            // matching numbers.
-            var tempType = (int)temp.valueType;
-            var type = (CustomDataExtensions.datatypes)tempType;
+            var publicEnum = (tblPublicEnums)gridViewCustomFields.GetFocusedRow();
+            if (publicEnum == null) return;
             var value = new tblDynamicFieldsForProjectsMaster(uow)
             {
-                Description = temp.Description,
-                DescriptionEN = temp.DescriptionEN,
-                DescriptionFR = temp.DescriptionFR,
-                DescriptionIT = temp.DescriptionIT,
-                isMutliSelectable = temp.isMutliSelectable,
-                isRequired = temp.isRequired,
-                listItems = temp.listItems,
-                listItemsEN = temp.listItemsEN,
-                listItemsFR = temp.listItemsFR,
-                listItemsIT = temp.listItemsIT,
-                valueType = type,
+                Description = publicEnum.Description,
+                DescriptionEN = publicEnum.DescriptionEN,
+                DescriptionFR = publicEnum.DescriptionFR,
+                DescriptionIT = publicEnum.DescriptionIT,
+                isMutliSelectable = publicEnum.isMutliSelectable,
+                isRequired = publicEnum.isRequired,
+                listItems = publicEnum.listItems,
+                listItemsEN = publicEnum.listItemsEN,
+                listItemsFR = publicEnum.listItemsFR,
+                listItemsIT = publicEnum.listItemsIT,
+                // The value type is carried across by its numeric value, so both enums must keep
+                // matching numbers.
+                valueType = (CustomDataExtensions.datatypes)(int)publicEnum.valueType,
                 ProjectsReference = project,
-                ResolvedTerm = temp.ResolvedTerm,
-                WorkInProgressTerm = temp.WorkInProgressTerm
+                ResolvedTerm = publicEnum.ResolvedTerm,
+                WorkInProgressTerm = publicEnum.WorkInProgressTerm
             };
             // Each double-click adds another field, with no duplicate check. Save only queues the
             // object in the unit of work, and it reaches the database on commit.
@@ -1201,7 +1197,6 @@ namespace MITETOR
             Brush gradientBrush = e.Cache.GetGradientBrush(rect, Color.LemonChiffon, Color.Tan,
                System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
 
-            Brush backgroundBrush = Brushes.LemonChiffon;
             Brush foreBrush = Brushes.Black;
             Brush shadowBrush = Brushes.White;
 
@@ -1211,38 +1206,38 @@ namespace MITETOR
             string text = "";
             try
             {
-                tblTeilnehmer test = (tblTeilnehmer)gridViewTeilnehmerListe.GetRow(view.GetDataRowHandleByGroupRowHandle(e.RowHandle));
+                tblTeilnehmer groupRow = (tblTeilnehmer)gridViewTeilnehmerListe.GetRow(view.GetDataRowHandleByGroupRowHandle(e.RowHandle));
                 tblTeilnehmer Firma = null;
                 // GroupIndex 0 marks participants without a company relation. They are gathered
                 // under one "ohne Beziehung" header.
-                if (test.GroupIndex == 0) //orientiert sich hier an dem Wert des Feldes GroupIndex bekommt beim laden der Liste von intern 0 zugewiesen
+                if (groupRow.GroupIndex == 0) //orientiert sich hier an dem Wert des Feldes GroupIndex bekommt beim laden der Liste von intern 0 zugewiesen
                     text = "ohne Beziehung";
                 else
                 {
                     // Reference 0 means the row is itself the company, so its own name heads the
                     // group. Otherwise the company is looked up through GroupIndex.
-                    if (test.Reference == 0)
+                    if (groupRow.Reference == 0)
                     {
-                        text = test.DisplayName;
+                        text = groupRow.DisplayName;
                         if (MITETOR.classes.publicProperties.Instance().PropertiesClass.AdressbuchBeziehungsgruppierungsfunktion == KursOrganizer.CProperties.gruppierungAdressbuchErweiterung.Ort)
                         {
                             // Uses the first address only. A participant with no address gets no
                             // location suffix.
-                            if (test.TeilnehmerAdresse.Count > 0)
+                            if (groupRow.TeilnehmerAdresse.Count > 0)
                             {
-                                tblAdresse ort = test.TeilnehmerAdresse[0];
+                                tblAdresse ort = groupRow.TeilnehmerAdresse[0];
                                 text += (" (" + ort.Ort + ")");
                             }
                         }
                         if (MITETOR.classes.publicProperties.Instance().PropertiesClass.AdressbuchBeziehungsgruppierungsfunktion == KursOrganizer.CProperties.gruppierungAdressbuchErweiterung.Zusatz)
                         {       
-                            text += (" (" + test.FirmenzusatzText + ")");
+                            text += (" (" + groupRow.FirmenzusatzText + ")");
                             
                         }
                     }
                     else
                     {
-                        Firma = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Lookup(test.GroupIndex);
+                        Firma = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Lookup(groupRow.GroupIndex);
                         text = Firma.DisplayName;
 
                         if (MITETOR.classes.publicProperties.Instance().PropertiesClass.AdressbuchBeziehungsgruppierungsfunktion == KursOrganizer.CProperties.gruppierungAdressbuchErweiterung.Ort)
@@ -1285,18 +1280,18 @@ namespace MITETOR
        
         private void dGVTeilnehmerliste_DoubleClick(object sender, EventArgs e)
         {
-            var temp = (tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow();
-            if (temp == null) return;
+            var participant = (tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow();
+            if (participant == null) return;
             // Reloads the participant in this unit of work. XPO rejects references between objects
             // of different sessions, and the grid row may come from another one.
-            temp = uow.GetObjectByKey<tblTeilnehmer> (temp.TNID);
+            participant = uow.GetObjectByKey<tblTeilnehmer>(participant.TNID);
             // The participant may no longer exist in the database. In that case nothing is
             // attached.
-            if (temp == null) return;
+            if (participant == null) return;
             dgvAttachedUsers.BeginUpdate();
             // New members can edit and create by default. There is no check against attaching the
             // same participant twice.
-            var value = new AttachedMembersToProject(uow) {LinkProjects = project, LinkUser = temp, DisableEdit = false, DisableNew = false};
+            var value = new AttachedMembersToProject(uow) {LinkProjects = project, LinkUser = participant, DisableEdit = false, DisableNew = false};
             value.Save();
 
             project.AttachedProjects.Add(value);
@@ -1320,14 +1315,14 @@ namespace MITETOR
         {
             // Clearing the lookup or choosing a key with no matching row gives null, and the form
             // is then left as it is.
-            Projects projects = (Projects)leMasterTemplate.Properties.GetDataSourceRowByKeyValue(leMasterTemplate.EditValue);
-            if (projects == null)
+            Projects template = (Projects)leMasterTemplate.Properties.GetDataSourceRowByKeyValue(leMasterTemplate.EditValue);
+            if (template == null)
             {
                 return;
             }
             // The project name is the template's short code, a space, and the headline held by the
             // form.
-            txtProjectName.Text = projects.ShortCode + " " + headline;
+            txtProjectName.Text = template.ShortCode + " " + headline;
             // Descriptions stored as HTML are reduced to plain text, because the description box
             // shows plain text. An empty description skips the conversion and adds no extra line.
             if (!String.IsNullOrEmpty(description) && description.StartsWith("<html"))
@@ -1336,26 +1331,23 @@ namespace MITETOR
             }
             // The template description comes first, and the form's own description is appended on
             // a new line only when it is not empty.
-            txtDescription.Text = projects.Description + ((String.IsNullOrEmpty(description) ? String.Empty : Environment.NewLine + description));
-            DevExpress.Xpo.XPQuery<Projects> query1 = new DevExpress.Xpo.XPQuery<Projects>(uow);
+            txtDescription.Text = template.Description + (String.IsNullOrEmpty(description) ? String.Empty : Environment.NewLine + description);
+            DevExpress.Xpo.XPQuery<Projects> projectsQuery = new DevExpress.Xpo.XPQuery<Projects>(uow);
             // Counts every project whose short code contains the template's code, then adds one.
             // Example: with "ABC" and "ABC(1)" already present, i is 3 and the suggested code is
             // "ABC(3)". Because Contains matches substrings, codes such as "XABC" are counted as
             // well.
-            int i = query1.Where(c => c.ShortCode.Contains(projects.ShortCode)).Count() + 1;
+            int i = projectsQuery.Where(c => c.ShortCode.Contains(template.ShortCode)).Count() + 1;
             // A short code longer than two characters is kept as the user typed it; only an empty
             // or very short one is replaced by the numbered suggestion.
-            if (txtKuerzel.Text.Length > 2)
-            {
-            }
-            else
-                txtKuerzel.Text = projects.ShortCode + "(" + i.ToString() + ")";
-            SelectedMasterTemplate = projects;
+            if (txtKuerzel.Text.Length <= 2)
+                txtKuerzel.Text = template.ShortCode + "(" + i.ToString() + ")";
+            SelectedMasterTemplate = template;
             // The sum of WorkFlowDayCalculator over the template's items decides whether a start
             // date is needed. Example: items with 0, 2 and 3 give 5, so today's date is filled in.
             // A template whose items all sum to zero clears the date.
-            int workFLowDayCounter = (SelectedMasterTemplate.ProjectItems.Sum(x => x.WorkFlowDayCalculator));
-            if (workFLowDayCounter > 0)
+            int workFlowDays = SelectedMasterTemplate.ProjectItems.Sum(x => x.WorkFlowDayCalculator);
+            if (workFlowDays > 0)
                 dateEditStartDate.DateTime = DateTime.Today;
             else
             {
@@ -1371,8 +1363,6 @@ namespace MITETOR
                 return;
             }
 
-            var dateCounter1 = (int)tblPublicEnums.valueType;
-            var dateCounter = (CustomDataExtensions.datatypes)dateCounter1;
             // The chosen public enum is copied into a new single-config field that belongs to this
             // project. Its valueType is converted through int into CustomDataExtensions.datatypes.
             tblDynamicFieldsForProjectsMasterSingleConfig tblDynamicFieldsForProjectsMasterConfigSingle = new tblDynamicFieldsForProjectsMasterSingleConfig(this.uow)
@@ -1387,7 +1377,7 @@ namespace MITETOR
                 listItemsEN = tblPublicEnums.listItemsEN,
                 listItemsFR = tblPublicEnums.listItemsFR,
                 listItemsIT = tblPublicEnums.listItemsIT,
-                valueType = dateCounter,
+                valueType = (CustomDataExtensions.datatypes)(int)tblPublicEnums.valueType,
 				ProjectsReference = this.project,
                 ResolvedTerm = tblPublicEnums.ResolvedTerm,
                 WorkInProgressTerm = tblPublicEnums.WorkInProgressTerm
@@ -1422,10 +1412,7 @@ namespace MITETOR
                 this.project.Description = txtDescription.Text;
                 this.project.OptionalStartDate = dateEditOptionalProjectsStart.DateTime;
                 this.project.OptionalEndDate = dateEditOptionalProjectsEnd.DateTime;
-                if (pictureEdit1.Image != null)
-                    this.project.ProjectIcon = pictureEdit1.Image;
-                else
-                    this.project.ProjectIcon = null;
+                this.project.ProjectIcon = pictureEdit1.Image;
 
                 this.project.Save();
 
@@ -1504,15 +1491,12 @@ namespace MITETOR
             }
         }
 
-        private void simpleButton3_Click(object sender, EventArgs e)
+        private void btnChangeCustomer_Click(object sender, EventArgs e)
         {
             // Guid.Parse throws if the configured string is not a valid GUID, before any other
             // step runs.
-            var guidString = publicProperties.Instance().PropertiesClass.GuidInternalCourses;
-            Guid k3StartPraemissen = Guid.Parse(guidString);
-            DevExpress.Xpo.XPQuery<Projects> projectsQuery = new DevExpress.Xpo.XPQuery<Projects>(uow);
-            var t = projectsQuery.Where(c => c.ProjectID == project.ProjectID).Select(c => c.AttachedTeilnehmerForProjectReference);
-            tblTeilnehmer currentborrower = null;
+            Guid.Parse(publicProperties.Instance().PropertiesClass.GuidInternalCourses);
+            tblTeilnehmer currentCustomer = null;
             string currentPerson = string.Empty;
 
             tblTeilnehmer tblTeilnehmer = (tblTeilnehmer)lePaymentReference.Properties.GetDataSourceRowByKeyValue(lePaymentReference.EditValue);
@@ -1529,9 +1513,9 @@ namespace MITETOR
             // participant again returns at once without saving.
             if (project.AttachedTeilnehmerForProjectReference.Count > 0)
             {
-                currentborrower = project.AttachedTeilnehmerForProjectReference[0];
-                currentPerson = currentborrower.DisplayNameFullTitelsReverse;
-                if (currentborrower.TNID == tblTeilnehmer.TNID)
+                currentCustomer = project.AttachedTeilnehmerForProjectReference[0];
+                currentPerson = currentCustomer.DisplayNameFullTitelsReverse;
+                if (currentCustomer.TNID == tblTeilnehmer.TNID)
                 {
                     // gleicher Teilnehmer, dann nicht ändern (k3 braucht sehr lang für diesen Vorgang)
                     return;
@@ -1542,7 +1526,7 @@ namespace MITETOR
                 {
                     try
                     {
-                        project.AttachedTeilnehmerForProjectReference.Remove(currentborrower);
+                        project.AttachedTeilnehmerForProjectReference.Remove(currentCustomer);
                     }
                     catch
                     {
@@ -1563,7 +1547,7 @@ namespace MITETOR
                 {
                     if (project.AttachedTeilnehmerForProjectReference.Count > 0)
                     {
-                        project.AttachedTeilnehmerForProjectReference.Remove(currentborrower);
+                        project.AttachedTeilnehmerForProjectReference.Remove(currentCustomer);
 
                     }
                 }
@@ -1629,7 +1613,7 @@ namespace MITETOR
 
 
 
-        private void simpleButton2_Click(object sender, EventArgs e)
+        private void btnZurück_Click(object sender, EventArgs e)
         {
             // Switching tabs directly can select a disabled page. Going back then moves to the
             // first enabled page instead of stepping.
@@ -1677,7 +1661,7 @@ namespace MITETOR
             }
         }
 
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btnWeiter_Click(object sender, EventArgs e)
         {
             if (tabbedControlGroupAllSide.SelectedTabPage == null)
             {
@@ -1715,19 +1699,19 @@ namespace MITETOR
                     // attached, leads to one retry, and any later outcome leaves the loop.
                     while (true)
                     {
-                        tblTeilnehmer tblTeilnehmerWithoutEmployee = lePaymentReference.Properties.GetDataSourceRowByKeyValue(lePaymentReference.EditValue)
+                        tblTeilnehmer paymentReferenceRow = lePaymentReference.Properties.GetDataSourceRowByKeyValue(lePaymentReference.EditValue)
                             as tblTeilnehmer;
 
-                        if (tblTeilnehmerWithoutEmployee == null)
+                        if (paymentReferenceRow == null)
                         {
                             return;
                         }
 
-                        tblTeilnehmer tbl = uow.GetObjectByKey<tblTeilnehmer>(tblTeilnehmerWithoutEmployee.TNID);
+                        tblTeilnehmer customer = uow.GetObjectByKey<tblTeilnehmer>(paymentReferenceRow.TNID);
 
                         try
                         {
-                            project.AttachedTeilnehmerForProjectReference.Add(tbl);
+                            project.AttachedTeilnehmerForProjectReference.Add(customer);
                         }
                         catch (Exception)
                         {

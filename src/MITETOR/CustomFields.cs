@@ -57,10 +57,10 @@ namespace MITETOR
 
             // Both lists are filled before anything is removed, because removing items from
             // layoutControl1 while enumerating its Items would invalidate the enumeration.
-            foreach (LayoutControlGroup groupsToRemove_ in layoutControl1.Items.Where(x => x.IsGroup))
+            foreach (LayoutControlGroup groupToRemove in layoutControl1.Items.Where(x => x.IsGroup))
             {
-                groupsToRemove.Add(groupsToRemove_);
-                foreach (var item in groupsToRemove_.Items.Where(x => !x.IsGroup))
+                groupsToRemove.Add(groupToRemove);
+                foreach (var item in groupToRemove.Items.Where(x => !x.IsGroup))
                     itemToRemove.Add(item as LayoutControlItem);
             }
 
@@ -102,8 +102,8 @@ namespace MITETOR
                 return;
             }
 
-            LayoutControlGroup _addG = layoutControl1.AddGroup(TLS_erweiterteDaten.TranslateSingleText());
-            _addG.GroupBordersVisible = true;
+            LayoutControlGroup newGroup = layoutControl1.AddGroup(TLS_erweiterteDaten.TranslateSingleText());
+            newGroup.GroupBordersVisible = true;
 
             // Reloaded first so the editors show the stored values and not stale cached ones. This
             // loop dereferences BaseTemplate, so a non-empty BaseTemplateGuid with a null
@@ -113,13 +113,13 @@ namespace MITETOR
 
             foreach (tblDynamicFieldsForProjects field_ in BaseTemplate.ProjectsDynamicFields)
             {
-                switch ((CustomDataExtensions.datatypes)field_.valueType)
+                switch (field_.valueType)
                 {
                     case CustomDataExtensions.datatypes.data:
-                        DateEdit _dE = new DateEdit() { Name = field_.Description, Tag = field_.ID };
-                        _dE.EditValueChanged += DateEdit_EditValueChanged;
-                        _dE.KeyPress += DateEdit_KeyPress;
-                        _addG.AddItem(field_.Description.TranslateSingleText(), _dE);
+                        DateEdit dateEdit = new DateEdit() { Name = field_.Description, Tag = field_.ID };
+                        dateEdit.EditValueChanged += DateEdit_EditValueChanged;
+                        dateEdit.KeyPress += DateEdit_KeyPress;
+                        newGroup.AddItem(field_.Description.TranslateSingleText(), dateEdit);
                         // Read in the day.month.year form the handlers store, else in the culture's
                         // form. If neither parses, time is left at DateTime.MinValue and the editor
                         // shows that date.
@@ -128,7 +128,7 @@ namespace MITETOR
                             DateTime time = DateTime.MinValue;
                             if (!DateTime.TryParseExact(field_.Value, "dd.MM.yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
                                 DateTime.TryParse(field_.Value, out time);
-                            _dE.DateTime = time;
+                            dateEdit.DateTime = time;
                         }
                         break;
                     case CustomDataExtensions.datatypes.mehrfachliste:
@@ -138,7 +138,7 @@ namespace MITETOR
                             _comboEdit_Multi_List.Properties.Items.Add(item_, (field_.Value ?? "").Contains(item_));
                         }
                         _comboEdit_Multi_List.EditValueChanged += CheckedComboBox_EditValueChanged;
-                        _addG.AddItem(field_.Description.TranslateSingleText(), _comboEdit_Multi_List);
+                        newGroup.AddItem(field_.Description.TranslateSingleText(), _comboEdit_Multi_List);
                         break;
                     case CustomDataExtensions.datatypes.liste:
                         if (field_.isMutliSelectable)
@@ -146,21 +146,21 @@ namespace MITETOR
                             CheckedComboBoxEdit _comboEdit_Multi = new CheckedComboBoxEdit();
                             foreach (string item_ in field_.getListValues)
                             {
-                                CheckedListBoxItem devExProperty_New = new CheckedListBoxItem();
-                                devExProperty_New.Description = item_.ToString();
+                                CheckedListBoxItem listItem = new CheckedListBoxItem();
+                                listItem.Description = item_;
                                 // A substring test on the stored value, so an item also appears
                                 // checked when its text occurs inside another stored item, e.g.
                                 // "A" inside "AB".
                                 if ((field_.Value ?? "").Contains(item_))
-                                    _comboEdit_Multi.Properties.Items.Add(devExProperty_New, true);
+                                    _comboEdit_Multi.Properties.Items.Add(listItem, true);
                                 else
-                                    _comboEdit_Multi.Properties.Items.Add(devExProperty_New, false);
+                                    _comboEdit_Multi.Properties.Items.Add(listItem, false);
                             }
 
                             _comboEdit_Multi.Name = field_.Description;
                             _comboEdit_Multi.Tag = field_.ID;
                             _comboEdit_Multi.EditValueChanged += CheckedComboBox_EditValueChanged;
-                            _addG.AddItem(field_.Description.TranslateSingleText(), _comboEdit_Multi);
+                            newGroup.AddItem(field_.Description.TranslateSingleText(), _comboEdit_Multi);
                         }
                         else
                         {
@@ -173,7 +173,7 @@ namespace MITETOR
                             if (!string.IsNullOrEmpty(field_.Value))
                                 comboBoxEdit.Text = field_.Value;
 
-                            _addG.AddItem(field_.Description.TranslateSingleText(), comboBoxEdit);
+                            newGroup.AddItem(field_.Description.TranslateSingleText(), comboBoxEdit);
                         }
 
                         break;
@@ -182,13 +182,13 @@ namespace MITETOR
                         if (decimal.TryParse(field_.Value, out decimal number))
                             spinEdit.Value = number;
                         spinEdit.EditValueChanged += SpinEdit_EditValueChanged;
-                        _addG.AddItem(field_.Description.TranslateSingleText(), spinEdit);
+                        newGroup.AddItem(field_.Description.TranslateSingleText(), spinEdit);
                         break;
                     case CustomDataExtensions.datatypes.sternchen:
                         // Convert.ToInt32 throws on a stored text that is not a number.
                         RatingControl ratingControl = new RatingControl() { Name = field_.Description, Rating = Convert.ToInt32(field_.Value), Tag = field_.ID };
                         ratingControl.EditValueChanged += RatingControl_EditValueChanged;
-                        _addG.AddItem(field_.Description, ratingControl);
+                        newGroup.AddItem(field_.Description, ratingControl);
                         break;
                     case CustomDataExtensions.datatypes.label:
                         var _label = new MemoEdit();
@@ -198,20 +198,20 @@ namespace MITETOR
                         if (!string.IsNullOrEmpty(field_.Value))
                             _label.Text = field_.Value;
 
-                        var _layOutItem2 = _addG.AddItem();
-                        _layOutItem2.SizeConstraintsType = SizeConstraintsType.Custom;
+                        var labelItem = newGroup.AddItem();
+                        labelItem.SizeConstraintsType = SizeConstraintsType.Custom;
                         // A width of 0 leaves the width free and limits only the height, to 30
                         // pixels.
-                        _layOutItem2.MaxSize = new System.Drawing.Size(0, 30);
+                        labelItem.MaxSize = new System.Drawing.Size(0, 30);
 
-                        _layOutItem2.Control = _label;
-                        _layOutItem2.Text = field_.Description.TranslateSingleText();
+                        labelItem.Control = _label;
+                        labelItem.Text = field_.Description.TranslateSingleText();
                         break;
                     case CustomDataExtensions.datatypes.boolean:
                     case CustomDataExtensions.datatypes.mahnung:
                         CheckEdit checkEdit = new CheckEdit() { Name = field_.Description, Tag = field_.ID };
                         checkEdit.CheckedChanged += CheckEdit_CheckedChanged;
-                        _addG.AddItem(field_.Description.TranslateSingleText(), checkEdit);
+                        newGroup.AddItem(field_.Description.TranslateSingleText(), checkEdit);
 
                         if (!string.IsNullOrEmpty(field_.Value))
                         {
@@ -228,10 +228,10 @@ namespace MITETOR
                         break;
                 }
             }
-            _addG.BestFit();
+            newGroup.BestFit();
             // Flow mode is set after BestFit, so items are wrapped at the sizes BestFit worked
             // out.
-            _addG.LayoutMode = LayoutMode.Flow;
+            newGroup.LayoutMode = LayoutMode.Flow;
 
             layoutControl1.Refresh();
             layoutControl1.EndUpdate();
@@ -338,7 +338,7 @@ namespace MITETOR
 
         private void ComboBox_EditValueChanged(object sender, EventArgs e)
         {
-            ComboBoxEdit comboBoxEdit = (sender as ComboBoxEdit);
+            ComboBoxEdit comboBoxEdit = sender as ComboBoxEdit;
 
             tblDynamicFieldsForProjects customField = BaseTemplate.ProjectsDynamicFields.Where(c => c.ID.ToString() == comboBoxEdit.Tag.ToString()).FirstOrDefault();
             if (customField == null)

@@ -126,9 +126,9 @@ namespace MITETOR
                     case CustomDataExtensions.datatypes.boolean2:
                         {
                             CheckedComboBoxEdit tmpMulticombo = new CheckedComboBoxEdit() { Name = current.Description, Tag = current.ID };
-                            foreach (string langTyp in current.getListValues)
+                            foreach (string listEntry in current.getListValues)
                             {
-                                tmpMulticombo.Properties.Items.Add(langTyp, (current.Value ?? "").Contains(langTyp));
+                                tmpMulticombo.Properties.Items.Add(listEntry, (current.Value ?? "").Contains(listEntry));
                             }
                             tmpMulticombo.EditValueChanged += CheckedComboBox_EditValueChanged;
                             newGroup.AddItem(current.Description.TranslateSingleText(), tmpMulticombo);
@@ -139,13 +139,13 @@ namespace MITETOR
                             if (current.isMutliSelectable == true)
                             {
                                 CheckedComboBoxEdit tmpMulticombo = new CheckedComboBoxEdit();
-                                foreach (string langTyp in current.getListValues)
+                                foreach (string listEntry in current.getListValues)
                                 {
                                     CheckedListBoxItem tmpItemInCheckedlist = new CheckedListBoxItem();
-                                    tmpItemInCheckedlist.Description = langTyp.ToString();
+                                    tmpItemInCheckedlist.Description = listEntry;
                                     // Substring test against the stored value: an entry whose text
                                     // is contained in another stored entry also shows as checked.
-                                    if ((current.Value ?? "").Contains(langTyp))
+                                    if ((current.Value ?? "").Contains(listEntry))
                                         tmpMulticombo.Properties.Items.Add(tmpItemInCheckedlist, true);
                                     else
                                         tmpMulticombo.Properties.Items.Add(tmpItemInCheckedlist, false);
@@ -348,9 +348,7 @@ namespace MITETOR
             ComboBoxEdit current = (ComboBoxEdit)sender;
             var item = BaseTemplate.ProjectsDynamicFieldsMasterSingleConfig.Where(c => c.ID.ToString() == current.Tag.ToString()).FirstOrDefault();
             if (item == null) return;
-            // oldValue is read after the edit, so it holds the newly chosen text, not the previous
-            // one.
-            var oldValue = current.Text;
+            var chosenValue = current.Text;
             // The config is reloaded, then the value is saved even while loading, because this
             // check sits below the save.
             item.Reload();
@@ -365,14 +363,14 @@ namespace MITETOR
 
             // WorkInProgressTerm and ResolvedTerm are stored lists of status values that decide
             // the project's open or closed state.
-            List<string> workInProgess = HelperClassStreamHelper.convertToList(item.WorkInProgressTerm);
+            List<string> workInProgress = HelperClassStreamHelper.convertToList(item.WorkInProgressTerm);
             List<string> resolvedTerms = HelperClassStreamHelper.convertToList(item.ResolvedTerm);
-            if (workInProgess.Contains(oldValue))
+            if (workInProgress.Contains(chosenValue))
             {
                 BaseTemplate.ClosedProject = false;
             }
 
-            if (resolvedTerms.Contains(oldValue))
+            if (resolvedTerms.Contains(chosenValue))
             {
                 BaseTemplate.ClosedProject = true;
             }

@@ -118,9 +118,9 @@ namespace MITETOR.Tests
         {
             var form = NewProject("", "NB", customer);
             for (var page = 0; page < 3; page++)
-                TestStore.Raise(form, "simpleButton1_Click");
+                TestStore.Raise(form, "btnWeiter_Click");
 
-            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(form, "simpleButton1_Click")));
+            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(form, "btnWeiter_Click")));
 
             Assert.NotEqual(DialogResult.OK, form.DialogResult);
             Assert.Empty(new XPQuery<Projects>(Store));
@@ -218,8 +218,8 @@ namespace MITETOR.Tests
             var form = NewProject("", "", customer);
             TestStore.Field<LookUpEdit>(form, "leMasterTemplate").EditValue = master.ProjectID;
 
-            TestStore.Raise(form, "simpleButton1_Click");
-            TestStore.Raise(form, "simpleButton1_Click");
+            TestStore.Raise(form, "btnWeiter_Click");
+            TestStore.Raise(form, "btnWeiter_Click");
             Press(form, "save");
 
             Assert.Equal("Phase", new XPQuery<Projects>(Store).Single(p => !p.MasterTemplate).ProjectsDynamicFieldsMaster.Single().Description);
@@ -237,7 +237,7 @@ namespace MITETOR.Tests
             Assert.Equal("Bestand", TestStore.Field<TextEdit>(form, "txtProjectName").Text);
 
             TestStore.Field<LookUpEdit>(form, "lePaymentReference").EditValue = otherCustomer.TNID;
-            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(form, "simpleButton3_Click"), TestStore.Yes));
+            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(form, "btnChangeCustomer_Click"), TestStore.Yes));
             Press(form, "save");
 
             Assert.Equal(otherCustomer.TNID, Store.GetObjectByKey<Projects>(project.ProjectID).AttachedTeilnehmerForProjectReference.Single().TNID);
@@ -297,13 +297,13 @@ namespace MITETOR.Tests
             var pages = TestStore.Field<TabbedControlGroup>(form, "tabbedControlGroupAllSide");
             Assert.Same(TestStore.Field<LayoutControlGroup>(form, "layoutControlGroupAttachedCustomer"), pages.SelectedTabPage);
 
-            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(form, "simpleButton1_Click")));
+            Assert.Single(TestStore.Dialogs(() => TestStore.Raise(form, "btnWeiter_Click")));
             Assert.Same(TestStore.Field<LayoutControlGroup>(form, "layoutControlGroupAttachedCustomer"), pages.SelectedTabPage);
 
             TestStore.Field<LookUpEdit>(form, "lePaymentReference").EditValue = customer.TNID;
-            TestStore.Raise(form, "simpleButton1_Click");
+            TestStore.Raise(form, "btnWeiter_Click");
             Assert.Same(TestStore.Field<LayoutControlGroup>(form, "layoutControlGroupPersons"), pages.SelectedTabPage);
-            TestStore.Raise(form, "simpleButton2_Click");
+            TestStore.Raise(form, "btnZurück_Click");
             Assert.Same(TestStore.Field<LayoutControlGroup>(form, "layoutControlGroupAttachedCustomer"), pages.SelectedTabPage);
         }
 
