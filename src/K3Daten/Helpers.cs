@@ -196,7 +196,7 @@ namespace K3Daten
             return result;
         }
 
-        public static string ReplaceFooWithImageNodes(string html, Dictionary<string, string> images)
+        public static string ReplacePlaceholdersWithImageNodes(string html, Dictionary<string, string> images)
         {
             foreach (var image in images)
                 html = html.Replace(image.Key, image.Value);

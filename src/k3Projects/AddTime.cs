@@ -88,13 +88,13 @@ namespace k3Projects
             memoEdit1.Properties.Appearance.Font = new Font(publicProperties.Instance().PropertiesClass.DefaultFontFmaily, fontSize);
             template = baseTemplate;
             this.Text = template.Headline;
-            var ggg = new DevExpress.Xpo.XPQuery<K3Daten.tblPublicEnums>(AuthProvider.UsedSession);
+            var publicEnums = new DevExpress.Xpo.XPQuery<K3Daten.tblPublicEnums>(AuthProvider.UsedSession);
             // Work types come from the first enum record with UsageContext 2. If there is none,
             // the combo box stays empty and WorkType is saved as empty text.
-            K3Daten.tblPublicEnums result = ggg.Where(c => (int)c.UsageContext == 2).FirstOrDefault();
-            if (result != null)
+            K3Daten.tblPublicEnums workTypes = publicEnums.Where(c => c.UsageContext == 2).FirstOrDefault();
+            if (workTypes != null)
             {
-                comboBoxEdit1.Properties.Items.AddRange(result.getListValues);
+                comboBoxEdit1.Properties.Items.AddRange(workTypes.getListValues);
                 comboBoxEdit1.SelectedIndex = 0;
             }
             dateEdit1.DateTime = DateTime.Today;
@@ -185,10 +185,8 @@ namespace k3Projects
                         spendings.NoteEN = memoEdit1.Text;
                     }
                     // Converts the entered duration to minutes using an 8-hour day and 60-minute
-                    // hours. For example, "1d 2h 30m" becomes 8*60 + 2*60 + 30 = 630 minutes. The
-                    // value passes through a string before Convert.ToInt32, so a fractional result
-                    // would make the conversion throw.
-                    spendings.SpentTime = Convert.ToInt32(k3WorkHoursEdit1.Value.GetTotalMinutes(8, 60).ToString());
+                    // hours. For example, "1d 2h 30m" becomes 8*60 + 2*60 + 30 = 630 minutes.
+                    spendings.SpentTime = k3WorkHoursEdit1.Value.GetTotalMinutes(8, 60);
                     spendings.TimeToProjectsBaseTemplates = template;
                     spendings.WorkType = comboBoxEdit1.Text;
                     spendings.Creator = Datenbank.Login.frm_login.Instance().User;
@@ -197,24 +195,24 @@ namespace k3Projects
                     // used. With several matches, the entry for the project's first attached
                     // customer is preferred, then the general entry with SpecificCustomer 0. With
                     // no match, SalaryAmountPerHour is left unset.
-                    var ggg = ProjectTransferInformations.SaleryItems.Where(c => c.WorkTypeItem == spendings.WorkType).ToList();
-                    if (ggg.Count == 1)
+                    var salaryItems = ProjectTransferInformations.SaleryItems.Where(c => c.WorkTypeItem == spendings.WorkType).ToList();
+                    if (salaryItems.Count == 1)
                     {
-                        spendings.SalaryAmountPerHour = ggg.FirstOrDefault().SalaryPerHour;
+                        spendings.SalaryAmountPerHour = salaryItems.FirstOrDefault().SalaryPerHour;
                     }
-                    else if (ggg.Count > 1)
+                    else if (salaryItems.Count > 1)
                     {
-                        var customerid = template.BaseProject.AttachedTeilnehmerForProjectReference.FirstOrDefault();
-                        if (customerid != null)
+                        var customer = template.BaseProject.AttachedTeilnehmerForProjectReference.FirstOrDefault();
+                        if (customer != null)
                         {
-                            var vvv = ggg.Where(c => c.SpecificCustomer == customerid.TNID);
-                            if (vvv.Count() > 0)
-                                spendings.SalaryAmountPerHour = vvv.FirstOrDefault().SalaryPerHour;
+                            var customerSalaryItems = salaryItems.Where(c => c.SpecificCustomer == customer.TNID);
+                            if (customerSalaryItems.Count() > 0)
+                                spendings.SalaryAmountPerHour = customerSalaryItems.FirstOrDefault().SalaryPerHour;
                             else
-                                spendings.SalaryAmountPerHour = ggg.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
+                                spendings.SalaryAmountPerHour = salaryItems.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
                         }
                         else
-                            spendings.SalaryAmountPerHour = ggg.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
+                            spendings.SalaryAmountPerHour = salaryItems.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
                     }
                     // Saves the record before adding it to the template's collection. The
                     // collection feeds the time grid, so the new row shows up there after this
@@ -297,27 +295,27 @@ namespace k3Projects
             spendings.WorkType = comboBoxEdit1.Text;
             spendings.Creator = Datenbank.Login.frm_login.Instance().User;
             spendings.StartWork = dateEdit1.DateTime;
-            var ggg = ProjectTransferInformations.SaleryItems.Where(c => c.WorkTypeItem == spendings.WorkType).ToList();
+            var salaryItems = ProjectTransferInformations.SaleryItems.Where(c => c.WorkTypeItem == spendings.WorkType).ToList();
 
-            if (ggg.Count == 1)
+            if (salaryItems.Count == 1)
             {
-                spendings.SalaryAmountPerHour = ggg.FirstOrDefault().SalaryPerHour;
+                spendings.SalaryAmountPerHour = salaryItems.FirstOrDefault().SalaryPerHour;
             }
-            else if (ggg.Count > 1)
+            else if (salaryItems.Count > 1)
             {
-                var customerid = template.BaseProject.AttachedTeilnehmerForProjectReference.FirstOrDefault();
-                if (customerid != null)
+                var customer = template.BaseProject.AttachedTeilnehmerForProjectReference.FirstOrDefault();
+                if (customer != null)
                 {
                     // As in the Save path, the customer's own rate is preferred, then the entry with
                     // SpecificCustomer 0.
-                    var vvv = ggg.Where(c => c.SpecificCustomer == customerid.TNID);
-                    if (vvv.Count() > 0)
-                        spendings.SalaryAmountPerHour = vvv.FirstOrDefault().SalaryPerHour;
+                    var customerSalaryItems = salaryItems.Where(c => c.SpecificCustomer == customer.TNID);
+                    if (customerSalaryItems.Count() > 0)
+                        spendings.SalaryAmountPerHour = customerSalaryItems.FirstOrDefault().SalaryPerHour;
                     else
-                        spendings.SalaryAmountPerHour = ggg.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
+                        spendings.SalaryAmountPerHour = salaryItems.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
                 }
                 else
-                    spendings.SalaryAmountPerHour = ggg.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
+                    spendings.SalaryAmountPerHour = salaryItems.Where(x => x.SpecificCustomer == 0).Select(x => x.SalaryPerHour).FirstOrDefault();
             }
             spendings.Save();
             //Zeiterfassung Daten in Grid schreiben

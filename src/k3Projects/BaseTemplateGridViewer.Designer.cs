@@ -1180,12 +1180,12 @@ namespace k3Projects
             this.gridViewTemplateViewer.PreviewRowEdit = this.repositoryItemRichTextEdit2;
             this.gridViewTemplateViewer.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gridColumnProjekt, DevExpress.Data.ColumnSortOrder.Ascending)});
-            this.gridViewTemplateViewer.CustomDrawRowPreview += new DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler(this.gridView1_CustomDrawRowPreview);
-            this.gridViewTemplateViewer.CustomDrawGroupRow += new DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler(this.gridView1_CustomDrawGroupRow);
-            this.gridViewTemplateViewer.MeasurePreviewHeight += new DevExpress.XtraGrid.Views.Grid.RowHeightEventHandler(this.gridView1_MeasurePreviewHeight);
-            this.gridViewTemplateViewer.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridView1_CustomUnboundColumnData);
-            this.gridViewTemplateViewer.Click += new System.EventHandler(this.gridView1_Click);
-            this.gridViewTemplateViewer.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
+            this.gridViewTemplateViewer.CustomDrawRowPreview += new DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler(this.gridViewTemplateViewer_CustomDrawRowPreview);
+            this.gridViewTemplateViewer.CustomDrawGroupRow += new DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler(this.gridViewTemplateViewer_CustomDrawGroupRow);
+            this.gridViewTemplateViewer.MeasurePreviewHeight += new DevExpress.XtraGrid.Views.Grid.RowHeightEventHandler(this.gridViewTemplateViewer_MeasurePreviewHeight);
+            this.gridViewTemplateViewer.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridViewTemplateViewer_CustomUnboundColumnData);
+            this.gridViewTemplateViewer.Click += new System.EventHandler(this.gridViewTemplateViewer_Click);
+            this.gridViewTemplateViewer.DoubleClick += new System.EventHandler(this.gridViewTemplateViewer_DoubleClick);
             // 
             // BaseTemplateGridViewer
             // 

@@ -113,8 +113,6 @@ namespace k3Projects
             repositoryItemCheckedComboBoxEditWorkers.DataSource = DataHelper.CalendarResourcesProjects;
 
             dynamicFieldsWrapper = new DynamicFieldsWrapper();
-            // Reading DynamicFieldsList here only touches the list; the value is not used.
-            var obs = dynamicFieldsWrapper.DynamicFieldsList;
             LoadData();
         }
 
@@ -135,7 +133,7 @@ namespace k3Projects
             if (CustomDataColumnsLoaded) return;
             XPQuery<tblPublicEnums> enums = new XPQuery<tblPublicEnums>(DevExpress.Xpo.XpoDefault.Session);
             // Only visible enums with UsageContext 1 become grid columns.
-            var query2 = from c in enums where (int)c.UsageContext == 1 && c.visible == true select c;
+            var query2 = from c in enums where c.UsageContext == 1 && c.visible == true select c;
             foreach (tblPublicEnums enu in query2)
             {
                 RepositoryItem temp;
@@ -226,62 +224,59 @@ namespace k3Projects
                 var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
                 if (currentBaseTemplate == null) return;
 
-                DateEdit deAct = (DateEdit)sender;
+                DateEdit dateEdit = (DateEdit)sender;
 
                 try
                 {
-                    tblPublicEnums fName;
-                    fName = ((RepositoryItem)deAct.Properties).Tag.CastTo<tblPublicEnums>();
+                    tblPublicEnums fieldEnum = dateEdit.Properties.Tag.CastTo<tblPublicEnums>();
 
                     // When the editor carries no enum in its Tag, or the row has no field record
                     // for it yet, the focused column's Tag is used, and a matching dynamic field
                     // record is created and saved on the row before the value is written.
-                    if (fName == null || !currentBaseTemplate.ProjectsDynamicFields.Any(c => c.Description == fName.Description))
+                    if (fieldEnum == null || !currentBaseTemplate.ProjectsDynamicFields.Any(c => c.Description == fieldEnum.Description))
                     {
                         var column = this.gridViewTemplateViewer.FocusedColumn;
-                        tblPublicEnums fName1;
-                        fName1 = column.Tag.CastTo<tblPublicEnums>();
-                        CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
+                        tblPublicEnums columnEnum = column.Tag.CastTo<tblPublicEnums>();
                         tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                         {
-                            Description = fName1.Description,
-                            DescriptionEN = fName1.DescriptionEN,
-                            DescriptionFR = fName1.DescriptionFR,
-                            DescriptionIT = fName1.DescriptionIT,
-                            isMutliSelectable = fName1.isMutliSelectable,
-                            isRequired = fName1.isRequired,
-                            listItems = fName1.listItems,
-                            listItemsEN = fName1.listItemsEN,
-                            listItemsFR = fName1.listItemsFR,
-                            listItemsIT = fName1.listItemsIT,
-                            valueType = dt,
-                            WorkInProgressTerm = fName1.WorkInProgressTerm,
-                            ResolvedTerm = fName1.ResolvedTerm,
+                            Description = columnEnum.Description,
+                            DescriptionEN = columnEnum.DescriptionEN,
+                            DescriptionFR = columnEnum.DescriptionFR,
+                            DescriptionIT = columnEnum.DescriptionIT,
+                            isMutliSelectable = columnEnum.isMutliSelectable,
+                            isRequired = columnEnum.isRequired,
+                            listItems = columnEnum.listItems,
+                            listItemsEN = columnEnum.listItemsEN,
+                            listItemsFR = columnEnum.listItemsFR,
+                            listItemsIT = columnEnum.listItemsIT,
+                            valueType = (CustomDataExtensions.datatypes)(int)columnEnum.valueType,
+                            WorkInProgressTerm = columnEnum.WorkInProgressTerm,
+                            ResolvedTerm = columnEnum.ResolvedTerm,
                             ProjectsReference = currentBaseTemplate
                         };
                         currentBaseTemplate.ProjectsDynamicFields.Add(newDynValue);
                         currentBaseTemplate.Save();
-                        fName = fName1; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
+                        fieldEnum = columnEnum; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
                     }
-                    var relfName = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fName.Description).FirstOrDefault();
+                    var fieldRecord = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fieldEnum.Description).FirstOrDefault();
 
-                    if (relfName == null) return;
-                    var valueActForm = deAct.DateTime;
+                    if (fieldRecord == null) return;
+                    var valueActForm = dateEdit.DateTime;
 
                     // Reload discards pending in-memory changes and rereads the stored record, so
                     // only Value is changed on current data.
-                    relfName.Reload();
+                    fieldRecord.Reload();
 
                     // Stored as text in the current culture's short date format, independent of
                     // the editor's dd.MM.yyyy mask.
-                    relfName.Value = valueActForm.ToShortDateString();
+                    fieldRecord.Value = valueActForm.ToShortDateString();
 
                     // The owning item is saved before the field record.
-                    relfName.ProjectsReference.Save();
-                    relfName.Save();
+                    fieldRecord.ProjectsReference.Save();
+                    fieldRecord.Save();
                     // The wrapper reload is started without awaiting it, so the handler returns
                     // before the cached field list is refreshed.
-                    var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ProjectsReference.BaseID && x.Description == fName.Description).FirstOrDefault();
+                    var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == fieldRecord.ProjectsReference.BaseID && x.Description == fieldEnum.Description).FirstOrDefault();
                     dynamicFieldsWrapper.SelectedDynamicField=fld;
                     dynamicFieldsWrapper.ReloadAsync();
                 }
@@ -299,105 +294,100 @@ namespace k3Projects
                 var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
                 if (currentBaseTemplate == null) return;
 
-                ComboBoxEdit cedit = (ComboBoxEdit)sender;
+                ComboBoxEdit comboBox = (ComboBoxEdit)sender;
 
                 try
                 {
-                    tblPublicEnums fName;
-                    fName = ((RepositoryItem)cedit.Properties).Tag.CastTo<tblPublicEnums>();
+                    tblPublicEnums fieldEnum = comboBox.Properties.Tag.CastTo<tblPublicEnums>();
 
-                    if (fName == null)
+                    if (fieldEnum == null)
                     {
                         var column = this.gridViewTemplateViewer.FocusedColumn;
-                        tblPublicEnums fName1;
-                        fName1 = column.Tag.CastTo<tblPublicEnums>();
-                        CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
+                        tblPublicEnums columnEnum = column.Tag.CastTo<tblPublicEnums>();
                         tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                         {
-                            Description = fName1.Description,
-                            DescriptionEN = fName1.DescriptionEN,
-                            DescriptionFR = fName1.DescriptionFR,
-                            DescriptionIT = fName1.DescriptionIT,
-                            isMutliSelectable = fName1.isMutliSelectable,
-                            isRequired = fName1.isRequired,
-                            listItems = fName1.listItems,
-                            listItemsEN = fName1.listItemsEN,
-                            listItemsFR = fName1.listItemsFR,
-                            listItemsIT = fName1.listItemsIT,
-                            valueType = dt,
-                            WorkInProgressTerm = fName1.WorkInProgressTerm,
-                            ResolvedTerm = fName1.ResolvedTerm,
+                            Description = columnEnum.Description,
+                            DescriptionEN = columnEnum.DescriptionEN,
+                            DescriptionFR = columnEnum.DescriptionFR,
+                            DescriptionIT = columnEnum.DescriptionIT,
+                            isMutliSelectable = columnEnum.isMutliSelectable,
+                            isRequired = columnEnum.isRequired,
+                            listItems = columnEnum.listItems,
+                            listItemsEN = columnEnum.listItemsEN,
+                            listItemsFR = columnEnum.listItemsFR,
+                            listItemsIT = columnEnum.listItemsIT,
+                            valueType = (CustomDataExtensions.datatypes)(int)columnEnum.valueType,
+                            WorkInProgressTerm = columnEnum.WorkInProgressTerm,
+                            ResolvedTerm = columnEnum.ResolvedTerm,
                             ProjectsReference = currentBaseTemplate
                         };
                         currentBaseTemplate.ProjectsDynamicFields.Add(newDynValue);
                         currentBaseTemplate.Save();
-                        fName = fName1; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
+                        fieldEnum = columnEnum; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
                     }
-                    var relfName = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fName.Description).FirstOrDefault();
+                    var fieldRecord = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fieldEnum.Description).FirstOrDefault();
                     // Repeats until the row has a dynamic field whose Description matches the
                     // focused column's enum. Each pass adds and saves one new record built from
                     // that enum's definition.
-                    while (relfName == null)
+                    while (fieldRecord == null)
                     {
                         var column = this.gridViewTemplateViewer.FocusedColumn;
-                        tblPublicEnums fName1;
-                        fName1 = column.Tag.CastTo<tblPublicEnums>();
-                        CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
+                        tblPublicEnums columnEnum = column.Tag.CastTo<tblPublicEnums>();
                         tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                         {
-                            Description = fName1.Description,
-                            DescriptionEN = fName1.DescriptionEN,
-                            DescriptionFR = fName1.DescriptionFR,
-                            DescriptionIT = fName1.DescriptionIT,
-                            isMutliSelectable = fName1.isMutliSelectable,
-                            isRequired = fName1.isRequired,
-                            listItems = fName1.listItems,
-                            listItemsEN = fName1.listItemsEN,
-                            listItemsFR = fName1.listItemsFR,
-                            listItemsIT = fName1.listItemsIT,
-                            valueType = dt,
-                            WorkInProgressTerm = fName1.WorkInProgressTerm,
-                            ResolvedTerm = fName1.ResolvedTerm,
+                            Description = columnEnum.Description,
+                            DescriptionEN = columnEnum.DescriptionEN,
+                            DescriptionFR = columnEnum.DescriptionFR,
+                            DescriptionIT = columnEnum.DescriptionIT,
+                            isMutliSelectable = columnEnum.isMutliSelectable,
+                            isRequired = columnEnum.isRequired,
+                            listItems = columnEnum.listItems,
+                            listItemsEN = columnEnum.listItemsEN,
+                            listItemsFR = columnEnum.listItemsFR,
+                            listItemsIT = columnEnum.listItemsIT,
+                            valueType = (CustomDataExtensions.datatypes)(int)columnEnum.valueType,
+                            WorkInProgressTerm = columnEnum.WorkInProgressTerm,
+                            ResolvedTerm = columnEnum.ResolvedTerm,
                             ProjectsReference = currentBaseTemplate
                         };
                         currentBaseTemplate.ProjectsDynamicFields.Add(newDynValue);
                         currentBaseTemplate.Save();
-                        fName = fName1; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
-                        relfName = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fName.Description).FirstOrDefault();
+                        fieldEnum = columnEnum; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
+                        fieldRecord = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fieldEnum.Description).FirstOrDefault();
                     }
 
-                    var valueActForm = cedit.Text;
+                    var valueActForm = comboBox.Text;
 
-                    relfName.Reload();
+                    fieldRecord.Reload();
 
 
                     // Both status flags are cleared first, so a value found in neither term list
                     // leaves the item with no status. The resolved check runs second, so a value
                     // in both lists ends as resolved and not in progress.
-                    relfName.ProjectsReference.IsWorkInProgress = false;
-                    relfName.ProjectsReference.IsResolved = false;
+                    fieldRecord.ProjectsReference.IsWorkInProgress = false;
+                    fieldRecord.ProjectsReference.IsResolved = false;
 
                     // WorkInProgressTerm and ResolvedTerm hold list strings, expanded here to
                     // compare against the chosen combo text exactly.
-                    List<string> lwrl = relfName.WorkInProgressTerm.convertToList();
-                    List<string> lerl = relfName.ResolvedTerm.convertToList();
+                    List<string> workInProgressTerms = fieldRecord.WorkInProgressTerm.convertToList();
+                    List<string> resolvedTerms = fieldRecord.ResolvedTerm.convertToList();
 
-                    if (lwrl.Contains(valueActForm))
+                    if (workInProgressTerms.Contains(valueActForm))
                     {
-                        relfName.ProjectsReference.IsWorkInProgress = true;
-                        relfName.ProjectsReference.IsResolved = false;
+                        fieldRecord.ProjectsReference.IsWorkInProgress = true;
+                        fieldRecord.ProjectsReference.IsResolved = false;
                     }
-                    if (lerl.Contains(valueActForm))
+                    if (resolvedTerms.Contains(valueActForm))
                     {
-                        relfName.ProjectsReference.IsWorkInProgress = false;
-                        relfName.ProjectsReference.IsResolved = true;
+                        fieldRecord.ProjectsReference.IsWorkInProgress = false;
+                        fieldRecord.ProjectsReference.IsResolved = true;
                     }
 
-                    relfName.Value = cedit.Text;
+                    fieldRecord.Value = comboBox.Text;
 
-                    relfName.ProjectsReference.Save();
-                    relfName.Save();
-                    var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ProjectsReference.BaseID && x.Description == fName.Description).FirstOrDefault();
+                    fieldRecord.ProjectsReference.Save();
+                    fieldRecord.Save();
+                    var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == fieldRecord.ProjectsReference.BaseID && x.Description == fieldEnum.Description).FirstOrDefault();
                     dynamicFieldsWrapper.SelectedDynamicField = fld;
                     dynamicFieldsWrapper.ReloadAsync();
                 }
@@ -413,100 +403,95 @@ namespace k3Projects
             var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
             if (currentBaseTemplate == null) return;
 
-            ComboBoxEdit cedit = (ComboBoxEdit)sender;
+            ComboBoxEdit comboBox = (ComboBoxEdit)sender;
             try
             {
-                tblPublicEnums fName;
-                fName = ((RepositoryItem)cedit.Properties).Tag.CastTo<tblPublicEnums>();
+                tblPublicEnums fieldEnum = comboBox.Properties.Tag.CastTo<tblPublicEnums>();
 
-                if (fName == null)
+                if (fieldEnum == null)
                 {
                     var column = this.gridViewTemplateViewer.FocusedColumn;
-                    tblPublicEnums fName1;
-                    fName1 = column.Tag.CastTo<tblPublicEnums>();
-                    CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
+                    tblPublicEnums columnEnum = column.Tag.CastTo<tblPublicEnums>();
                     tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                     {
-                        Description = fName1.Description,
-                        DescriptionEN = fName1.DescriptionEN,
-                        DescriptionFR = fName1.DescriptionFR,
-                        DescriptionIT = fName1.DescriptionIT,
-                        isMutliSelectable = fName1.isMutliSelectable,
-                        isRequired = fName1.isRequired,
-                        listItems = fName1.listItems,
-                        listItemsEN = fName1.listItemsEN,
-                        listItemsFR = fName1.listItemsFR,
-                        listItemsIT = fName1.listItemsIT,
-                        valueType = dt,
-                        WorkInProgressTerm = fName1.WorkInProgressTerm,
-                        ResolvedTerm = fName1.ResolvedTerm,
+                        Description = columnEnum.Description,
+                        DescriptionEN = columnEnum.DescriptionEN,
+                        DescriptionFR = columnEnum.DescriptionFR,
+                        DescriptionIT = columnEnum.DescriptionIT,
+                        isMutliSelectable = columnEnum.isMutliSelectable,
+                        isRequired = columnEnum.isRequired,
+                        listItems = columnEnum.listItems,
+                        listItemsEN = columnEnum.listItemsEN,
+                        listItemsFR = columnEnum.listItemsFR,
+                        listItemsIT = columnEnum.listItemsIT,
+                        valueType = (CustomDataExtensions.datatypes)(int)columnEnum.valueType,
+                        WorkInProgressTerm = columnEnum.WorkInProgressTerm,
+                        ResolvedTerm = columnEnum.ResolvedTerm,
                         ProjectsReference = currentBaseTemplate
                     };
                     currentBaseTemplate.ProjectsDynamicFields.Add(newDynValue);
                     currentBaseTemplate.Save();
-                    fName = fName1; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
+                    fieldEnum = columnEnum; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
                 }
-                var relfName = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fName.Description).FirstOrDefault();
+                var fieldRecord = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fieldEnum.Description).FirstOrDefault();
                 // Same creation loop as the Enter-key handler: it keeps adding a record until a
                 // field with the column's Description exists on the row.
-                while (relfName == null)
+                while (fieldRecord == null)
                 {
                     var column = this.gridViewTemplateViewer.FocusedColumn;
-                    tblPublicEnums fName1;
-                    fName1 = column.Tag.CastTo<tblPublicEnums>();
-                    CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
+                    tblPublicEnums columnEnum = column.Tag.CastTo<tblPublicEnums>();
                     tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                     {
-                        Description = fName1.Description,
-                        DescriptionEN = fName1.DescriptionEN,
-                        DescriptionFR = fName1.DescriptionFR,
-                        DescriptionIT = fName1.DescriptionIT,
-                        isMutliSelectable = fName1.isMutliSelectable,
-                        isRequired = fName1.isRequired,
-                        listItems = fName1.listItems,
-                        listItemsEN = fName1.listItemsEN,
-                        listItemsFR = fName1.listItemsFR,
-                        listItemsIT = fName1.listItemsIT,
-                        valueType = dt,
-                        WorkInProgressTerm = fName1.WorkInProgressTerm,
-                        ResolvedTerm = fName1.ResolvedTerm,
+                        Description = columnEnum.Description,
+                        DescriptionEN = columnEnum.DescriptionEN,
+                        DescriptionFR = columnEnum.DescriptionFR,
+                        DescriptionIT = columnEnum.DescriptionIT,
+                        isMutliSelectable = columnEnum.isMutliSelectable,
+                        isRequired = columnEnum.isRequired,
+                        listItems = columnEnum.listItems,
+                        listItemsEN = columnEnum.listItemsEN,
+                        listItemsFR = columnEnum.listItemsFR,
+                        listItemsIT = columnEnum.listItemsIT,
+                        valueType = (CustomDataExtensions.datatypes)(int)columnEnum.valueType,
+                        WorkInProgressTerm = columnEnum.WorkInProgressTerm,
+                        ResolvedTerm = columnEnum.ResolvedTerm,
                         ProjectsReference = currentBaseTemplate
                     };
                     currentBaseTemplate.ProjectsDynamicFields.Add(newDynValue);
                     currentBaseTemplate.Save();
-                    fName = fName1; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
-                    relfName = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fName.Description).FirstOrDefault();
+                    fieldEnum = columnEnum; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
+                    fieldRecord = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fieldEnum.Description).FirstOrDefault();
                 }
 
-                var valueActForm = cedit.Text;
+                var valueActForm = comboBox.Text;
 
-                relfName.Reload();
+                fieldRecord.Reload();
 
 
                 // Same status rule as the Enter-key path: reset both flags, in-progress terms
                 // first, resolved terms last so they win.
-                relfName.ProjectsReference.IsWorkInProgress = false;
-                relfName.ProjectsReference.IsResolved = false;
+                fieldRecord.ProjectsReference.IsWorkInProgress = false;
+                fieldRecord.ProjectsReference.IsResolved = false;
 
-                List<string> lwrl = relfName.WorkInProgressTerm.convertToList();
-                List<string> lerl = relfName.ResolvedTerm.convertToList();
+                List<string> workInProgressTerms = fieldRecord.WorkInProgressTerm.convertToList();
+                List<string> resolvedTerms = fieldRecord.ResolvedTerm.convertToList();
 
-                if (lwrl.Contains(valueActForm))
+                if (workInProgressTerms.Contains(valueActForm))
                 {
-                    relfName.ProjectsReference.IsWorkInProgress = true;
-                    relfName.ProjectsReference.IsResolved = false;
+                    fieldRecord.ProjectsReference.IsWorkInProgress = true;
+                    fieldRecord.ProjectsReference.IsResolved = false;
                 }
-                if (lerl.Contains(valueActForm))
+                if (resolvedTerms.Contains(valueActForm))
                 {
-                    relfName.ProjectsReference.IsWorkInProgress = false;
-                    relfName.ProjectsReference.IsResolved = true;
+                    fieldRecord.ProjectsReference.IsWorkInProgress = false;
+                    fieldRecord.ProjectsReference.IsResolved = true;
                 }
 
-                relfName.Value = cedit.Text;
+                fieldRecord.Value = comboBox.Text;
 
-                relfName.ProjectsReference.Save();
-                relfName.Save();
-                var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ProjectsReference.BaseID && x.Description == fName.Description).FirstOrDefault();
+                fieldRecord.ProjectsReference.Save();
+                fieldRecord.Save();
+                var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == fieldRecord.ProjectsReference.BaseID && x.Description == fieldEnum.Description).FirstOrDefault();
                 dynamicFieldsWrapper.SelectedDynamicField = fld;
                 dynamicFieldsWrapper.ReloadAsync();
             }
@@ -521,56 +506,53 @@ namespace k3Projects
             var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
             if (currentBaseTemplate == null) return;
 
-            DateEdit deAct = (DateEdit)sender;
+            DateEdit dateEdit = (DateEdit)sender;
 
             try
             {
-                tblPublicEnums fName;
-                fName = ((RepositoryItem)deAct.Properties).Tag.CastTo<tblPublicEnums>();
+                tblPublicEnums fieldEnum = dateEdit.Properties.Tag.CastTo<tblPublicEnums>();
 
                 // As on Enter, a record is created only when the row has none for this field.
-                if (fName == null || !currentBaseTemplate.ProjectsDynamicFields.Any(c => c.Description == fName.Description))
+                if (fieldEnum == null || !currentBaseTemplate.ProjectsDynamicFields.Any(c => c.Description == fieldEnum.Description))
                 {
                     var column = this.gridViewTemplateViewer.FocusedColumn;
-                    tblPublicEnums fName1;
-                    fName1 = column.Tag.CastTo<tblPublicEnums>();
-                    CustomDataExtensions.datatypes dt = (CustomDataExtensions.datatypes)(int)fName1.valueType;
+                    tblPublicEnums columnEnum = column.Tag.CastTo<tblPublicEnums>();
                     tblDynamicFieldsForProjects newDynValue = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                     {
-                        Description = fName1.Description,
-                        DescriptionEN = fName1.DescriptionEN,
-                        DescriptionFR = fName1.DescriptionFR,
-                        DescriptionIT = fName1.DescriptionIT,
-                        isMutliSelectable = fName1.isMutliSelectable,
-                        isRequired = fName1.isRequired,
-                        listItems = fName1.listItems,
-                        listItemsEN = fName1.listItemsEN,
-                        listItemsFR = fName1.listItemsFR,
-                        listItemsIT = fName1.listItemsIT,
-                        valueType = dt,
-                        WorkInProgressTerm = fName1.WorkInProgressTerm,
-                        ResolvedTerm = fName1.ResolvedTerm,
+                        Description = columnEnum.Description,
+                        DescriptionEN = columnEnum.DescriptionEN,
+                        DescriptionFR = columnEnum.DescriptionFR,
+                        DescriptionIT = columnEnum.DescriptionIT,
+                        isMutliSelectable = columnEnum.isMutliSelectable,
+                        isRequired = columnEnum.isRequired,
+                        listItems = columnEnum.listItems,
+                        listItemsEN = columnEnum.listItemsEN,
+                        listItemsFR = columnEnum.listItemsFR,
+                        listItemsIT = columnEnum.listItemsIT,
+                        valueType = (CustomDataExtensions.datatypes)(int)columnEnum.valueType,
+                        WorkInProgressTerm = columnEnum.WorkInProgressTerm,
+                        ResolvedTerm = columnEnum.ResolvedTerm,
                         ProjectsReference = currentBaseTemplate
                     };
                     currentBaseTemplate.ProjectsDynamicFields.Add(newDynValue);
                     currentBaseTemplate.Save();
-                    fName = fName1; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
+                    fieldEnum = columnEnum; // neu erstellt muss hier die gleiche wie im vorherigen if sein wenn erstmalig aufgetretten
                 }
-                var relfName = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fName.Description).FirstOrDefault();
+                var fieldRecord = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fieldEnum.Description).FirstOrDefault();
 
-                if (relfName == null) return;
-                var valueActForm = deAct.DateTime;
+                if (fieldRecord == null) return;
+                var valueActForm = dateEdit.DateTime;
 
-                relfName.Reload();
+                fieldRecord.Reload();
 
-                relfName.Value = valueActForm.ToShortDateString();
+                fieldRecord.Value = valueActForm.ToShortDateString();
 
-                relfName.ProjectsReference.Save();
-                relfName.Save();
+                fieldRecord.ProjectsReference.Save();
+                fieldRecord.Save();
                 // Here the reload is started before the lookup and is not awaited, so the lookup
                 // reads the list as it stands at that moment.
                 dynamicFieldsWrapper.ReloadAsync();
-                var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == relfName.ProjectsReference.BaseID && x.Description == fName.Description).FirstOrDefault();
+                var fld = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == fieldRecord.ProjectsReference.BaseID && x.Description == fieldEnum.Description).FirstOrDefault();
                 dynamicFieldsWrapper.SelectedDynamicField = fld;
             }
             catch (Exception ex)
@@ -593,30 +575,30 @@ namespace k3Projects
             string valueActForm = check != null ? check.Checked.ToString() : Convert.ToString(((BaseEdit)sender).EditValue);
             try
             {
-                tblPublicEnums fName = properties.Tag.CastTo<tblPublicEnums>();
-                var relfName = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fName.Description).FirstOrDefault();
-                if (relfName == null)
+                tblPublicEnums fieldEnum = properties.Tag.CastTo<tblPublicEnums>();
+                var fieldRecord = currentBaseTemplate.ProjectsDynamicFields.Where<tblDynamicFieldsForProjects>(c => c.Description == fieldEnum.Description).FirstOrDefault();
+                if (fieldRecord == null)
                 {
-                    relfName = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
+                    fieldRecord = new tblDynamicFieldsForProjects(currentBaseTemplate.Session)
                     {
-                        Description = fName.Description,
-                        DescriptionEN = fName.DescriptionEN,
-                        DescriptionFR = fName.DescriptionFR,
-                        DescriptionIT = fName.DescriptionIT,
-                        valueType = (CustomDataExtensions.datatypes)(int)fName.valueType,
+                        Description = fieldEnum.Description,
+                        DescriptionEN = fieldEnum.DescriptionEN,
+                        DescriptionFR = fieldEnum.DescriptionFR,
+                        DescriptionIT = fieldEnum.DescriptionIT,
+                        valueType = (CustomDataExtensions.datatypes)(int)fieldEnum.valueType,
                         ProjectsReference = currentBaseTemplate
                     };
-                    currentBaseTemplate.ProjectsDynamicFields.Add(relfName);
+                    currentBaseTemplate.ProjectsDynamicFields.Add(fieldRecord);
                 }
                 else
-                    relfName.Reload();
+                    fieldRecord.Reload();
 
-                relfName.Value = valueActForm;
+                fieldRecord.Value = valueActForm;
 
-                relfName.ProjectsReference.Save();
-                relfName.Save();
+                fieldRecord.ProjectsReference.Save();
+                fieldRecord.Save();
                 dynamicFieldsWrapper.ReloadAsync();
-                dynamicFieldsWrapper.SelectedDynamicField = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ID == relfName.ID).FirstOrDefault();
+                dynamicFieldsWrapper.SelectedDynamicField = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ID == fieldRecord.ID).FirstOrDefault();
             }
             catch (Exception ex)
             {
@@ -628,7 +610,7 @@ namespace k3Projects
         /// The preview line under each row shows the entry's description as plain text, in the
         /// current language.
         /// </summary>
-        private void gridView1_CustomDrawRowPreview(object sender, RowObjectCustomDrawEventArgs e)
+        private void gridViewTemplateViewer_CustomDrawRowPreview(object sender, RowObjectCustomDrawEventArgs e)
         {
             ProjectBaseTemplate pbt = gridViewTemplateViewer.GetRow(e.RowHandle) as ProjectBaseTemplate;
             if (pbt == null) return;
@@ -640,7 +622,7 @@ namespace k3Projects
         /// <summary>
         /// Entries without a description in the current language get no preview line.
         /// </summary>
-        private void gridView1_MeasurePreviewHeight(object sender, RowHeightEventArgs e)
+        private void gridViewTemplateViewer_MeasurePreviewHeight(object sender, RowHeightEventArgs e)
         {
             ProjectBaseTemplate pbt = gridViewTemplateViewer.GetRow(e.RowHandle) as ProjectBaseTemplate;
             string text = pbt == null ? null : AuthProvider.Language == AuthProvider.supportedLanguages.de ? pbt.Description : pbt.DescriptionEN;
@@ -679,7 +661,7 @@ namespace k3Projects
         }
 
         #region gridView Methoden
-        private void gridView1_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
+        private void gridViewTemplateViewer_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
         {
             // Unbound values are chosen by FieldName; each block only answers reads (IsGetData),
             // and writes are ignored.
@@ -804,15 +786,15 @@ namespace k3Projects
                 string FieldName = e.Column.Name;
                 // A stored value is matched by the row's BaseID and by the column Name, which
                 // equals the enum Description.
-                var relfName = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == pbt.BaseID && x.Description == FieldName).FirstOrDefault();
+                var fieldRecord = dynamicFieldsWrapper.DynamicFieldsList.Where<tblDynamicFieldsForProjects>(x => x.ProjectsReference.BaseID == pbt.BaseID && x.Description == FieldName).FirstOrDefault();
 
-                if (relfName != null) e.Value = relfName.Value;
+                if (fieldRecord != null) e.Value = fieldRecord.Value;
             }
 
 
         }
 
-        private void gridView1_CustomDrawGroupRow(object sender, RowObjectCustomDrawEventArgs e)
+        private void gridViewTemplateViewer_CustomDrawGroupRow(object sender, RowObjectCustomDrawEventArgs e)
         {
             GridView view = sender as GridView;
             GridGroupRowInfo info = e.Info as GridGroupRowInfo;
@@ -825,7 +807,6 @@ namespace k3Projects
             Rectangle rect = e.Bounds;
             rect.X = r.Right + 4;
             Brush backBrush = e.Cache.GetGradientBrush(rDataBounds, Color.AliceBlue, Color.WhiteSmoke, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
-            Brush foreBrush = Brushes.Coral;
             Brush blackBrush = Brushes.Black;
             Brush whiteBrush = Brushes.White;
             // Fill the background.
@@ -875,7 +856,6 @@ namespace k3Projects
         #endregion
         private void radioGroupProjekte_EditValueChanged(object sender, EventArgs e)
         {
-            RadioGroup rg = (RadioGroup)sender;
             this.filterData(this.radioGroupProjekte.EditValue.ToString(), this.radioGroupStatus.EditValue.ToString());
         }
 
@@ -922,25 +902,23 @@ namespace k3Projects
                     break;
             }
             this.InternalList = x.ToList<ProjectBaseTemplate>();
-            this.gridTemplateViewer.DataSource = (object)this.InternalList;
+            this.gridTemplateViewer.DataSource = this.InternalList;
         }
 
         private void radioGroupStatus_EditValueChanged(object sender, EventArgs e)
         {
-            RadioGroup rg = (RadioGroup)sender;
             this.filterData(this.radioGroupProjekte.EditValue.ToString(), this.radioGroupStatus.EditValue.ToString());
         }
 
         private void radioGroupTimes_EditValueChanged(object sender, EventArgs e)
         {
-            RadioGroup rg = (RadioGroup)sender;
             // Items hold bool values, so EditValue is compared through its string form "True".
             if (this.radioGroupTimes.EditValue.ToString() == "True")
                 this.gridTemplateViewer.ShowOnlyPredefinedDetails = true;
             else
             {
                 this.gridTemplateViewer.ShowOnlyPredefinedDetails = false;
-                ((GridView)this.gridViewTemplateViewer).OptionsDetail.DetailMode = DetailMode.Classic;
+                this.gridViewTemplateViewer.OptionsDetail.DetailMode = DetailMode.Classic;
             }
         }
 
@@ -969,8 +947,8 @@ namespace k3Projects
                         atime.ShowDialog(this);
                     // The focused row is read again after the modal dialog and reloaded from its
                     // session, so newly added time shows in the refreshed row.
-                    ProjectBaseTemplate currentBaseTemplate1 = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
-                    currentBaseTemplate1.Session.Reload(currentBaseTemplate1);
+                    ProjectBaseTemplate focusedTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
+                    focusedTemplate.Session.Reload(focusedTemplate);
                     gridViewTemplateViewer.RefreshRow(gridViewTemplateViewer.FocusedRowHandle);
                     break;
 
@@ -1079,14 +1057,13 @@ namespace k3Projects
 
             foreach (centralStorageEngine csto in this.cent)
             {
-                string barTag = string.Empty;
                 // The menu entry is the document name without its extension.
-                barTag = csto.DocName.Replace(csto.docExt, "");
+                string barTag = csto.DocName.Replace(csto.docExt, "");
                 item = new BarButtonItem();
                 item.Name = barTag;
                 item.Tag = barTag;
                 item.Caption = barTag;
-                item.ItemClick += new ItemClickEventHandler(this.preview_ItemClick1);
+                item.ItemClick += new ItemClickEventHandler(this.preview_ItemClickAnsichtLaden);
                 // barDict removes duplicate names, so several stored layouts with one name show as
                 // a single entry.
                 if (!this.barDict.ContainsKey(barTag))
@@ -1098,7 +1075,7 @@ namespace k3Projects
             }
         }
 
-        private void preview_ItemClick1(object sender, ItemClickEventArgs e)
+        private void preview_ItemClickAnsichtLaden(object sender, ItemClickEventArgs e)
         {
             string ansicht = e.Item.Tag.ToString();
             foreach (centralStorageEngine csto in this.cent)
@@ -1109,8 +1086,6 @@ namespace k3Projects
                     using (System.IO.MemoryStream ms = new System.IO.MemoryStream(csto.doc))
                     {
                         this.gridViewTemplateViewer.RestoreLayoutFromStream(ms);
-                        ms.Close();
-                        ms.Dispose();
                     }
 
                     // These options are set again after restoring, because the restored layout
@@ -1130,7 +1105,7 @@ namespace k3Projects
             }
         }
 
-        private void gridView1_Click(object sender, EventArgs e)
+        private void gridViewTemplateViewer_Click(object sender, EventArgs e)
         {
             ProjectBaseTemplate currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
 
@@ -1154,7 +1129,7 @@ namespace k3Projects
             set => this.selectedSprint = value;
         }
 
-        private void gridView1_DoubleClick(object sender, EventArgs e)
+        private void gridViewTemplateViewer_DoubleClick(object sender, EventArgs e)
         {
             var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
             if (currentBaseTemplate == null) return;
@@ -1230,7 +1205,7 @@ namespace k3Projects
             int[] rows = gridViewTemplateViewer.GetSelectedRows();
             for (int i = 0; i < rows.Length; i++)
             {
-                var currentBaseTemplate = (ProjectBaseTemplate)((GridView)gridViewTemplateViewer).GetRow(rows[i]);
+                var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetRow(rows[i]);
                 currentBaseTemplate.IsResolved = true;
                 currentBaseTemplate.IsWorkInProgress = false;
                 // Each item is saved on its own; the collection reload below brings the grid in
@@ -1249,7 +1224,7 @@ namespace k3Projects
             int[] rows = gridViewTemplateViewer.GetSelectedRows();
             for (int i = 0; i < rows.Length; i++)
             {
-                var currentBaseTemplate = (ProjectBaseTemplate)((GridView)gridViewTemplateViewer).GetRow(rows[i]);
+                var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetRow(rows[i]);
                 // Reactivating clears only IsResolved; IsWorkInProgress is left unchanged.
                 currentBaseTemplate.IsResolved = false;
                 currentBaseTemplate.Save();
@@ -1267,7 +1242,7 @@ namespace k3Projects
             // With no checked rows the focused row is copied instead.
             if (rows.Length == 0)
             {
-                var currentBaseTemplate = (ProjectBaseTemplate)((GridView)gridViewTemplateViewer).GetFocusedRow();
+                var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
                 if (currentBaseTemplate != null)
                 {
                     string href = LinkCreator.GetLinkToPortal(currentBaseTemplate);
@@ -1279,7 +1254,7 @@ namespace k3Projects
                 string hrefs = string.Empty;
                 for (int i = 0; i < rows.Length; i++)
                 {
-                    var currentBaseTemplate = (ProjectBaseTemplate)((GridView)gridViewTemplateViewer).GetRow(rows[i]);
+                    var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetRow(rows[i]);
                     if (currentBaseTemplate != null)
                     {
                         // One link per line; the text ends with a trailing newline.
@@ -1293,7 +1268,7 @@ namespace k3Projects
 
         private void projektÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var currentBaseTemplate = (ProjectBaseTemplate)((GridView)gridViewTemplateViewer).GetFocusedRow();
+            var currentBaseTemplate = (ProjectBaseTemplate)gridViewTemplateViewer.GetFocusedRow();
             if (currentBaseTemplate == null) return;
             // The hosting form must implement Ip3ProjectConnector, or this cast throws.
             Ip3ProjectConnector ic = (Ip3ProjectConnector)this.ParentForm;

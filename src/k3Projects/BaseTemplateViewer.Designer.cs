@@ -357,8 +357,8 @@ namespace k3Projects
             this.itemsView1,
             this.tileViewComments,
             this.layoutViewComments});
-            this.gridControlcomments.Click += new System.EventHandler(this.gridControl1_Click);
-            this.gridControlcomments.DoubleClick += new System.EventHandler(this.gridControl1_DoubleClick);
+            this.gridControlcomments.Click += new System.EventHandler(this.gridControlcomments_Click);
+            this.gridControlcomments.DoubleClick += new System.EventHandler(this.gridControlcomments_DoubleClick);
             // 
             // xpCollection1
             // 
@@ -593,7 +593,7 @@ namespace k3Projects
             this.tileViewComments.TileTemplate.Add(tileViewItemElement2);
             this.tileViewComments.TileTemplate.Add(tileViewItemElement3);
             this.tileViewComments.TileTemplate.Add(tileViewItemElement4);
-            this.tileViewComments.DoubleClick += new System.EventHandler(this.gridControl1_DoubleClick);
+            this.tileViewComments.DoubleClick += new System.EventHandler(this.gridControlcomments_DoubleClick);
             // 
             // tileViewColumn1
             // 

@@ -148,53 +148,49 @@ namespace k3Projects
             // show up instead of cached ones.
             SelectedBaseTemplate.Session.Reload(SelectedBaseTemplate);
 
-            string customerReport = String.Empty;
+            string headerText = String.Empty;
 
             layoutControl1.BeginUpdate();
             layoutControl1.SuspendLayout();
 
 
-            //Header Zeie;
+            //Header Zeile
             switch (template.Type)
             {
                 case ProjectBaseTemplate.baseTemplateType.Appointment:
                     ProjectsAppointment appointment = AuthProvider.UsedSession.GetObjectByKey<ProjectsAppointment>(SelectedBaseTemplate.BaseID);
                     // The header is built as DevExpress HTML-like markup for lblBaseTemplateText
                     // (AllowHtmlString is true in the designer).
-                    customerReport += "<size=14><b>Termin: </b>" + appointment.StartTime.ToShortDateString() + " von: " + appointment.StartTime.ToShortTimeString() + " bis: " + appointment.EndTime.ToShortTimeString() + "</br>";
+                    headerText += "<size=14><b>Termin: </b>" + appointment.StartTime.ToShortDateString() + " von: " + appointment.StartTime.ToShortTimeString() + " bis: " + appointment.EndTime.ToShortTimeString() + "</br>";
                     break;
                 case ProjectBaseTemplate.baseTemplateType.Task:
                     ProjectsTask task = AuthProvider.UsedSession.GetObjectByKey<ProjectsTask>(SelectedBaseTemplate.BaseID);
                     // DateTime.MinValue marks an unset date, so such dates are left out of the
                     // header.
                     if (task.TaskDefiendStartDate > DateTime.MinValue)
-                        customerReport += "<b>Anfang: </b>" + task.TaskDefiendStartDate.ToString() + "</br>";
+                        headerText += "<b>Anfang: </b>" + task.TaskDefiendStartDate.ToString() + "</br>";
                     if (task.TaskLatestCompletionDate > DateTime.MinValue)
-                        customerReport += "<b>Deadline: </b>" + task.TaskLatestCompletionDate.ToString() + "</br>";
-                    break;
-                case ProjectBaseTemplate.baseTemplateType.Survey:
-                    ProjectsSurvey survey = AuthProvider.UsedSession.GetObjectByKey<ProjectsSurvey>(SelectedBaseTemplate.BaseID);
+                        headerText += "<b>Deadline: </b>" + task.TaskLatestCompletionDate.ToString() + "</br>";
                     break;
             }
 
             if(AuthProvider.Language == AuthProvider.supportedLanguages.de)
             {
-               customerReport += "<size=14><b>" + template.Headline + "</b></br></br>";
+               headerText += "<size=14><b>" + template.Headline + "</b></br></br>";
 
                 textEditorForHTMLText1.Editor.HtmlText = template.Description;
 
             }
             else
             {
-                customerReport += "<size=14><b>" + template.HeadlineEN + "</b></br></br>";
+                headerText += "<size=14><b>" + template.HeadlineEN + "</b></br></br>";
 
                 textEditorForHTMLText1.Editor.HtmlText = template.DescriptionEN;
 
             }
             textEditorForHTMLText1.MakeMenuInvisible();
             textEditorForHTMLText1.Editor.ReadOnly = true;
-            ;
-            lblBaseTemplateText.Text = customerReport;
+            lblBaseTemplateText.Text = headerText;
 
             // Setting TotalMinutes raises EditValueChanged; the flag keeps
             // calcEditEstimation_EditValueChanged from writing the loaded value straight back and
@@ -287,12 +283,12 @@ namespace k3Projects
         private bool skipEstimationSave = false;
 
 
-        private void gridControl1_Click(object sender, EventArgs e)
+        private void gridControlcomments_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void gridControl1_DoubleClick(object sender, EventArgs e)
+        private void gridControlcomments_DoubleClick(object sender, EventArgs e)
         {
 
             ProjectsNote note =(ProjectsNote) gridViewcomments.GetFocusedRow();
@@ -388,7 +384,7 @@ namespace k3Projects
             {
                 // Minutes are computed with an 8-hour day: "1d 2h 30m" gives 1*8*60 + 2*60 + 30 =
                 // 630.
-                int minutes = Convert.ToInt32(calcEditEstimation.Value.GetTotalMinutes(8, 60).ToString());
+                int minutes = calcEditEstimation.Value.GetTotalMinutes(8, 60);
                 SelectedBaseTemplate.Estimation = minutes;
                 SelectedBaseTemplate.Save();
             }
@@ -472,7 +468,7 @@ namespace k3Projects
         {
             // The refresh is deferred through BeginInvoke so it runs after the editor has finished
             // closing.
-            this.BeginInvoke(new MethodInvoker(() => { layoutViewComments.Refresh(); })); ;
+            this.BeginInvoke(new MethodInvoker(() => { layoutViewComments.Refresh(); }));
         }
 
         /// <summary>
@@ -480,7 +476,7 @@ namespace k3Projects
         /// </summary>
         private void btnSaveEstimation_Click(object sender, EventArgs e)
         {
-            int minutes = Convert.ToInt32(calcEditEstimation.Value.GetTotalMinutes(8, 60).ToString());
+            int minutes = calcEditEstimation.Value.GetTotalMinutes(8, 60);
             SelectedBaseTemplate.Estimation = minutes;
             SelectedBaseTemplate.Save();
 

@@ -133,25 +133,25 @@ namespace k3Projects
             // substring of another (e.g. "12" inside "112"), the match depends on query order.
             var projekttasks = new DevExpress.Xpo.XPQuery<ProjectBaseTemplate>(DevExpress.Xpo.XpoDefault.Session).Where(x => x.Type == ProjectBaseTemplate.baseTemplateType.Aufgabe);
 
-            ProjectBaseTemplate handifindTask = null;
+            ProjectBaseTemplate foundTask = null;
 
             foreach (ProjectBaseTemplate template in projekttasks)
             {
                 if (!string.IsNullOrEmpty(template.TemplateNumber) && search.Contains(template.TemplateNumber))
                 {
-                    handifindTask = template;
+                    foundTask = template;
                     break;
                 }
             }
 
             // Fehler bei der Suche nach der Aufgabe
-            if (handifindTask ?.GetType() != typeof(K3Daten.ProjectsTask))
+            if (foundTask?.GetType() != typeof(K3Daten.ProjectsTask))
             {
                 return;
             }
 
             // Initialisieren
-            task = (K3Daten.ProjectsTask)handifindTask;
+            task = (K3Daten.ProjectsTask)foundTask;
             note = new ProjectsNote(DevExpress.Xpo.XpoDefault.Session);
 
             // Eigenschaften der Aufgabe auf die Note übertragen
@@ -198,10 +198,10 @@ namespace k3Projects
 
             for(int i = 0; i < selectedRows.Length; i++)
             {
-                Attachment handfi = (Attachment)gridViewAttachements.GetRow(selectedRows[i]);
-                if(handfi != null )
+                Attachment attachment = (Attachment)gridViewAttachements.GetRow(selectedRows[i]);
+                if(attachment != null )
                 {
-                    centralGeneratedDocuments newDocument = SaveAttachmentToDB(handfi);
+                    centralGeneratedDocuments newDocument = SaveAttachmentToDB(attachment);
                     task.AttachedDocs.Add(newDocument);
                 }
                 
@@ -220,8 +220,8 @@ namespace k3Projects
 
             note.Headline = textEdit1.Text;
 
-            ((DevExpress.Xpo.XPBaseObject)task).Save();
-            ((DevExpress.Xpo.XPBaseObject)note).Save();
+            task.Save();
+            note.Save();
         }
 
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItemAttachments;
@@ -233,35 +233,33 @@ namespace k3Projects
             // read back from there to build the compressed document blob; the second argument to
             // SaveToFolder lets the file be written into that folder.
             string docPath = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "documents");
-                att.SaveToFolder(docPath, true);
+            att.SaveToFolder(docPath, true);
             // The path is built from att.Filename, so it must match the name SaveToFolder actually
             // used.
-            string savedFile = System.IO.Path.Combine(System.IO.Path.Combine(streamHelper.AssemblyDirectory, "documents"), att.Filename);
+            string savedFile = System.IO.Path.Combine(docPath, att.Filename);
 
             // The document is created in the session of AuthProvider, while the note and task use
             // XpoDefault.Session.
-            K3Daten.centralGeneratedDocuments handi = new K3Daten.centralGeneratedDocuments(AuthProvider.UsedSession);
+            K3Daten.centralGeneratedDocuments document = new K3Daten.centralGeneratedDocuments(AuthProvider.UsedSession);
 
             FileInfo info = new FileInfo(savedFile);
 
-            handi.topic = info.Name;
-            handi.DocName = info.Name;
-            handi.docExt = info.Extension;
+            document.topic = info.Name;
+            document.DocName = info.Name;
+            document.docExt = info.Extension;
 
             using (var stream = K3Daten.HelperClassStreamHelper.CreateMemoryStream(savedFile))
             {
-                handi.doc = HelperClassStreamHelper.convertToCompressedByte(stream);
-                stream.Close();
-                stream.Dispose();
+                document.doc = HelperClassStreamHelper.convertToCompressedByte(stream);
             }
 
-            handi.DocumentType = centralGeneratedDocuments.documentType.Unbestimmt;
-                handi.docDate = System.DateTime.Today;
+            document.DocumentType = centralGeneratedDocuments.documentType.Unbestimmt;
+            document.docDate = System.DateTime.Today;
 
-            handi.Creator = frm_login.Instance().User;
-            handi.Save();
+            document.Creator = frm_login.Instance().User;
+            document.Save();
 
-            return handi;
+            return document;
 
             
         }
@@ -308,7 +306,7 @@ namespace k3Projects
 
 
                 // Image nodes are swapped out before detection and translation, and the images
-                // dictionary keeps them so ReplaceFooWithImageNodes can put them back into the
+                // dictionary keeps them so ReplacePlaceholdersWithImageNodes can put them back into the
                 // translated HTML.
                 string handlingText = HTMLHelper.ReplaceAllImageNodes(this.textEditorForHTMLText1.Editor.HtmlText, out images);
                 var detectionResult = client.DetectLanguage(handlingText);
@@ -325,7 +323,7 @@ namespace k3Projects
                 if (detectionResult.Language == "en")
                 {
                     var result = client.TranslateHtml(handlingText, "de");
-                    this.InternalNote.Description = HTMLHelper.ReplaceFooWithImageNodes(result.TranslatedText, images);
+                    this.InternalNote.Description = HTMLHelper.ReplacePlaceholdersWithImageNodes(result.TranslatedText, images);
                     this.InternalNote.DescriptionEN = this.textEditorForHTMLText1.Editor.HtmlText;
 
                 }
@@ -333,7 +331,7 @@ namespace k3Projects
                 {
                     var result = client.TranslateHtml(handlingText, "en");
                     this.InternalNote.Description = this.textEditorForHTMLText1.Editor.HtmlText;
-                    this.InternalNote.DescriptionEN = HTMLHelper.ReplaceFooWithImageNodes(result.TranslatedText, images);
+                    this.InternalNote.DescriptionEN = HTMLHelper.ReplacePlaceholdersWithImageNodes(result.TranslatedText, images);
 
                 }
             }

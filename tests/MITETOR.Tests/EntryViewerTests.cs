@@ -119,7 +119,7 @@ namespace MITETOR.Tests
             var viewer = ShownViewer(task);
             string shown = null;
 
-            var dialogs = TestStore.Dialogs(() => TestStore.Raise(viewer, "gridControl1_DoubleClick"), form =>
+            var dialogs = TestStore.Dialogs(() => TestStore.Raise(viewer, "gridControlcomments_DoubleClick"), form =>
             {
                 shown = TestStore.Field<TextEditorForHTMLText>(form, "textEditorForHTMLText1").Editor.Text;
                 form.Close();

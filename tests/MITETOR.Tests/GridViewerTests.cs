@@ -302,7 +302,7 @@ namespace MITETOR.Tests
             sprints.EditValue = sprint.ID;
             var backlog = TestStore.Field<BaseTemplateGridViewer>(board, "backlog");
             View(backlog).FocusedRowHandle = ((IList)Grid(backlog).DataSource).IndexOf(((IEnumerable)Grid(backlog).DataSource).Cast<ProjectBaseTemplate>().Single(t => t.BaseID == open.BaseID));
-            TestStore.Raise(backlog, "gridView1_DoubleClick");
+            TestStore.Raise(backlog, "gridViewTemplateViewer_DoubleClick");
 
             var stored = new Session(XpoDefault.DataLayer).GetObjectByKey<ProjectsTask>(open.BaseID);
             Assert.Equal(sprint.ID, stored.AssignedSprint);

@@ -236,7 +236,7 @@ namespace MITETOR.Tests
         {
             var before = Application.OpenForms.OfType<TemplateWrapper>().ToList();
             var overview = OverviewFocusedOn(planning);
-            TestStore.Raise(overview, "gridView1_DoubleClick");
+            TestStore.Raise(overview, "gridViewTemplateViewer_DoubleClick");
             var entryWindow = Application.OpenForms.OfType<TemplateWrapper>().Except(before).Single();
 
             TestStore.Field<RadioGroup>(main, "radioLanguage").EditValue = "en";
