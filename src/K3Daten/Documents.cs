@@ -90,7 +90,7 @@ namespace K3Daten
         {
             var path = Path.Combine(Path.GetTempPath(), centralStorageID + "_" + DocName);
             using (var ms = GetMemoryStream())
-                HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(ms, path);
+                HelperClassStreamHelper.ConvertMemoryStreamToFileStream(ms, path);
             return path;
         }
     }

@@ -139,7 +139,7 @@ namespace K3Daten
             return result.ToArray();
         }
 
-        public static void ConvertMemoryStreamToFileStream_1(MemoryStream stream, string fileName)
+        public static void ConvertMemoryStreamToFileStream(MemoryStream stream, string fileName)
         {
             File.WriteAllBytes(fileName, stream.ToArray());
         }

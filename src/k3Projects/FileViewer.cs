@@ -69,16 +69,12 @@ namespace k3Projects
             FilterData(radioGroupFilter.EditValue.ToString());
         }
 
-        private void FilterData(string obj)
+        private void FilterData(string filter)
         {
 
-            switch (obj)
+            switch (filter)
             {
                 case "Customer":
-                    // This query result is never enumerated; the grid is fed only from the
-                    // participant lookup on the next lines.
-                    var customerDocs = from c in AuthProvider.UsedSession.Query<K3Daten.centralGeneratedDocuments>() where internalTeilnehmerGroup.Contains(c.RefTotblTeilnehmerGD.TNID) select c;
-
                     // BeginUpdate/BeginDataUpdate pairs prevent repainting and regrouping while
                     // the data source is swapped; each Begin must be matched by its End.
                     dGVDocs.BeginUpdate();
@@ -96,19 +92,16 @@ namespace k3Projects
                     // below flattens them into one list for the grid.
                     var baseDocs = from c in AuthProvider.UsedSession.Query<K3Daten.ProjectBaseTemplate>() where c.BaseProject == this.selectedProjectInternal select c.AttachedDocs;
 
-                    List<K3Daten.centralGeneratedDocuments> tmplatedocs = new List<K3Daten.centralGeneratedDocuments>();
+                    List<K3Daten.centralGeneratedDocuments> templateDocs = new List<K3Daten.centralGeneratedDocuments>();
                     foreach (var x in baseDocs.ToList())
                     {
-                        var xy = x.Count;
                         foreach (var y in x)
-                            tmplatedocs.Add(y);
+                            templateDocs.Add(y);
                     }
-
-                    var projectDocs = from c in SelectedProjectInternal.ProjectItems select c.BaseID;
 
                     dGVDocs.BeginUpdate();
                     gridDocs.BeginDataUpdate();
-                    dGVDocs.DataSource = tmplatedocs;
+                    dGVDocs.DataSource = templateDocs;
                     gridDocs.EndDataUpdate();
                     dGVDocs.EndUpdate();
                     break;
@@ -144,7 +137,6 @@ namespace k3Projects
             K3Daten.centralGeneratedDocuments doc = (K3Daten.centralGeneratedDocuments)gridDocs.GetRow(gridDocs.FocusedRowHandle);
             if (doc == null) return;
 
-            string folder = "";
             K3Daten.centralGeneratedDocuments tCheck = null;
 
             string ext = doc.docExt;
@@ -175,12 +167,10 @@ namespace k3Projects
             else
             {
 
-                // The extension is lower-cased, so the ".PDF" label can never match; extensions
-                // not listed here do nothing.
+                // Extensions not listed here do nothing.
                 switch (ext.ToLower())
                 {
                     case ".pdf":
-                    case ".PDF":
                         try
                         {
 
@@ -289,19 +279,19 @@ namespace k3Projects
                 // the stored bytes come from the grid itself and the file is deleted again after
                 // the record is saved.
                 gridDocs.SaveLayoutToXml(saveFileDialog1.FileName);
-                K3Daten.centralStorageEngine ct = new K3Daten.centralStorageEngine();
-                System.IO.FileInfo fint = new System.IO.FileInfo(saveFileDialog1.FileName);
-                ct.topic = fint.Name;
-                ct.DocName = fint.Name;
-                ct.docExt = fint.Extension;
-                ct.doc = K3Daten.HelperClassStreamHelper.GetBuffer(this.gridDocs);
-                ct.Save();
+                K3Daten.centralStorageEngine storedLayout = new K3Daten.centralStorageEngine();
+                System.IO.FileInfo fileInfo = new System.IO.FileInfo(saveFileDialog1.FileName);
+                storedLayout.topic = fileInfo.Name;
+                storedLayout.DocName = fileInfo.Name;
+                storedLayout.docExt = fileInfo.Extension;
+                storedLayout.doc = K3Daten.HelperClassStreamHelper.GetBuffer(this.gridDocs);
+                storedLayout.Save();
 
 
                 // Adds the new record to the cached collection so a following restore can find it
                 // without reopening the menu.
-                cent.Add(ct);
-                fint.Delete();
+                cent.Add(storedLayout);
+                fileInfo.Delete();
 
             }
         }
@@ -339,15 +329,13 @@ namespace k3Projects
             foreach (K3Daten.centralStorageEngine obj in cent)
             {
 
-                string barName = string.Empty;
-
                 // Strips the extension to give the menu caption; for "Standard.DocAnsichten" the
                 // caption is "Standard".
-                barName = obj.DocName.Replace(obj.docExt, "");
+                string barName = obj.DocName.Replace(obj.docExt, "");
 
 
                 BarButtonItem item = new BarButtonItem { Name = barName, Tag = barName, Caption = barName };
-                item.ItemClick += new ItemClickEventHandler(preview_ItemClick1);
+                item.ItemClick += new ItemClickEventHandler(preview_ItemClickAnsichtLaden);
 
                 // Several stored records can share a name; only the first gets a menu entry, and
                 // restoring picks the first record in the collection whose DocName contains the
@@ -363,22 +351,20 @@ namespace k3Projects
             }
         }
 
-        void preview_ItemClick1(object sender, ItemClickEventArgs e)
+        void preview_ItemClickAnsichtLaden(object sender, ItemClickEventArgs e)
         {
 
-            string assemblyName = e.Item.Tag.ToString();
+            string layoutName = e.Item.Tag.ToString();
 
 
-            foreach (K3Daten.centralStorageEngine template in cent)
+            foreach (K3Daten.centralStorageEngine storedLayout in cent)
             {
                 // The layout whose name without its extension is the tag, as the menu lists it.
-                if (template.DocName.Replace(template.docExt, "") == assemblyName)
+                if (storedLayout.DocName.Replace(storedLayout.docExt, "") == layoutName)
                 {
-                    using (System.IO.MemoryStream ms = new System.IO.MemoryStream(template.doc))
+                    using (System.IO.MemoryStream ms = new System.IO.MemoryStream(storedLayout.doc))
                     {
                         gridDocs.RestoreLayoutFromStream(ms);
-                        ms.Close();
-                        ms.Dispose();
                     }
 
                     // Restoring a layout can overwrite these view options, so they are set again
@@ -408,48 +394,41 @@ namespace k3Projects
 
 
 
-        #region was
+        #region Drag and drop, saving
 
         private void dGVDocs_DragDrop(object sender, DragEventArgs e)
         {
-            string assemblyDir;
-            assemblyDir = K3Daten.streamHelper.AssemblyDirectory;
-
             // GetData returns null when the drop holds no file list, and the cast and foreach
             // would then throw; DragEnter only sets the Copy effect for FileDrop data.
-            foreach (string cursel in (string[])(e.Data.GetData(System.Windows.Forms.DataFormats.FileDrop)))
+            foreach (string droppedFile in (string[])(e.Data.GetData(System.Windows.Forms.DataFormats.FileDrop)))
             {
-                K3Daten.centralGeneratedDocuments t = new K3Daten.centralGeneratedDocuments(AuthProvider.UsedSession);
+                K3Daten.centralGeneratedDocuments document = new K3Daten.centralGeneratedDocuments(AuthProvider.UsedSession);
                 // Only the bare file name is kept for the FileInfo, so Name and Extension come
-                // from the dropped file while the full path in cursel is still used to read the
+                // from the dropped file while the full path in droppedFile is still used to read the
                 // content.
-                System.IO.FileInfo fi = new System.IO.FileInfo(System.IO.Path.GetFileName(cursel));
-                t.topic = fi.Name;
-                t.DocName = fi.Name;
-                t.docExt = fi.Extension;
+                System.IO.FileInfo fi = new System.IO.FileInfo(System.IO.Path.GetFileName(droppedFile));
+                document.topic = fi.Name;
+                document.DocName = fi.Name;
+                document.docExt = fi.Extension;
 
-                using (System.IO.MemoryStream ms = K3Daten.HelperClassStreamHelper.CreateMemoryStream(cursel))
+                using (System.IO.MemoryStream ms = K3Daten.HelperClassStreamHelper.CreateMemoryStream(droppedFile))
                 {
                     // The stored form must match what the save handler reverses: compressed bytes
                     // that decompress to a serialized MemoryStream. Changing this encoding breaks
                     // "Dokument speichern" for documents added here.
-                    t.doc = K3Daten.HelperClassStreamHelper.convertToCompressedByte(ms);
-                    ms.Close();
-                    ms.Dispose();
+                    document.doc = K3Daten.HelperClassStreamHelper.convertToCompressedByte(ms);
                 }
-                t.DocumentType = K3Daten.centralGeneratedDocuments.documentType.Sonstiges;
-                t.docDate = DateTime.Today;
+                document.DocumentType = K3Daten.centralGeneratedDocuments.documentType.Sonstiges;
+                document.docDate = DateTime.Today;
 
-                t.Creator = Datenbank.Login.frm_login.Instance().User;
-
-                t.DocumentType = K3Daten.centralGeneratedDocuments.documentType.Sonstiges;
+                document.Creator = Datenbank.Login.frm_login.Instance().User;
 
                 // Every dropped file is attached to the participant found by the project's
                 // FirstCustomerAttachedRepGuid, regardless of which filter is currently shown;
                 // this needs selectedProjectInternal to be set.
-                t.RefTotblTeilnehmerGD = K3Daten.dbLookUp.getTeilnehmerByRepID(selectedProjectInternal.FirstCustomerAttachedRepGuid, AuthProvider.UsedSession);
+                document.RefTotblTeilnehmerGD = K3Daten.dbLookUp.getTeilnehmerByRepID(selectedProjectInternal.FirstCustomerAttachedRepGuid, AuthProvider.UsedSession);
 
-                t.Save();
+                document.Save();
 
             }
 
@@ -521,15 +500,10 @@ namespace k3Projects
                     using (System.IO.MemoryStream memBin = (System.IO.MemoryStream)(bf.Deserialize(new System.IO.MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(ms)))))
                     {
 
-                        string newTempFileName = sfd.FileName;
-
-
-                        K3Daten.HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(memBin, newTempFileName);
+                        K3Daten.HelperClassStreamHelper.ConvertMemoryStreamToFileStream(memBin, sfd.FileName);
 
                         memBin.Position = 0;
                     }
-                    ms.Close();
-                    ms.Dispose();
                 }
 
             }
