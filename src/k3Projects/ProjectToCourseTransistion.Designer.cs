@@ -82,7 +82,7 @@ namespace k3Projects
             this.gridColumnName3 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.leCourseType = new DevExpress.XtraEditors.LookUpEdit();
             this.xpCollectionKurspool = new DevExpress.Xpo.XPCollection(this.components);
-            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCreateCourse = new DevExpress.XtraEditors.SimpleButton();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItemChoosCourseType = new DevExpress.XtraLayout.LayoutControlItem();
@@ -159,7 +159,7 @@ namespace k3Projects
             this.layoutControl1.Controls.Add(this.dGVGruppenleiterDetails);
             this.layoutControl1.Controls.Add(this.dGVTimelineDetails);
             this.layoutControl1.Controls.Add(this.leCourseType);
-            this.layoutControl1.Controls.Add(this.simpleButton1);
+            this.layoutControl1.Controls.Add(this.btnCreateCourse);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
@@ -804,15 +804,15 @@ namespace k3Projects
             this.xpCollectionKurspool.CriteriaString = "[Aktiv] = True";
             this.xpCollectionKurspool.ObjectType = typeof(K3Daten.tblKursPool);
             // 
-            // simpleButton1
+            // btnCreateCourse
             // 
-            this.simpleButton1.Location = new System.Drawing.Point(12, 503);
-            this.simpleButton1.Name = "simpleButton1";
-            this.simpleButton1.Size = new System.Drawing.Size(1028, 22);
-            this.simpleButton1.StyleController = this.layoutControl1;
-            this.simpleButton1.TabIndex = 5;
-            this.simpleButton1.Text = "Erzeugen";
-            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btnCreateCourse.Location = new System.Drawing.Point(12, 503);
+            this.btnCreateCourse.Name = "btnCreateCourse";
+            this.btnCreateCourse.Size = new System.Drawing.Size(1028, 22);
+            this.btnCreateCourse.StyleController = this.layoutControl1;
+            this.btnCreateCourse.TabIndex = 5;
+            this.btnCreateCourse.Text = "Erzeugen";
+            this.btnCreateCourse.Click += new System.EventHandler(this.btnCreateCourse_Click);
             // 
             // Root
             // 
@@ -835,7 +835,7 @@ namespace k3Projects
             // 
             // layoutControlItem2
             // 
-            this.layoutControlItem2.Control = this.simpleButton1;
+            this.layoutControlItem2.Control = this.btnCreateCourse;
             this.layoutControlItem2.Location = new System.Drawing.Point(0, 491);
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.Size = new System.Drawing.Size(1032, 26);
@@ -988,7 +988,7 @@ namespace k3Projects
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
         private DevExpress.XtraEditors.LookUpEdit leCourseType;
-        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraEditors.SimpleButton btnCreateCourse;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItemChoosCourseType;
         private DevExpress.Xpo.XPCollection xpCollectionKurspool;

@@ -35,7 +35,7 @@ namespace k3Projects
         DevExpress.Xpo.UnitOfWork uow;
         static BindingList<courseLeader> dtKursleiter = new BindingList<courseLeader>();
         static BindingList<courseLeader> dtKursleiterDetails = null;
-        List<ProjectsAppointment> ListOfAppoinments;
+        List<ProjectsAppointment> ListOfAppointments;
 
         tblKursTimelineMainEntry mainEntry = null;
         tblTeilnehmer firma = null;
@@ -67,7 +67,7 @@ namespace k3Projects
             }
 
             uow = globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
-            ListOfAppoinments = new List<ProjectsAppointment>();
+            ListOfAppointments = new List<ProjectsAppointment>();
             foreach (var item in pa_list)
             {
                 // The requests are re-read by key so that every later change belongs to this
@@ -75,13 +75,13 @@ namespace k3Projects
                 ProjectsAppointment pa = uow.GetObjectByKey<ProjectsAppointment>(item.BaseID);
                 if (!pa.IsResolved)
                 {
-                    ListOfAppoinments.Add(pa);
+                    ListOfAppointments.Add(pa);
                 }
 
             }
             // All requests were already resolved, which means they were converted before. The
             // message is shown and the dialog is later cancelled through Shown.
-            if (ListOfAppoinments == null || ListOfAppoinments.Count == 0)
+            if (ListOfAppointments == null || ListOfAppointments.Count == 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Diese Anfrage wurde bereits in einen Kurs gewandelt.");
                 return;
@@ -90,19 +90,18 @@ namespace k3Projects
             dtKursleiterDetails = new BindingList<courseLeader>(dtKursleiter);
             this.xpCollectionKurspool.Session = uow;
             this.xpCollectionKurspool.Load();
-            tblMitgliedschaft einzelpreisfreieMitgliedschaft = null;
             XPQuery<tblMitgliedschaft> xpqMitgliedschaften = new XPQuery<tblMitgliedschaft>(uow);
 
-            einzelpreisfreieMitgliedschaft = (from c in xpqMitgliedschaften where c.tarifDefinition == KursOrganizer.MembershipDefinitionType.IncludedInEveryCourse || c.AsDefinedByCourse == true select c).FirstOrDefault();
+            tblMitgliedschaft einzelpreisfreieMitgliedschaft = (from c in xpqMitgliedschaften where c.tarifDefinition == KursOrganizer.MembershipDefinitionType.IncludedInEveryCourse || c.AsDefinedByCourse == true select c).FirstOrDefault();
 
 
             mainEntry = new tblKursTimelineMainEntry(uow);
             mainEntry.GuidKursID = Guid.Empty;
             mainEntry.AppType = Convert.ToInt32(DevExpress.XtraScheduler.AppointmentType.Normal);
-            mainEntry.DisplayedKursName = ListOfAppoinments[0].DisplayedKursName;
+            mainEntry.DisplayedKursName = ListOfAppointments[0].DisplayedKursName;
             // This is a provisional number. It is replaced by kursShortID as soon as a course type
             // and room are known.
-            mainEntry.Kursnummer = ListOfAppoinments[0].Kurskurz + "1";
+            mainEntry.Kursnummer = ListOfAppointments[0].Kurskurz + "1";
             mainEntry.Status = buchungsStatus.offen;
             mainEntry.repGuid = HelperClassStreamHelper.getGuid();
             // The project may have no attached customer. The exception is swallowed so that the
@@ -141,7 +140,7 @@ namespace k3Projects
 
             }
             mainEntry.Save();
-            foreach (var pa in ListOfAppoinments)
+            foreach (var pa in ListOfAppointments)
             {
                 tblKursTimeline TimeLine = new tblKursTimeline(uow);
                 TimeLine.StartTime = pa.StartTime;
@@ -186,10 +185,7 @@ namespace k3Projects
 
             List<tblKursRequest> KursRequests = new List<tblKursRequest>();
 
-            einzelpreisfreieMitgliedschaft = (from c in xpqMitgliedschaften where c.tarifDefinition == KursOrganizer.MembershipDefinitionType.IncludedInEveryCourse || c.AsDefinedByCourse == true select c).FirstOrDefault();
-            
-
-            foreach (var item in ListOfAppoinments)
+            foreach (var item in ListOfAppointments)
             {
                 XPQuery<tblKursRequest> xpqKursRequest = new XPQuery<tblKursRequest>(uow);
                 KursRequests.AddRange((from x in xpqKursRequest where x.RequestedAppointment == item select x).ToList());
@@ -237,7 +233,7 @@ namespace k3Projects
         /// </summary>
         DevExpress.Xpo.XPCollection<tblKursortDetails> FirmenStandortSuchen()
         {
-             firma = DataHelper.SelectedProject.AttachedTeilnehmerForProjectReference.FirstOrDefault();
+            firma = DataHelper.SelectedProject.AttachedTeilnehmerForProjectReference.FirstOrDefault();
             if (firma == null)
             {
                 return null;
@@ -256,8 +252,7 @@ namespace k3Projects
             if (nm != null)
             {
 
-                var xpQ2 = nm.RefIDtblStandort.xpStandortDetails;
-                return xpQ2;
+                return nm.RefIDtblStandort.xpStandortDetails;
 
             }
             // wenns nirgendwo klapppt dann tja, dann müsste der Kursorganiser mal wieder für ne halbe Stunde an den Kursleiter antanzen.
@@ -340,11 +335,10 @@ namespace k3Projects
         /// and number onto each entry, validates, and then commits. The requests are marked as
         /// booked and the project is closed only when validation passes.
         /// </summary>
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btnCreateCourse_Click(object sender, EventArgs e)
         {
-            tblMitgliedschaft einzelpreisfreieMitgliedschaft = null;
             XPQuery<tblMitgliedschaft> xpqMitgliedschaften = new XPQuery<tblMitgliedschaft>(uow);
-            einzelpreisfreieMitgliedschaft = (from c in xpqMitgliedschaften where c.tarifDefinition == KursOrganizer.MembershipDefinitionType.IncludedInEveryCourse || c.AsDefinedByCourse == true select c).FirstOrDefault();
+            tblMitgliedschaft einzelpreisfreieMitgliedschaft = (from c in xpqMitgliedschaften where c.tarifDefinition == KursOrganizer.MembershipDefinitionType.IncludedInEveryCourse || c.AsDefinedByCourse == true select c).FirstOrDefault();
             List<tblKursRequest> KursRequests = new List<tblKursRequest>();
             //set checked item to kursleiter
             List<courseLeader> itemsToCheck = dtKursleiterDetails.Where(x => x.Selected == true).ToList();
@@ -401,8 +395,7 @@ namespace k3Projects
                     allesVorhanden = false;
                     XtraMessageBox.Show(this, "Bitte einen Kursraum wählen unter 'Location wählen' und dann den 'Location eintragen' Button klicken");
                 }
-                if (item.TeilnehmerDesKurses.Where(x => x.Teamleiter == true).Count() == 0 ||
-                     item.TeilnehmerDesKurses.Where(x => x.Teamleiter == true).Any() == false)
+                if (item.TeilnehmerDesKurses.Where(x => x.Teamleiter == true).Count() == 0)
                 {
                     allesVorhanden = false;
                     XtraMessageBox.Show(this, "Bitte mindestens einen Kursleiter wählen");
@@ -416,9 +409,9 @@ namespace k3Projects
                 return;
             }
 
-            if (this.ListOfAppoinments != null && this.ListOfAppoinments.Count > 0)
+            if (this.ListOfAppointments != null && this.ListOfAppointments.Count > 0)
             {
-                foreach (var pa in ListOfAppoinments)
+                foreach (var pa in ListOfAppointments)
                 {
                     pa.IsResolved = true;
                     pa.Description = pa.Description + System.Environment.NewLine + "gebucht";
@@ -427,7 +420,7 @@ namespace k3Projects
                 }
                 // All requests are assumed to belong to the same project. Only the first one's
                 // project is closed.
-                this.ListOfAppoinments[0].BaseProject.ClosedProject = true;
+                this.ListOfAppointments[0].BaseProject.ClosedProject = true;
             }
             this.mainEntry.Save();
             uow.CommitChanges();
@@ -493,22 +486,22 @@ namespace k3Projects
             tblKursTimeline x = (tblKursTimeline)this.gridTimelineDetails.GetRow(this.gridTimelineDetails.FocusedRowHandle);
             if (x == null) { return; }
             this.dictSelectedKursleiter.Clear();
-            var selectedTeamlesiter = x.TeilnehmerDesKurses.Where(c => c.Teamleiter == true);
-            if (selectedTeamlesiter.Count() == 0)
+            var selectedTeamleiter = x.TeilnehmerDesKurses.Where(c => c.Teamleiter == true);
+            if (selectedTeamleiter.Count() == 0)
             {
                 this.setDtTeilnehmerDetailsUnchecked();
             }
             else
             {
-                bool existntlTN = false;
+                bool teilnehmerFound = false;
                 //gehe AlleTN unter ID durch
                 List<int> TNIDBereitsGeandert = new List<int>();
-                foreach (var item in selectedTeamlesiter)
+                foreach (var item in selectedTeamleiter)
                 {
-                    existntlTN = false;
+                    teilnehmerFound = false;
                     foreach (var kl in dtKursleiterDetails)
                     {
-                        if (existntlTN == false)
+                        if (teilnehmerFound == false)
                         {
                             if (TNIDBereitsGeandert.Contains(kl.TNID) == false)
                             {
@@ -516,7 +509,7 @@ namespace k3Projects
                                 {
                                     kl.Selected = true;
                                     TNIDBereitsGeandert.Add(kl.TNID);
-                                    existntlTN = true;
+                                    teilnehmerFound = true;
                                     // Dictionary.Add throws if the same refTNID appears twice. The
                                     // TNID guard above prevents a second add for the same leader.
                                     this.dictSelectedKursleiter.Add(item.refTNID.ToString(), item.RefIDtblTeilnehmer.DisplayName);
@@ -539,7 +532,7 @@ namespace k3Projects
             }
             // The grid filter is cleared while the data source is rebound and restored afterwards,
             // so rows hidden by the filter are refreshed too.
-            string fb = this.gridGruppenleiterDetails.ActiveFilterString;
+            string activeFilter = this.gridGruppenleiterDetails.ActiveFilterString;
             this.gridGruppenleiterDetails.ActiveFilterString = string.Empty;
             this.gridGruppenleiterDetails.BeginUpdate();
             this.dGVGruppenleiterDetails.BeginUpdate();
@@ -548,7 +541,7 @@ namespace k3Projects
             this.dGVGruppenleiterDetails.RefreshDataSource();
             this.dGVGruppenleiterDetails.EndUpdate();
             this.gridGruppenleiterDetails.EndUpdate();
-            this.gridGruppenleiterDetails.ActiveFilterString = fb;
+            this.gridGruppenleiterDetails.ActiveFilterString = activeFilter;
         }
         /////////////angeklickter teamler
         private void repTeamleiterCheck_CheckedChanged(object sender, EventArgs e)
@@ -582,8 +575,8 @@ namespace k3Projects
 
 
 
-            courseLeader x = (courseLeader)this.gridGruppenleiterDetails.GetRow(this.gridGruppenleiterDetails.FocusedRowHandle);
-            if (x == null)
+            courseLeader leader = (courseLeader)this.gridGruppenleiterDetails.GetRow(this.gridGruppenleiterDetails.FocusedRowHandle);
+            if (leader == null)
             {
                 return;
             }
@@ -591,7 +584,7 @@ namespace k3Projects
             // the checks are redrawn from the stored bookings.
             if (MITETOR.classes.publicProperties.Instance().PropertiesClass.NutzeKursleiterDoppelOptIn == true)
             {
-                if (x.ImWebAktivKursleiter == false)
+                if (leader.ImWebAktivKursleiter == false)
                 {
                     XtraMessageBox.Show(this, TLS_Kursleiterinaktiv);
                     this.setdtTeilnehmerDetailsChecked();
@@ -599,12 +592,12 @@ namespace k3Projects
                 }
             }
 
-            int ColumnIndex = this.gridTimelineDetails.FocusedRowHandle;
+            int focusedRowHandle = this.gridTimelineDetails.FocusedRowHandle;
             bool firstItemAssigned = false;
 
             
 
-            tblTeilnehmer datensatz = this.uow.GetObjectByKey<tblTeilnehmer>(x.Datensatz.TNID);
+            tblTeilnehmer datensatz = this.uow.GetObjectByKey<tblTeilnehmer>(leader.Datensatz.TNID);
       
 
             foreach (var item in timelines)
@@ -612,7 +605,6 @@ namespace k3Projects
                 // The sender is the in-grid check editor. Its new state decides whether this is a
                 // booking or a removal.
                 DevExpress.XtraEditors.CheckEdit edit = (DevExpress.XtraEditors.CheckEdit)sender;
-                Guid kursID = item.GuidKursID.GuidKursID;
                 
 
                 if (edit.Checked == true)
@@ -650,7 +642,7 @@ namespace k3Projects
                         List<int> booked = new List<int>(HelperClassStreamHelper.checkTeilnehmerDate(datensatz, itemsStart, itemsEnde));
                         //nun sind die gerade verfügbaren bereince in der Variablen
                         //jetzt noch sehen ob da andere Benutzungen mit berücksichtigt werden sollen.
-                        if (booked.Count > 0 & (publicProperties.Instance().PropertiesClass.NutzeKursleiterKollisionspruefung == CProperties.boolVal.ja))
+                        if (booked.Count > 0 && (publicProperties.Instance().PropertiesClass.NutzeKursleiterKollisionspruefung == CProperties.boolVal.ja))
                         {
                             XPQuery<tblKursTimeline> timeline = new XPQuery<tblKursTimeline>(this.uow);
 
@@ -690,21 +682,21 @@ namespace k3Projects
                         // every selected row.
                         if (!firstItemAssigned)
                         {
-                            tblNMKurseTeilnehmer tmp = new tblNMKurseTeilnehmer(this.uow);
-                            tmp.GuidIDKurs = item.GuidKursID.GuidKursID;
-                            tmp.RefIDtblKursTimeline = item;
-                            tmp.RefIDtblTeilnehmer = datensatz;
-                            tmp.Teamleiter = true;
-                            tmp.Anwesend = false;
-                            tmp.Assistent = false;
-                            tmp.BookingDate = DateTime.Today;
-                            tmp.ClosedCase = false;
-                            tmp.repGuid = HelperClassStreamHelper.getGuid();
-                            tmp.Save();
+                            tblNMKurseTeilnehmer booking = new tblNMKurseTeilnehmer(this.uow);
+                            booking.GuidIDKurs = item.GuidKursID.GuidKursID;
+                            booking.RefIDtblKursTimeline = item;
+                            booking.RefIDtblTeilnehmer = datensatz;
+                            booking.Teamleiter = true;
+                            booking.Anwesend = false;
+                            booking.Assistent = false;
+                            booking.BookingDate = DateTime.Today;
+                            booking.ClosedCase = false;
+                            booking.repGuid = HelperClassStreamHelper.getGuid();
+                            booking.Save();
                         }
 
 
-                        this.gridTimelineDetails.FocusedRowHandle = ColumnIndex;
+                        this.gridTimelineDetails.FocusedRowHandle = focusedRowHandle;
                     }
                     else
                     {
@@ -744,10 +736,10 @@ namespace k3Projects
                         if (this.dictSelectedKursleiter.Count > 0)
                         {
 
-                            string ostrIDStudent = this.dictSelectedKursleiter.FirstOrDefault(kv => kv.Value == datensatz.DisplayName).Key;
-                            if (string.IsNullOrEmpty(ostrIDStudent) == false)
+                            string bookingKey = this.dictSelectedKursleiter.FirstOrDefault(kv => kv.Value == datensatz.DisplayName).Key;
+                            if (string.IsNullOrEmpty(bookingKey) == false)
                             {
-                                tblNMKurseTeilnehmer loeschen = dbLookUp.getKurseTeilnehmerByRepID(ostrIDStudent, uow);
+                                tblNMKurseTeilnehmer loeschen = dbLookUp.getKurseTeilnehmerByRepID(bookingKey, uow);
                                 if (loeschen.isProcessedCourseLeaderPayment == false)
                                 {
                                     this.uow.Delete(loeschen);
@@ -771,7 +763,7 @@ namespace k3Projects
                 }
             }
             this.gridGruppenleiterDetails.RefreshData();
-            this.gridTimelineDetails.FocusedRowHandle = ColumnIndex;
+            this.gridTimelineDetails.FocusedRowHandle = focusedRowHandle;
         }
         #endregion
 
@@ -869,21 +861,21 @@ namespace k3Projects
 
                     //jetzt gucken ob die Kursnummer bebreits vergeben ist bzw mm
                     UnitOfWork local_uow = globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
-                    string test = string.Empty;
+                    string candidate = string.Empty;
                     // Probes candidate numbers against the database until one is free. The lookup
                     // uses its own unit of work, so numbers that are pending but uncommitted in
                     // this dialog's session are not seen as taken.
                     do
                     {
-                        test = String.Format("{0}-{1}-{2}", publicProperties.Instance().PropertiesClass.KuerzelKursnummernVergabe, kp.KursShort, ConvNumbToStringWithLeading(count + 1, 3));
-                        tblKursTimelineMainEntry mainTimeline = dbLookUp.getMaintimelineByKursNummer(test, local_uow);
+                        candidate = String.Format("{0}-{1}-{2}", publicProperties.Instance().PropertiesClass.KuerzelKursnummernVergabe, kp.KursShort, ConvNumbToStringWithLeading(count + 1, 3));
+                        tblKursTimelineMainEntry mainTimeline = dbLookUp.getMaintimelineByKursNummer(candidate, local_uow);
                         if (mainTimeline == null) { break; }
 
                         count++;
                     } while (true);
                     local_uow.Dispose();
 
-                    return test;
+                    return candidate;
                 }
                 else if (publicProperties.Instance().PropertiesClass.KursnummernVergabeBeiKurskuerzelNutzung == CProperties.kursnummernVergabeBeiKurskuerzel.jahrZentral)
                 {
@@ -950,7 +942,7 @@ namespace k3Projects
                     // The prefix is still empty when this query runs, so the StartsWith filter
                     // matches every name. The count is effectively all courses at this location.
                     IQueryable<tblKursTimelineMainEntry> allKurseGebiet = (from c in xpqKursTimelineMainEntry where c.DisplayedKursName.StartsWith(str_GebietszuordnungKurzzeichenKernPart) && c.KursRaumID.tblKursstandorte.KursStandortID == kd.tblKursstandorte.KursStandortID select c);
-                    int strOrtskennungspartnummerHoch = allKurseGebiet.Count();
+                    int ortskennungspartnummerHoch = allKurseGebiet.Count();
 
                     UnitOfWork local_uow = globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
                     string KursnummerOrt = string.Empty;
@@ -958,12 +950,12 @@ namespace k3Projects
                     {
                         // The running part has two digits here, so 9 existing courses give "10".
                         // Beyond 99 the field simply grows longer.
-                        str_GebietszuordnungKurzzeichenEnd = ConvNumbToStringWithLeading(strOrtskennungspartnummerHoch + 1, 2);
+                        str_GebietszuordnungKurzzeichenEnd = ConvNumbToStringWithLeading(ortskennungspartnummerHoch + 1, 2);
                         KursnummerOrt = string.Format("1{0}{1}{2}{3}", str_GebietszuordnungKurzzeichenKernPart, strJahr_2, KursnummerGebiet, str_GebietszuordnungKurzzeichenEnd);
                         tblKursTimelineMainEntry mainTimeline = dbLookUp.getMaintimelineByKursNummer(KursnummerOrt, local_uow);
                         if (mainTimeline == null) { break; }
 
-                        strOrtskennungspartnummerHoch++;
+                        ortskennungspartnummerHoch++;
                     } while (true);
                     local_uow.Dispose();
 
@@ -982,17 +974,17 @@ namespace k3Projects
 
                     XPQuery<tblKursTimelineMainEntry> xpqKursTimelineMainEntry = new XPQuery<tblKursTimelineMainEntry>(DevExpress.Xpo.XpoDefault.Session);
                     List<tblKursTimelineMainEntry> allKurseGebiet = (from c in xpqKursTimelineMainEntry where c.KursIDReftblKursPool.IDKursPool == kp.IDKursPool && c.KursRaumID.tblKursstandorte.Standort == kd.tblKursstandorte.Standort select c).ToList();
-                    int strOrtskennungspartnummerHoch = allKurseGebiet.Count();
+                    int ortskennungspartnummerHoch = allKurseGebiet.Count();
 
                     do
                     {
                         // The suffix is the raw count without padding. The loop raises the count
                         // until no main entry with that number exists.
-                        strKursnummerhoch = string.Format("{0}{1}{2}-{3}", KurszeichenEntnehmenGruppen[0], kd.tblKursstandorte.Standortkuerzel, dt.ToString("yy"), strOrtskennungspartnummerHoch);
+                        strKursnummerhoch = string.Format("{0}{1}{2}-{3}", KurszeichenEntnehmenGruppen[0], kd.tblKursstandorte.Standortkuerzel, dt.ToString("yy"), ortskennungspartnummerHoch);
                         tblKursTimelineMainEntry mainTimeline = dbLookUp.getMaintimelineByKursNummer(strKursnummerhoch,DevExpress.Xpo.XpoDefault.Session);
                         if (mainTimeline == null) { break; }
 
-                        strOrtskennungspartnummerHoch++;
+                        ortskennungspartnummerHoch++;
                     } while (true);
 
                     return strKursnummerhoch;

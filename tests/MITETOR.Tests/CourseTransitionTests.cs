@@ -112,7 +112,7 @@ namespace MITETOR.Tests
         static bool Checked(ProjectToCourseTransistion form, tblTeilnehmer leader) =>
             TestStore.Field<System.ComponentModel.BindingList<courseLeader>>(form, "dtKursleiterDetails").Single(l => l.TNID == leader.TNID).Selected;
 
-        static List<Form> Create(ProjectToCourseTransistion form) => TestStore.Dialogs(() => TestStore.Raise(form, "simpleButton1_Click"));
+        static List<Form> Create(ProjectToCourseTransistion form) => TestStore.Dialogs(() => TestStore.Raise(form, "btnCreateCourse_Click"));
 
         [Fact]
         public void OpeningMakesOneCourseWithADatePerOpenRequestTheCustomerAndTheCustomersLocation()
