@@ -31,8 +31,7 @@ namespace MITETOR
             AddRibbonButton("Projektfelder", barButtonItemProjektfelder_ItemClick);
             AddRibbonButton("In Kurs überführen", barButtonItemInKurs_ItemClick);
 
-            // _studenten is built but not kept; only _teilnehmer gets StudentIDs filled.
-            List<K3Daten.tblTeilnehmer> _studenten  = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => x.CourseLeader == true || x.internerMitarbeiter == true).ToList();
+            // Only participants who are neither course leaders nor staff get StudentIDs filled.
             List<K3Daten.tblTeilnehmer> _teilnehmer = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => x.CourseLeader != true && x.internerMitarbeiter != true).ToList();
 
             foreach (K3Daten.tblTeilnehmer _tn in _teilnehmer)
@@ -182,7 +181,7 @@ namespace MITETOR
                     if (frm.ShowDialog(this) == DialogResult.Cancel)
                         return;
 
-                    K3Daten.DataHelper.SelectedBaseTemplate = (K3Daten.ProjectBaseTemplate)frm.InternalTask;
+                    K3Daten.DataHelper.SelectedBaseTemplate = frm.InternalTask;
 
                     XPQuery<K3Daten.ProjectBaseTemplate> _templates = new XPQuery<K3Daten.ProjectBaseTemplate>(AuthProvider.UsedSession);
 
@@ -208,7 +207,7 @@ namespace MITETOR
                 {
                     if (frm.ShowDialog(this) == DialogResult.Cancel)
                         return;
-                    K3Daten.DataHelper.SelectedBaseTemplate = (K3Daten.ProjectBaseTemplate)frm.InternalIssue;
+                    K3Daten.DataHelper.SelectedBaseTemplate = frm.InternalIssue;
 
                     XPQuery<K3Daten.ProjectBaseTemplate> _templates = new XPQuery<K3Daten.ProjectBaseTemplate>(AuthProvider.UsedSession);
 
@@ -284,7 +283,7 @@ namespace MITETOR
                 using (AddTask frm = new AddTask(null, _selectedProject,_selectedbaseTemplate ))
                 {
                     frm.ShowDialog(this);
-                    K3Daten.DataHelper.SelectedBaseTemplate = (K3Daten.ProjectBaseTemplate)frm.InternalTask;
+                    K3Daten.DataHelper.SelectedBaseTemplate = frm.InternalTask;
 
                     XPQuery<K3Daten.ProjectBaseTemplate> _templates = new XPQuery<K3Daten.ProjectBaseTemplate>(AuthProvider.UsedSession);
 
@@ -344,8 +343,8 @@ namespace MITETOR
                         // its key with a ProjectsAppointment. GetObjectByKey returns null when no
                         // such object exists, and the next line then throws inside the cell-data
                         // event.
-                        K3Daten.ProjectsAppointment _projecttAppointment = AuthProvider.UsedSession.GetObjectByKey<K3Daten.ProjectsAppointment>(_baseTemplate.BaseID);
-                        e.Value = _projecttAppointment.EndTime;
+                        K3Daten.ProjectsAppointment _projectAppointment = AuthProvider.UsedSession.GetObjectByKey<K3Daten.ProjectsAppointment>(_baseTemplate.BaseID);
+                        e.Value = _projectAppointment.EndTime;
                         break;
                     case K3Daten.ProjectBaseTemplate.baseTemplateType.email:
                         break;
@@ -448,11 +447,7 @@ namespace MITETOR
             if (K3Daten.Data.centralTempDataStore.Instance().SelectedEmailDragDropSource == K3Daten.Data.centralTempDataStore.projectSelectedDragDropForm.baseTemplateViewer)
             {
                 DevExpress.XtraTreeList.DXDragEventArgs arg = DevExpress.XtraTreeList.DXDragEventArgsExtension.GetDXDragEventArgs(NavigationTree, e);
-                DevExpress.XtraTreeList.DragInsertPosition pos = arg.DragInsertPosition;
                 DevExpress.XtraTreeList.Nodes.TreeListNode targetNode = arg.TargetNode;
-
-                DevExpress.XtraTreeList.TreeListHitInfo hitInfo =
-                NavigationTree.CalcHitInfo(new System.Drawing.Point(arg.X, arg.Y));
 
                 // The mail goes to the entry of the node it is dropped on; a drop beside every node attaches nothing.
                 K3Daten.ProjectBaseTemplate _focusedRow = targetNode == null ? null : (K3Daten.ProjectBaseTemplate)NavigationTree.GetRow(targetNode.Id);
@@ -646,7 +641,7 @@ namespace MITETOR
                 using (AddTask frm = new AddTask(null, _selectedProject, null))
                 {
                     frm.ShowDialog(this);
-                    K3Daten.DataHelper.SelectedBaseTemplate = (K3Daten.ProjectBaseTemplate)frm.InternalTask;
+                    K3Daten.DataHelper.SelectedBaseTemplate = frm.InternalTask;
 
                     XPQuery<K3Daten.ProjectBaseTemplate> _templates = new XPQuery<K3Daten.ProjectBaseTemplate>(AuthProvider.UsedSession);
 
@@ -671,7 +666,7 @@ namespace MITETOR
             {
                 if (frm.ShowDialog(this) == DialogResult.Cancel)
                     return;
-                K3Daten.DataHelper.SelectedBaseTemplate = (K3Daten.ProjectBaseTemplate)frm.InternalIssue;
+                K3Daten.DataHelper.SelectedBaseTemplate = frm.InternalIssue;
 
                 XPQuery<K3Daten.ProjectBaseTemplate> _templates = new XPQuery<K3Daten.ProjectBaseTemplate>(AuthProvider.UsedSession);
 
@@ -723,13 +718,13 @@ namespace MITETOR
 
                 // Deletion is allowed only when the entry has no e-mails, documents, time records
                 // or child entries; any one of them blocks it.
-                bool _m = true;
+                bool _deletable = true;
                 if (_baseTemplate.CountEMails > 0)
-                    _m = false;
+                    _deletable = false;
                 if (_baseTemplate.CountDocs > 0)
-                    _m = false;
+                    _deletable = false;
                 if (_baseTemplate.TimeToProjectsBaseTemplate.Count > 0)
-                    _m = false;
+                    _deletable = false;
 
                 XPQuery<K3Daten.ProjectBaseTemplate> _templates = new XPQuery<K3Daten.ProjectBaseTemplate>(AuthProvider.UsedSession);
 
@@ -739,9 +734,9 @@ namespace MITETOR
                                  where temp.ReferenceToParent == _baseTemplate
                                  select temp;
                 if (_querytemp.Count() > 0)
-                    _m = false;
+                    _deletable = false;
 
-                if (_m)
+                if (_deletable)
                 {
                     _baseTemplate.Delete();
                     RefreshNavigation();
@@ -827,24 +822,22 @@ namespace MITETOR
             popupMenuAnsichten.ItemLinks.Add(_bbiSaveLayout);
             foreach (K3Daten.centralStorageEngine _element in cent)
             {
-                string _newViewName = string.Empty;
-
                 // The menu caption is the file name without the extension; for example
                 // "Sprint.ProjectsList" becomes "Sprint".
-                _newViewName = _element.DocName.Replace(_element.docExt, "");
+                string _newViewName = _element.DocName.Replace(_element.docExt, "");
 
 
 
                 // Assign a DevExpress.XtraBars.BarButtonItem.Tag to a layout file name
-                DevExpress.XtraBars.BarButtonItem _bbiCheapest = new DevExpress.XtraBars.BarButtonItem() { Name = _newViewName, Tag = _newViewName, Caption = _newViewName };
-                _bbiCheapest.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.preview_ItemClick1);
+                DevExpress.XtraBars.BarButtonItem _bbiView = new DevExpress.XtraBars.BarButtonItem() { Name = _newViewName, Tag = _newViewName, Caption = _newViewName };
+                _bbiView.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.preview_ItemClickAnsichtLaden);
 
                 // Views with the same name get one menu entry; later duplicates are skipped.
                 if (!barDict.ContainsKey(_newViewName))
                 {
                     barDict.Add( _newViewName, _newViewName);
-                    barManager1.Items.Add(_bbiCheapest);
-                    popupMenuAnsichten.ItemLinks.Add(_bbiCheapest);
+                    barManager1.Items.Add(_bbiView);
+                    popupMenuAnsichten.ItemLinks.Add(_bbiView);
                 }
 
                
@@ -855,7 +848,7 @@ namespace MITETOR
 
 
 
-        void preview_ItemClick1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        void preview_ItemClickAnsichtLaden(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string _itemTag = e.Item.Tag.ToString(); //fileName
             
@@ -869,8 +862,6 @@ namespace MITETOR
                         using (System.IO.MemoryStream _MemoryStream = new System.IO.MemoryStream(_element.doc))
                         {
                             NavigationTree.RestoreLayoutFromStream( _MemoryStream);
-                            _MemoryStream.Close();
-                        _MemoryStream.Dispose();
                         }
                     break;
                 }

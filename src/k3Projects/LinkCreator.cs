@@ -17,13 +17,10 @@ namespace k3Projects
         /// </summary>
         public static string GetLinkToPortal(this K3Daten.ProjectBaseTemplate projectBasetemplate)
         {
-            string result = String.Empty;
             string ProjectPortalAdress = MITETOR.classes.publicProperties.Instance().PropertiesClass.ProjectsWebPortalBaseURL;
             // No slash is added before "/Issue/", so the configured base URL must not end with
             // one.
-            result = ProjectPortalAdress + "/Issue/" + projectBasetemplate.TemplateNumber + "/ID/" + projectBasetemplate.BaseID.ToString() + "/";
-           
-            return result;
+            return ProjectPortalAdress + "/Issue/" + projectBasetemplate.TemplateNumber + "/ID/" + projectBasetemplate.BaseID.ToString() + "/";
         }
     }
 }
