@@ -87,14 +87,13 @@ public class ProjectsMDIChild : DevExpress.XtraEditors.XtraUserControl
             return;
         try
         {
-            List<tblTeilnehmer> calendarResourcesProjects = Enumerable.ToList(Enumerable.Where(K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern, (tblTeilnehmer x) => x.CourseLeader || x.internerMitarbeiter));
-            List<tblTeilnehmer> list2 = new List<tblTeilnehmer>();
+            List<tblTeilnehmer> calendarResourcesProjects = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => x.CourseLeader || x.internerMitarbeiter).ToList();
+            List<tblTeilnehmer> calendarResourcesInSession = new List<tblTeilnehmer>();
             foreach (tblTeilnehmer item in calendarResourcesProjects)
             {
-                tblTeilnehmer objectByKey = k3Projects.AuthProvider.UsedSession.GetObjectByKey<tblTeilnehmer>(item.TNID);
-                list2.Add(objectByKey);
+                calendarResourcesInSession.Add(k3Projects.AuthProvider.UsedSession.GetObjectByKey<tblTeilnehmer>(item.TNID));
             }
-            DataHelper.CalendarResourcesProjects = list2;
+            DataHelper.CalendarResourcesProjects = calendarResourcesInSession;
         }
         catch
         {
@@ -114,9 +113,9 @@ public class ProjectsMDIChild : DevExpress.XtraEditors.XtraUserControl
     {
         baseTemplateViewer1.TriggerChangeLanguage();
         if (k3Projects.AuthProvider.Language == k3Projects.AuthProvider.supportedLanguages.de)
-            base.Parent.Text = InternalTemplate.Headline;
+            Parent.Text = InternalTemplate.Headline;
         else
-            base.Parent.Text = InternalTemplate.HeadlineEN;
+            Parent.Text = InternalTemplate.HeadlineEN;
     }
 
     public ProjectsMDIChild(ProjectBaseTemplate Issue)
@@ -125,14 +124,13 @@ public class ProjectsMDIChild : DevExpress.XtraEditors.XtraUserControl
         InternalTemplate = Issue;
         try
         {
-            List<tblTeilnehmer> calendarResourcesProjects = Enumerable.ToList(Enumerable.Where(K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern, (tblTeilnehmer x) => x.CourseLeader || x.internerMitarbeiter));
-            List<tblTeilnehmer> list2 = new List<tblTeilnehmer>();
+            List<tblTeilnehmer> calendarResourcesProjects = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => x.CourseLeader || x.internerMitarbeiter).ToList();
+            List<tblTeilnehmer> calendarResourcesInSession = new List<tblTeilnehmer>();
             foreach (tblTeilnehmer item in calendarResourcesProjects)
             {
-                tblTeilnehmer objectByKey = k3Projects.AuthProvider.UsedSession.GetObjectByKey<tblTeilnehmer>(item.TNID);
-                list2.Add(objectByKey);
+                calendarResourcesInSession.Add(k3Projects.AuthProvider.UsedSession.GetObjectByKey<tblTeilnehmer>(item.TNID));
             }
-            DataHelper.CalendarResourcesProjects = list2;
+            DataHelper.CalendarResourcesProjects = calendarResourcesInSession;
         }
         catch { }
         InitializeComponent();
