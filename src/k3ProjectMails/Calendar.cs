@@ -42,14 +42,15 @@ namespace k3ProjectMails
 
         void SchedulerControl1_AppointmentsInserted(object sender, AppointmentEventArgs e)
         {
-            if (DataHelper.SelectedProject == null) return;
+            var project = DataHelper.SelectedProject == null ? null : AuthProvider.UsedSession.GetObjectByKey<Projects>(DataHelper.SelectedProject.ProjectID);
+            if (project == null) return;
             new ProjectsAppointment(AuthProvider.UsedSession)
             {
                 Headline = e.Appointment.Subject,
                 HeadlineEN = e.Appointment.Subject,
                 StartTime = e.Appointment.Start,
                 EndTime = e.Appointment.End,
-                BaseProject = AuthProvider.UsedSession.GetObjectByKey<Projects>(DataHelper.SelectedProject.ProjectID),
+                BaseProject = project,
                 ReferenceToParent = DataHelper.UseSelecteBaseTemplateAsParent ? DataHelper.SelectedBaseTemplate : null,
                 Creator = Datenbank.Login.frm_login.Instance().User,
                 CreationDate = DateTime.Now

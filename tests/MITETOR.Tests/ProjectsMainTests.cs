@@ -183,6 +183,11 @@ namespace MITETOR.Tests
             TestStore.Raise(main, "NavigationTree_Click");
             TestStore.Dialogs(() => TestStore.Raise(main, "createAppointment_ItemClick", new ItemClickEventArgs(null)), Appointment("Abnahme"));
             Assert.Null(new XPQuery<ProjectsAppointment>(Store).Single(a => a.Headline == "Abnahme").ReferenceToParent);
+
+            // A project that a cancelled "Neues Project" left selected is not in the store: nothing is stored.
+            DataHelper.SelectedProject = new Projects(globaleWerte.Instance().dbConnect.GetNewUnitOfWork());
+            TestStore.Dialogs(() => TestStore.Raise(main, "createAppointment_ItemClick", new ItemClickEventArgs(null)), Appointment("Verworfen"));
+            Assert.Equal(2, new XPQuery<ProjectsAppointment>(Store).Count());
         }
 
         [Fact]
